@@ -1,0 +1,8 @@
+namespace quariVio
+{
+    public class CheckList
+    {
+        public string Code;
+        public int Value;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data.SqlClient;
+
+namespace quariVio
+{
+    class Model_ReportTankhah
+    {
+        public string strDate { get; set; }
+        public string strTime { get; set; }
+        public string strDescription { get; set; }
+        public string strBedehkar { get; set; }
+        public string strBestankar { get; set; }
+    }
+}
