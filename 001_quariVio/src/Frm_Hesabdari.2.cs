@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using quariVio.Models;
-using quariVio.Models.Tb_ClassTableAdapters;
 using System.Data;
-using quariVio.Reports.Hesabdari;
-using quariVio.Forms.Hesabdari;
 
 namespace quariVio
 {

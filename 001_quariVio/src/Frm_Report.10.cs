@@ -7,8 +7,6 @@ using quariVio.Models;
 using System.Data;
 using System.Data.Linq;
 using System.IO;
-using quariVio.Enums;
-using quariVio.Classes;
 using System.Xml;
 using System.Management;
 using FastReport;

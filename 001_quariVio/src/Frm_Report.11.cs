@@ -10,7 +10,6 @@ using System.Management;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using quariVio.Enums;
 using quariVio.Models;
 using JntNum2Text;
 

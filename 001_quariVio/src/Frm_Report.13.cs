@@ -13,24 +13,8 @@ namespace quariVio
     using System.Windows.Forms;
     using System.Xml;
 
-    public class Frm_Report : Form
+    public partial class Frm_Report : Form
     {
-        private byte[] Resurcefile;
-        public PreviewControl previewControl1;
-        private DBStructureContext db_linq;
-        private string XMLFilePath;
-        private string fltr_code;
-        private string fltr_name;
-        private string fltr_family;
-        private string fltr_mcode;
-        private string fltr_sex;
-        private string fltr_marital;
-        private string fltr_tell;
-        private string fltr_mobile;
-        private string fltr_email;
-        private string fltr_semat;
-        private string fltr_Birthday;
-        private string fltr_postcode;
         private void Menu_MemberList_Click(object sender, EventArgs e)
         {
             IQueryable<int> query;

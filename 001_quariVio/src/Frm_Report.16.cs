@@ -8,9 +8,6 @@ using System.Xml;
 using FastReport;
 using System.Data.SqlClient;
 using FastReport.Data;
-using JntDLL.CMN;
-using JntDLL.BNK;
-using quariVio.Classes;
 using quariVio.Models;
 
 namespace quariVio

@@ -1,12 +1,10 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using quariVio.Class;
 using System.IO;
 using System.Linq;
 using quariVio.Models;
 using System.Xml;
-using quariVio.Forms;
 
 namespace quariVio
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Xml;
 using FastReport;
-using SchoolBatchFilter;
 using System.Web.UI.WebControls;
 
 namespace quariVio

@@ -8,8 +8,6 @@ using System.IO;
 using System.Xml;
 using FastReport;
 using quariVio.Models;
-using quariVio.UserGroups;
-using Base;
 namespace quariVio
 {
     public partial class Frm_Report : Form

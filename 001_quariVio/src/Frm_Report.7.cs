@@ -5,10 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
-using quariVio.Reports;
 using FastReport;
 using quariVio.Models;
-using quariVio.Controler;
 using System.Xml;
 using System.Runtime.Serialization.Json;
 

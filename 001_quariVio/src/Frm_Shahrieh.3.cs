@@ -9,7 +9,6 @@ namespace quariVio
     public partial class Frm_Shahrieh : Form
     {
         //================================================================================ Global Variables & Procedures
-        public bool IsLookupForm;
 
 
         void Fill_ShahriehTransfer_Grid()

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using digi_Lib;
 using quariVio.Models;
 
 namespace quariVio
