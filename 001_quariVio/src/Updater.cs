@@ -16,7 +16,7 @@ namespace quariVio
         {
             try
             {
-                TcpClient tcpC = new TcpClient("www.google.com", 80);
+                TcpClient tcpC = new TcpClient(Properties.Settings.Default.ConnectionTestHost, 80);
                 tcpC.Close();
                 return true;
 
