@@ -154,7 +154,7 @@ namespace quariVio
             // one.
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {

@@ -278,7 +278,7 @@ namespace quariVio
 
             // Customer code 123 gets its own variant of the salary template.
             if (CustomerInfo.dralelio_CustomerCode == 123)
-                Resurcefile = Properties.Resources.PrireTra_Hoquq_Member;
+                Resurcefile = Properties.Resources.Rahe_Renmevan_Hoquq_Member;
 
             try
             {
@@ -413,7 +413,7 @@ namespace quariVio
 
             // Customer code 123 gets its own contact-list template.
             if (CustomerInfo.dralelio_CustomerCode == 123)
-                Resurcefile = Properties.Resources.PrireTra_Student_List;
+                Resurcefile = Properties.Resources.Rahe_Renmevan_Student_List;
 
             try
             {

@@ -200,7 +200,7 @@ namespace quariVio
 
 
             if (CustomerInfo.dralelio_CustomerCode == 123)
-                Resurcefile = Properties.Resources.Obneren_Renmevan_Student_AllList;
+                Resurcefile = Properties.Resources.Rahe_Renmevan_Student_AllList;
 
             try
             {
@@ -276,13 +276,13 @@ namespace quariVio
             // Each customer code maps to a school-specific profile template. Several codes share
             // one template, and unlisted codes fall back to the generic Student_Profile.
             if (CustomerInfo.dralelio_CustomerCode == 100 || CustomerInfo.dralelio_CustomerCode == 101 || CustomerInfo.dralelio_CustomerCode == 130)
-                Resurcefile = Properties.Resources.Evdatec_Boy_Student_Profile;
+                Resurcefile = Properties.Resources.Mehraeen_Boy_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 102)
-                Resurcefile = Properties.Resources.Evdatec_Girl_Student_Profile;
+                Resurcefile = Properties.Resources.Mehraeen_Girl_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 103)
-                Resurcefile = Properties.Resources.Cyvovia_d1_Student_Profile;
+                Resurcefile = Properties.Resources.Farhang_d1_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 104)
-                Resurcefile = Properties.Resources.Cyvovia_d2_Student_Profile;
+                Resurcefile = Properties.Resources.Farhang_d2_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 107)
                 Resurcefile = Properties.Resources.Selverix_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 111)
@@ -300,7 +300,7 @@ namespace quariVio
             else if (CustomerInfo.dralelio_CustomerCode == 122)
                 Resurcefile = Properties.Resources.MivaTo_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 123)
-                Resurcefile = Properties.Resources.Obneren_Renmevan_Student_Profile;
+                Resurcefile = Properties.Resources.Rahe_Renmevan_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 124)
                 Resurcefile = Properties.Resources.Obneren_Weldenex_Student_Profile;
             else if (CustomerInfo.dralelio_CustomerCode == 126)

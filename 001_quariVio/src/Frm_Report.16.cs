@@ -218,12 +218,12 @@ namespace quariVio
                     CustomerInfo.dralelio_CustomerCode == 760 ||
                     CustomerInfo.dralelio_CustomerCode == 761 ||
                     CustomerInfo.dralelio_CustomerCode == 762)
-                    Resurcefile = quariVio.Properties.Resources.Syvimex_Shahrieh_Report;
+                    Resurcefile = quariVio.Properties.Resources.Rastgaran_Shahrieh_Report;
                 if (CustomerInfo.dralelio_CustomerCode == 240 || CustomerInfo.dralelio_CustomerCode == 239)
-                    Resurcefile = quariVio.Properties.Resources.JalraVel_Shahrieh_Report_3_A3;
+                    Resurcefile = quariVio.Properties.Resources.BagherOlolum_Shahrieh_Report_3_A3;
             }
             else if (ReportType == 4)
-                Resurcefile = quariVio.Properties.Resources.Syvimex_Shahrieh_Nahar_Khadamat;
+                Resurcefile = quariVio.Properties.Resources.Rastgaran_Shahrieh_Nahar_Khadamat;
 
             try
             {
@@ -328,7 +328,7 @@ namespace quariVio
                 // These customers get a differently named template file as well as a different
                 // resource.
                 s = Environment.GetFolderPath(Environment.SpecialFolder.Templates) + @"\Rastgaran_Shahrieh_Report.frx";
-                Resurcefile = quariVio.Properties.Resources.Syvimex_Shahrieh_Report;
+                Resurcefile = quariVio.Properties.Resources.Rastgaran_Shahrieh_Report;
             }
 
             try
@@ -458,7 +458,7 @@ namespace quariVio
             s += @"\Hoquq_Date.frx";
             Resurcefile = quariVio.Properties.Resources.Hoquq_Date;
             if (CustomerInfo.dralelio_CustomerCode == 123)
-                Resurcefile = quariVio.Properties.Resources.PrireTra_Hoquq_Date;
+                Resurcefile = quariVio.Properties.Resources.Rahe_Renmevan_Hoquq_Date;
 
             try
             {
@@ -543,7 +543,7 @@ namespace quariVio
                 s += @"\Sandogh.frx";
                 Resurcefile = quariVio.Properties.Resources.Sandogh;
                 if (CustomerInfo.dralelio_CustomerCode == 123)
-                    Resurcefile = quariVio.Properties.Resources.PrireTra_Sandogh;
+                    Resurcefile = quariVio.Properties.Resources.Rahe_Renmevan_Sandogh;
 
                 try
                 {
@@ -651,7 +651,7 @@ namespace quariVio
             Resurcefile = quariVio.Properties.Resources.Takhfif;
             if (CustomerInfo.dralelio_CustomerCode == 123)
             {
-                Resurcefile = quariVio.Properties.Resources.PrireTra_Takhfif;
+                Resurcefile = quariVio.Properties.Resources.Rahe_Renmevan_Takhfif;
             }
 
             try

@@ -59,7 +59,7 @@ namespace quariVio
                 if(CustomerInfo.dralelio_CustomerCode == 185)
                     Resurcefile = quariVio.Properties.Resources.GharardadStd_Saber;
                 else if(CustomerInfo.dralelio_CustomerCode == 209 || CustomerInfo.dralelio_CustomerCode == 225 || CustomerInfo.dralelio_CustomerCode == 426 || CustomerInfo.dralelio_CustomerCode == 753 || CustomerInfo.dralelio_CustomerCode == 754 || CustomerInfo.dralelio_CustomerCode == 760 || CustomerInfo.dralelio_CustomerCode == 761  || CustomerInfo.dralelio_CustomerCode == 762 )
-                    Resurcefile = quariVio.Properties.Resources.Syvimex_GharardadStd;
+                    Resurcefile = quariVio.Properties.Resources.Rastgaran_GharardadStd;
                 else
                     Resurcefile = quariVio.Properties.Resources.GharardadStd;
                 #endregion

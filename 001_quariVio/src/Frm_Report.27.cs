@@ -261,11 +261,11 @@ namespace quariVio
                         if (CustomerInfo.dralelio_CustomerCode == 101 || CustomerInfo.dralelio_CustomerCode == 130)
                         {
                             if (ReportType == 1)
-                                Resurcefile = quariVio.Properties.Resources.Naameh_1_Evdatec;
+                                Resurcefile = quariVio.Properties.Resources.Naameh_1_Mehraeen;
                             else if (ReportType == 2)
-                                Resurcefile = quariVio.Properties.Resources.Naameh_2_Evdatec;
+                                Resurcefile = quariVio.Properties.Resources.Naameh_2_Mehraeen;
                             else if (ReportType == 3)
-                                Resurcefile = quariVio.Properties.Resources.Naamen_3_Evdatec;
+                                Resurcefile = quariVio.Properties.Resources.Naamen_3_Mehraeen;
                         }
                         #endregion
                         try

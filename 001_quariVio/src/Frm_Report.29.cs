@@ -252,7 +252,7 @@ namespace quariVio
                         string Report_Address = Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Reports_TorlaLix.frx";
                         // The report template is embedded in resources and written out on every
                         // run so the preview always uses the bundled layout.
-                        Resurcefile = quariVio.Properties.Resources.Reports_TorlaLix;
+                        Resurcefile = quariVio.Properties.Resources.Reports_BanooAmin;
                         try
                         {
                             File.WriteAllBytes(Report_Address, Resurcefile);

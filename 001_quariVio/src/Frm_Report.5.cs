@@ -98,7 +98,7 @@ namespace quariVio
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
                 // Customer code 544 gets its own variant of the expense voucher template.
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Hazine_Sanad;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Hazine_Sanad;
             }
             else
             {
@@ -209,7 +209,7 @@ namespace quariVio
             //--------install arfile
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else if (CustomerInfo.dralelio_CustomerCode == 642)
             {
@@ -340,7 +340,7 @@ namespace quariVio
             //--------install arfile
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {

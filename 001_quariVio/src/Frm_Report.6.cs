@@ -95,7 +95,7 @@ namespace quariVio
 
             // Customer code 544 gets its own template variant. All other customers share the
             // default template.
-            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Bellerel_Sanad_Variz; }
+            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz; }
             else { Resurcefile = Properties.Resources.Sanad_Variz; }
 
             try
@@ -209,7 +209,7 @@ namespace quariVio
 
             // Customer code 544 gets its own template variant. All other customers share the
             // default template.
-            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Bellerel_Sanad_Variz; }
+            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz; }
             else { Resurcefile = Properties.Resources.Sanad_Variz; }
 
 
@@ -402,7 +402,7 @@ namespace quariVio
 
             string myFileName = Environment.GetFolderPath(System.Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
 
-            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Bellerel_Sanad_Variz; }
+            if (CustomerInfo.dralelio_CustomerCode == 544) { Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz; }
             else { Resurcefile = Properties.Resources.Sanad_Variz; }
             try
             {

@@ -92,7 +92,7 @@ namespace quariVio
             string FileName = System.Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {
@@ -205,7 +205,7 @@ namespace quariVio
             string FileName = System.Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {
@@ -304,7 +304,7 @@ namespace quariVio
             string FileName = System.Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {

@@ -98,7 +98,7 @@ namespace quariVio
             // Customer code 544 gets its own template. All other customers get the standard one.
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = Properties.Resources.Bellerel_Sanad_Variz_Bank;
+                Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz_Bank;
             }
             else
             {
@@ -344,7 +344,7 @@ namespace quariVio
                 Environment.GetFolderPath(System.Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {

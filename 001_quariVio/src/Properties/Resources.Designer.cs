@@ -960,5 +960,159 @@ namespace quariVio.Properties {
                 return ((byte[])(obj));
             }
         }
+        
+        internal static byte[] Bradedor_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Bradedor_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Bradeto_Prisavo_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Bradeto_Prisavo_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Cynebex2_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Cynebex2_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Daltelin_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Daltelin_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Dratafen_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Dratafen_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Ixdelix_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Ixdelix_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Jalnelia_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Jalnelia_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] JalreRa_Shahrieh_Std {
+            get {
+                object obj = ResourceManager.GetObject("JalreRa_Shahrieh_Std", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Jalsazo_Obrinix_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Jalsazo_Obrinix_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Jalvabex_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Jalvabex_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] MivaTo_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("MivaTo_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Nortador_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Nortador_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Obneren_Weldenex_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Obneren_Weldenex_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Obsaza_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Obsaza_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Peltador_Renmevan_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Peltador_Renmevan_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Selverix_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Selverix_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Sydafen_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Sydafen_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Torlafen_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Torlafen_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Welvonix_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Welvonix_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Zallenor_Shahrieh_Report {
+            get {
+                object obj = ResourceManager.GetObject("Zallenor_Shahrieh_Report", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Zallenor_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Zallenor_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] Zendaren_Student_Profile {
+            get {
+                object obj = ResourceManager.GetObject("Zendaren_Student_Profile", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
     }
 }
