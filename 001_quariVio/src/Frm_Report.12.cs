@@ -347,11 +347,26 @@ namespace quariVio
             
             else if (frmType1 == 15)//SMS_Export
             {
-                // For type 15 only the template path and the resource are set here, and no report
-                // method is called.
+                // Type 15 shows the SMS recipients that Frm_SMS wrote to tmp.xml.
                 tmp += @"\SMS_Export.frx";
 
                 Resurcefile = Properties.Resources.SMS_Export;
+                try
+                {
+                    File.WriteAllBytes(tmp, Resurcefile);
+                    FastReport.Report report = new FastReport.Report();
+                    report.Load(tmp);
+                    report.SetParameterValue("strCon", @"XsdFile=;XmlFile=""" + Application.StartupPath + @"\tmp.xml""");
+                    report.SetParameterValue("strName", CustomerInfo.SchoolName);
+                    report.Prepare();
+                    report.Preview = previewControl1;
+                    report.Show();
+                    previewControl1.ToolbarVisible = true;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("نمایش گزارش با خطای زیر مواجه شده است :\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
             }
             else if (frmType1 == 16)//Hazineh payment

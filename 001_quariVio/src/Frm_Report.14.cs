@@ -226,10 +226,6 @@ namespace quariVio
                             Application.DoEvents();
                         }
                     }
-                    else
-                    {
-                        MessageBox.Show("Test");
-                    }
                     progressBar1.Visible = false;
 
                     writer.WriteEndElement();

@@ -183,10 +183,11 @@ namespace quariVio
                     }
                     if (!HaveNahar)
                     {
-                        // Any RepType other than 1 shows the summer-programme message, including
-                        // the special-services report; the return leaves the progress bar visible.
+                        // The return leaves the progress bar visible.
                         if (RepType == 1)
                             MessageBox.Show(".شهریه ای در خصوص ناهار تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        else if (RepType == 3)
+                            MessageBox.Show(".شهریه ای در خصوص خدمات ویژه تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         else
                             MessageBox.Show(".شهریه ای در خصوص پایگاه تابستانی تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;

@@ -130,7 +130,7 @@ namespace quariVio
         }
         private void Menu_Khadamat_Click(object sender, EventArgs e)
         {
-            ReportForBanooAmin(3);
+            ReportForTorlaLix(3);
         }
 
         private void Menu_CheckPayment_Click(object sender, EventArgs e)

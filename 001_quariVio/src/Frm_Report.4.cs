@@ -43,6 +43,7 @@ namespace quariVio
                 // Thousands separators are stripped so the report sees a plain number, e.g.
                 // "1,250,000" becomes "1250000".
                 textWritingAccSanad.WriteAttributeString("bedekar", hItem.hazine_item_value.Replace(",", ""));
+                SumMoney += Convert.ToInt64(hItem.hazine_item_value.Replace(",", ""));
 
                 textWritingAccSanad.WriteEndElement();
             }

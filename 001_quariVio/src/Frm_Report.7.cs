@@ -333,9 +333,7 @@ namespace quariVio
                 if (System.IO.File.Exists(efrs))
                 {
                     myReport.Load(efrs);
-                    // The voucher number is matched by resID alone, with no sanadType. A salary
-                    // voucher with the same resID could be picked first.
-                    var tbsanadnum = from x in db_linq.Tb_SanadNumbers where   x.resID == intSanadCode select x;
+                    var tbsanadnum = from x in db_linq.Tb_SanadNumbers where x.sanadType == "ثبت نام" && x.resID == intSanadCode select x;
 
                     myReport.SetParameterValue("strSanadCode", tbsanadnum.FirstOrDefault().sanadNum.ToString());
                     myReport.SetParameterValue("strSanadCount", tbsanad.Count().ToString());

@@ -110,7 +110,7 @@ namespace quariVio
                 {
                     Rreport.Load(FileName);
                     var Sanadcode = (from x in db_linq.Tb_SanadNumbers
-                                     where x.resID == intSanadCode
+                                     where x.sanadType == "تخفیف" && x.resID == intSanadCode
                                      select x);
 
                     Rreport.SetParameterValue("strSanadCode", Sanadcode.FirstOrDefault().sanadNum.ToString());

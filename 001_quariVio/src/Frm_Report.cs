@@ -216,7 +216,8 @@ namespace quariVio
                 this.Menu_Khadamat.Visible = true;
                 this.toolStripMenuItem8.Visible = true;
             }
-            if (!((CustomerInfo.dralelio_CustomerCode == 0xd1 || CustomerInfo.dralelio_CustomerCode == 0xe1 || CustomerInfo.dralelio_CustomerCode == 0x1aa) && (CustomerInfo.dralelio_CustomerCode == 0x2f1 && CustomerInfo.dralelio_CustomerCode == 0x2f2 && CustomerInfo.dralelio_CustomerCode != 0x2f8 && CustomerInfo.dralelio_CustomerCode != 0x2f9)) || (CustomerInfo.dralelio_CustomerCode == 0x2fa))//گزارشات بخش قرارداد تغذیه
+            // The services contract stays only for the customers that have its template (the same codes as below).
+            if (!((CustomerInfo.dralelio_CustomerCode == 0xd1 || CustomerInfo.dralelio_CustomerCode == 0xe1 || CustomerInfo.dralelio_CustomerCode == 0x1aa) || (CustomerInfo.dralelio_CustomerCode == 0x2f1 || CustomerInfo.dralelio_CustomerCode == 0x2f2 || CustomerInfo.dralelio_CustomerCode == 0x2f8 || CustomerInfo.dralelio_CustomerCode == 0x2f9) || (CustomerInfo.dralelio_CustomerCode == 0x2fa)))//گزارشات بخش قرارداد تغذیه
             {
                 this.Menu_GharardadKhdTgh.Visible = false;
             }

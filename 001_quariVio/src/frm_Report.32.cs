@@ -25,6 +25,7 @@ namespace quariVio
             Frm_ReportFilter7 ReportFilter = new Frm_ReportFilter7();
             ReportFilter.FrmType = 3;
             ReportFilter.ShowDialog();
+            if (ReportFilter.Selected == false) return;
 
             // Dates are compared as integers after the slashes are removed, so "1399/05/12"
             // becomes 13990512. Range checks are only correct while every date is stored
@@ -33,8 +34,6 @@ namespace quariVio
 
             DateTimeEngine DTEng = new DateTimeEngine();
 
-            // The dates are parsed before the dialog's Selected flag is checked. A cancelled
-            // dialog with unparsable date text throws here before reaching the early return below.
             if (DTEng.DateChecker(Yek_tarikh.ToString(), Do_tarikh.ToString()) == 1)
             {
                 MessageBox.Show(".تاریخ ورودی غلط می باشد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
