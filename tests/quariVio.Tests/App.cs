@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using quariVio;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace quariVio.Tests
+{
+    /// <summary>
+    /// Starts quariVio behind its licence check, as DESIGN.md says tests do: the test sets the customer's
+    /// fields itself and calls the same start that Main calls after the checks. One database for the run.
+    /// </summary>
+    public static class App
+    {
+        static bool started;
+
+        public static void Start(int appLevel = 5)
+        {
+            CustomerInfo.dralelio_CustomerCode = 744;
+            CustomerInfo.SchoolName = "مدرسه آزمایشی";
+            CustomerInfo.DBName = "SchoolManager";
+            CustomerInfo.AppLevel = appLevel;
+            CustomerInfo.IsDemo = false;
+            CustomerInfo.IsClient = false;
+            if (started) return;
+            Localization.ChangeLocation("744");
+            Assert.True(Program.OpenDatabase());
+            Program.StartBehindLicence();
+            PublicClass.UserName = "admin";
+            started = true;
+        }
+
+        /// <summary>Calls a form's private handler as the control's event would.</summary>
+        public static void Invoke(object form, string handler, EventArgs e = null)
+        {
+            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            m.Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+        }
+
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal message boxes and dialogs that open while an action runs: each is recorded by its
+    /// text and closed with the answer given (OK/Yes by default).
+    /// </summary>
+    public sealed class Answerer : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly HashSet<Form> before;
+        public readonly List<string> Seen = new List<string>();
+        public Func<Form, DialogResult> Answer = f => DialogResult.Yes;
+
+        public Answerer()
+        {
+            before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (before.Contains(f) || !f.Visible || !f.Modal) continue;
+                    Seen.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.DialogResult = Answer(f);
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Linq;
+using quariVio.Models;
+using Xunit;
+
+namespace quariVio.Tests
+{
+    public class PublicClassTests
+    {
+        public PublicClassTests() { App.Start(); }
+
+        [Fact]
+        public void PermissionIsTheItemsFlagInTheSectionsColumn()
+        {
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                if (!db.Tb_Users.Any(x => x.username == "perm_test"))
+                {
+                    db.Tb_Users.InsertOnSubmit(new Tb_User
+                    {
+                        user_code = db.Tb_Users.Max(x => x.user_code) + 1, username = "perm_test", password = CryptorEngine.Encrypt("x"), name = "perm",
+                        member_access = "1010", student_access = "0000", shahrieh_access = "0000", qest_access = "0000", shahrieh_setting_access = "0000",
+                        hesabdari_access = "00000001", sms_access = "0000", reports_access = new string('0', 44), setting_access = "00000", year_access = "1", flag = 1
+                    });
+                    db.SubmitChanges();
+                }
+            }
+            Assert.True(PublicClass.Check_Premision("perm_test", 1, 1));
+            Assert.False(PublicClass.Check_Premision("perm_test", 1, 2));
+            Assert.True(PublicClass.Check_Premision("perm_test", 1, 3, false));
+            Assert.False(PublicClass.Check_Premision("perm_test", 1, 5));
+            Assert.True(PublicClass.Check_Premision("perm_test", 6, 8));
+            Assert.False(PublicClass.Check_Premision("perm_test", 6, 7));
+            Assert.True(PublicClass.Check_Premision("perm_test", 10, 1));
+            Assert.False(PublicClass.Check_Premision("nobody", 1, 1));
+        }
+
+        [Fact]
+        public void VoucherNumbersRunPerYearAndAreGivenOnce()
+        {
+            PublicClass.InsertSanadNumber("واریز", 90001, 9001, false);
+            PublicClass.InsertSanadNumber("هزینه", 90001, 9001, false);
+            PublicClass.InsertSanadNumber("واریز", 90001, 9001, false);
+            PublicClass.InsertSanadNumber("واریز", 90002, 9002, false);
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                var year1 = db.Tb_SanadNumbers.Where(x => x.year_id == 9001).OrderBy(x => x.sanadNum).ToList();
+                Assert.Equal(new[] { 1, 2 }, year1.Select(x => x.sanadNum));
+                Assert.Equal(new[] { "واریز", "هزینه" }, year1.Select(x => x.sanadType));
+                Assert.Equal(1, db.Tb_SanadNumbers.Single(x => x.year_id == 9002).sanadNum);
+            }
+        }
+
+        [Fact]
+        public void AccountBalanceCountsDepositsTransfersAndCashExpensesBeforeOrUpToTheDate()
+        {
+            int bank, other;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                int tafsili = db.Tb_Tafsilis.First().tafsili_id;
+                var b = new Tb_Hesab { hesab_title = "بانک آزمون", hesab_firstvalue = "1,000", tafsili_id = tafsili, hesab_type = 1 };
+                var o = new Tb_Hesab { hesab_title = "تنخواه آزمون", hesab_firstvalue = "0", tafsili_id = tafsili, hesab_type = 2 };
+                db.Tb_Hesabs.InsertOnSubmit(b);
+                db.Tb_Hesabs.InsertOnSubmit(o);
+                db.SubmitChanges();
+                bank = b.hesab_id; other = o.hesab_id;
+                db.Tb_Varizs.InsertOnSubmit(new Tb_Variz { hesab_id = bank, fromHesab = 0, variz_value = "500", variz_date = "1403/02/01", tozihat = "", year_id = PublicClass.CurYearID, variz_type = 0 });
+                db.Tb_Varizs.InsertOnSubmit(new Tb_Variz { hesab_id = other, fromHesab = bank, variz_value = "200", variz_date = "1403/02/10", tozihat = "", year_id = PublicClass.CurYearID, variz_type = 1 });
+                db.Tb_Hazines.InsertOnSubmit(new Tb_Hazine { sanad_date = "1403/02/10", money = "100", hesab_id = bank, pay_type = "نقد", year_id = PublicClass.CurYearID, tafsili_id = tafsili, tozihat = "", sanad_time = "10:00" });
+                db.Tb_Hazines.InsertOnSubmit(new Tb_Hazine { sanad_date = "1403/02/11", money = "50", hesab_id = bank, pay_type = "غیرنقد", year_id = PublicClass.CurYearID, tafsili_id = tafsili, tozihat = "", sanad_time = "10:00" });
+                db.SubmitChanges();
+            }
+            Assert.Equal(1500, PublicClass.GetRemainOfHesab(bank, 14030210, false));
+            Assert.Equal(1200, PublicClass.GetRemainOfHesab(bank, 14030210, true));
+            Assert.Equal(1200, PublicClass.GetRemainOfHesab(bank, 14030230, true));
+            Assert.Equal(200, PublicClass.GetRemainOfHesab(other, 14030210, true));
+            Assert.Equal(0, PublicClass.GetRemainOfHesab(other, 14030210, false));
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using quariVio.Models;
+using Xunit;
+
+namespace quariVio.Tests
+{
+    public class StartupTests
+    {
+        [Fact]
+        public void WithoutLicenceMainShowsWhyAndStops()
+        {
+            MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            using (var answerer = new Answerer())
+            {
+                main.Invoke(null, null);
+                Assert.Contains(answerer.Seen, s => s.Contains("اطلاعات مشتری یافت نشد"));
+            }
+            Assert.Null(Application.OpenForms.OfType<Frm_Main>().FirstOrDefault());
+        }
+
+        [Theory]
+        [InlineData(true, false, "", "1403/01/01", -1)]
+        [InlineData(false, true, "1403/01/01", "1403/01/01", -1)]
+        [InlineData(false, false, "1403/01/01", "1403/01/02", 0)]
+        [InlineData(false, false, "1403/01/08", "1403/01/01", 1)]
+        [InlineData(false, false, "1403/01/09", "1403/01/01", 2)]
+        [InlineData(false, false, "", "1403/01/01", 2)]
+        public void CustomerStatusFollowsExpiry(bool expired, bool special, string expiredDate, string today, int status)
+        {
+            CustomerInfo.IsExpired = expired;
+            CustomerInfo.IsSpecial = special;
+            CustomerInfo.ExpiredDate = expiredDate;
+            try { Assert.Equal(status, CustomerInfo.CheckCustommerStatus(today)); }
+            finally { CustomerInfo.IsExpired = false; CustomerInfo.IsSpecial = false; CustomerInfo.ExpiredDate = ""; }
+        }
+
+        [Fact]
+        public void UnlockRefusesAWrongCode()
+        {
+            using (var frm = new Frm_unlock())
+            using (var answerer = new Answerer())
+            {
+                frm.lbl_fcode1.Text = "1A2B"; frm.lbl_fcode2.Text = "3C4D5"; frm.lbl_fcode3.Text = "6E7F";
+                frm.txt_Code1.Text = "0000"; frm.txt_Code2.Text = "000"; frm.txt_Code3.Text = "000"; frm.txt_Code4.Text = "0000";
+                App.Invoke(frm, "Btn_Unlock_Click");
+                Assert.False(frm.Unlocked);
+                Assert.Contains(answerer.Seen, s => s.Contains("کد فعال سازی اشتباه است"));
+            }
+        }
+
+        [Fact]
+        public void StartBehindLicenceAttachesTheDatabaseAndOpensTheLoginWindow()
+        {
+            App.Start();
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                Tb_Year year = db.Tb_Years.Single(x => x.year_id == PublicClass.CurYearID);
+                Assert.True(year.year_active);
+                Assert.True(db.Tb_Users.Any(x => x.username == "admin"));
+            }
+            using (var main = new Frm_Main())
+            {
+                main.Show();
+                Assert.True(App.Field<TextBox>(main, "txt_Username").Visible);
+            }
+        }
+    }
+}
