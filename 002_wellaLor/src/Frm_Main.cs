@@ -3,6 +3,7 @@ using ComponentAce.Compression.ZipForge;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -31,7 +32,7 @@ namespace wellaLor
             try
             {
                 // تلاش برای ایجاد یک ارتباط اینترنتی
-                var oClient = new TcpClient("www.google.com", 80);
+                var oClient = new TcpClient(ConfigurationManager.AppSettings["ConnectionCheckHost"] ?? "www.google.com", Conversions.ToInteger(ConfigurationManager.AppSettings["ConnectionCheckPort"] ?? "80"));
                 oClient.Close();        // بستن ارتباط
                 result = true;
             }
