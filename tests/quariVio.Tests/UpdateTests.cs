@@ -34,6 +34,8 @@ namespace quariVio.Tests
             completed.Invoke(updater, new object[] { null, EventArgs.Empty });
             Assert.Equal(new[] { "quariVio", PublicClass.strNewVersionFileURL, PublicClass.strNewEXEpackageFileURL, current },
                          File.ReadAllLines(PublicClass.updateTempFilePath));
+            System.Threading.Thread.Sleep(500);
+            System.Diagnostics.Process.Start("pkill", "-f wellaLor.exe").WaitForExit();
         }
 
         [Fact]
