@@ -1074,7 +1074,7 @@ namespace quariVio
                                         tarafId = returnpayment.FirstOrDefault().chek_tafsili_id;
                                     else
                                     {
-                                        var hesab = db_linq.Tb_Hesabs.Where(x => x.hesab_id == returnpayment.FirstOrDefault().hesab_id.Value);
+                                        var hesab = db_linq.Tb_Hesabs.Where(x => x.hesab_id == returnpayment.FirstOrDefault().hesab_id);
                                         tarafId = hesab.FirstOrDefault().tafsili_id;
                                     }
 
@@ -1128,7 +1128,7 @@ namespace quariVio
                                         });
                                     }
 
-                                    var hesab = db_linq.Tb_Hesabs.Where(x => x.hesab_id == returnpayment.FirstOrDefault().hesab_id.Value);
+                                    var hesab = db_linq.Tb_Hesabs.Where(x => x.hesab_id == returnpayment.FirstOrDefault().hesab_id);
                                     if (myTafsiliIDs.Contains(hesab.FirstOrDefault().tafsili_id))
                                     {
                                         SumOfBed += 0;
