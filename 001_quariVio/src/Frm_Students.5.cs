@@ -266,6 +266,8 @@ namespace quariVio
                                 DE.ExecuteQuery("ALTER TABLE Tb_daramadStudent_interface DROP CONSTRAINT FK_Student_DaramadInterface", true);
                                 DE.ExecuteQuery("ALTER TABLE Tb_Shahrieh_std DROP CONSTRAINT FK_Student_ShahriehStd", true);
                                 DE.ExecuteQuery("ALTER TABLE Tb_RegSanad DROP CONSTRAINT FK_RegSanad_Student", true);
+                                DE.ExecuteQuery("ALTER TABLE Tb_Return_Payment DROP CONSTRAINT FK_Return_Payment_Student", true);
+                                DE.ExecuteQuery("ALTER TABLE Tb_Shahrieh_Transfer DROP CONSTRAINT FK_ShahriehTransfer_Student", true);
                                 #endregion
 
                                 #region Change
@@ -282,6 +284,8 @@ namespace quariVio
                                 DE.ExecuteQuery("update Tb_daramadStudent_interface set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
                                 DE.ExecuteQuery("update Tb_Shahrieh_std set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
                                 DE.ExecuteQuery("update Tb_RegSanad set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
+                                DE.ExecuteQuery("update Tb_Return_Payment set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
+                                DE.ExecuteQuery("update Tb_Shahrieh_Transfer set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
                                 // Tb_Student is updated last, after all rows that point to it
                                 // carry the new code.
                                 DE.ExecuteQuery("update Tb_Student set [student_code]='" + NewCode + "' where [student_code]='" + OldCode + "'", true);
@@ -302,6 +306,8 @@ namespace quariVio
                                     DE.ExecuteQuery("ALTER TABLE Tb_daramadStudent_interface ADD CONSTRAINT FK_Student_DaramadInterface FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
                                     DE.ExecuteQuery("ALTER TABLE Tb_Shahrieh_std ADD CONSTRAINT FK_Student_ShahriehStd FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
                                     DE.ExecuteQuery("ALTER TABLE Tb_RegSanad ADD CONSTRAINT FK_RegSanad_Student FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
+                                    DE.ExecuteQuery("ALTER TABLE Tb_Return_Payment ADD CONSTRAINT FK_Return_Payment_Student FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
+                                    DE.ExecuteQuery("ALTER TABLE Tb_Shahrieh_Transfer ADD CONSTRAINT FK_ShahriehTransfer_Student FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
                                 }
                                 #endregion
                             }
