@@ -232,7 +232,7 @@ namespace quariVio
                     arreport.SetParameterValue("strSanadCount", "1");
                     // The voucher date here comes from chek_date, even for payments that are not
                     // cheques.
-                    arreport.SetParameterValue("strSanadDate", Payment.chek_date);
+                    arreport.SetParameterValue("strSanadDate", Payment.pay_date);
                     arreport.SetParameterValue("strCon", "XsdFile=;XmlFile=\"" + Application.StartupPath + "\\tmp.xml\"");
                     var YY = db_linq.Tb_Years.Where(x => x.year_id == PublicClass.CurYearID).FirstOrDefault();
                     arreport.SetParameterValue("strYear", YY.year_title.Substring(5, 4) + "-" + YY.year_title.Substring(0, 4));

@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FastReport.Preview;
+using quariVio.Models;
+using Xunit;
+
+namespace quariVio.Tests
+{
+    /// <summary>Report jobs of Frm_Report run on entered data; what they show is read from the preview.</summary>
+    public class ReportsTests
+    {
+        static readonly Random rnd = new Random();
+
+        /// <summary>A class of the current year with one active student (tuition fee, father) in it.</summary>
+        static string AddStudent(DBStructureContext db, out int classCode, string fee = "10,000,000")
+        {
+            int n = rnd.Next(100000, 999999);
+            string code = n.ToString();
+            db.Tb_Bases.InsertOnSubmit(new Tb_Base { base_code = n, base_name = "پایه" + n, maghta = "ابتدایی", year_id = PublicClass.CurYearID });
+            db.Tb_Classes.InsertOnSubmit(new Tb_Class { class_code = n, base_code = n, class_name = "کلاس" + n });
+            db.Tb_Students.InsertOnSubmit(new Tb_Student { student_code = code, name = "علی", family = "فامیل" + n, mcode = "", sex = "پسر", birthday = "1395/01/01", city = "", birthday_city = "", mobile = "", address = "", postcode = "", oldBedehi = "0", shift = "0" });
+            db.Tb_Year_Students.InsertOnSubmit(new Tb_Year_Student { year_id = PublicClass.CurYearID, student_code = code, class_code = n, service_code = 1, flag = 1 });
+            db.Tb_Parents.InsertOnSubmit(new Tb_Parent { student_code = code, parent_name = "پدر" + n, relation = "پدر", mobile = "0912" + n, job = "", home_tell = "" });
+            var fee1 = new Tb_Shahrieh_new { shahrieh_title = "شهریه", shahrieh_value = fee, year_id = PublicClass.CurYearID };
+            db.Tb_Shahrieh_news.InsertOnSubmit(fee1);
+            db.SubmitChanges();
+            db.Tb_Shahriehs.InsertOnSubmit(new Tb_Shahrieh { class_code = n, shahrieh_code = fee1.shahrieh_code });
+            db.SubmitChanges();
+            classCode = n;
+            return code;
+        }
+
+        static int AddPayment(DBStructureContext db, string student, string value)
+        {
+            Tb_Hesab hesab = db.Tb_Hesabs.First();
+            var p = new Tb_Payment { student_code = student, pay_date = "1405/07/10", pay_type = "پرداخت نقدی", pay_value = value, pay_number = "55", chek_date = "", chek_number = "", chek_bank = "", tozihat = "قسط اول", user_code = 1, reason = "شهریه سال تحصیلی", hesab_id = hesab.hesab_id, year_id = PublicClass.CurYearID, tafsili_id = hesab.tafsili_id };
+            db.Tb_Payments.InsertOnSubmit(p);
+            db.SubmitChanges();
+            PublicClass.InsertSanadNumber("شهریه", p.shahrieh_code, PublicClass.CurYearID, false);
+            return p.shahrieh_code;
+        }
+
+        static Frm_Report Open(int type = 0, string para = "")
+        {
+            var f = new Frm_Report { frmType1 = type, Para1 = para };
+            f.Show();
+            return f;
+        }
+
+        static string Pages(Frm_Report f) { return App.Field<PreviewControl>(f, "previewControl1").PagesText; }
+
+        /// <summary>The class picker answers with the given classes (none: cancel) and the minimum amount.</summary>
+        static Answerer PickClasses(string min, params int[] classCodes)
+        {
+            var a = new Answerer();
+            a.Answer = form =>
+            {
+                var filter = form as Frm_ReportFilter5;
+                if (filter == null || classCodes.Length == 0) return DialogResult.Cancel;
+                var list = App.Field<CheckedListBox>(filter, "CLBox_Class");
+                foreach (int c in classCodes)
+                    list.SetItemChecked(list.Items.IndexOf(list.Items.Cast<string>().First(s => s.EndsWith("کلاس" + c))), true);
+                filter.txt_MoneyValue.Text = min;
+                App.Invoke(filter, "Btn_Select_Click");
+                return DialogResult.OK;
+            };
+            return a;
+        }
+
+        [Fact]
+        public void StudentListShowsTheChosenClassExportsItAndACancelLeavesIt()
+        {
+            App.Start();
+            int c1, c2;
+            string s1, s2;
+            using (var db = new DBStructureContext(PublicClass.strConn)) { s1 = AddStudent(db, out c1); s2 = AddStudent(db, out c2); }
+            using (var f = Open())
+            {
+                using (PickClasses("0", c1)) App.Invoke(f, "Menu_AllStudent_Click");
+                string shown = Pages(f);
+                Assert.Contains("Student_AllList", shown);
+                Assert.Contains("فامیل" + s1 + " | پایه" + s1 + " | کلاس" + s1, shown);
+                Assert.Contains("پدر" + s1, shown);
+                Assert.DoesNotContain("فامیل" + s2, shown);
+
+                using (PickClasses("0")) App.Invoke(f, "Menu_ShahriehByDate_All_Click");
+                Assert.Equal(shown, Pages(f));
+
+                string dir = Path.Combine(Path.GetTempPath(), "qv_export_" + s1);
+                Directory.CreateDirectory(dir);
+                App.Field<FolderBrowserDialog>(f, "FolderBrowserDialog1").SelectedPath = dir;
+                using (var a = new Answerer()) App.Invoke(f, "Btn_PDF_Click");
+                string file = Directory.GetFiles(dir, "*.pdf").Single();
+                Assert.Contains("فامیل" + s1, File.ReadAllText(file));
+            }
+        }
+
+        [Fact]
+        public void PaymentVoucherShowsBothSidesWithItsNumberAndSums()
+        {
+            App.Start();
+            int c;
+            string s; int pay; int num;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s = AddStudent(db, out c);
+                pay = AddPayment(db, s, "1,250,000");
+                num = db.Tb_SanadNumbers.Single(x => x.sanadType == "شهریه" && x.resID == pay).sanadNum;
+            }
+            using (var f = Open(2, pay.ToString()))
+            {
+                string shown = Pages(f);
+                Assert.Contains("strSanadCode: " + num, shown);
+                Assert.Contains("strSanadDate: 1405/07/10", shown);
+                Assert.Contains("sumBedStr: 1,250,000", shown);
+                Assert.Contains("قسط اول | علی فامیل" + s + " | 1250000 | 0", shown);
+                Assert.Contains("قسط اول | علی فامیل" + s + " | 0 | 1250000", shown);
+            }
+        }
+
+        [Fact]
+        public void TuitionStatementShowsFeesPaymentsAndRemain()
+        {
+            App.Start();
+            int c;
+            string s;
+            using (var db = new DBStructureContext(PublicClass.strConn)) { s = AddStudent(db, out c); AddPayment(db, s, "4,000,000"); }
+            using (var f = Open(5, s))
+            {
+                string shown = Pages(f);
+                Assert.Contains("strFinal: 10,000,000", shown);
+                Assert.Contains("strPayments: 4,000,000", shown);
+                Assert.Contains("strRemain: 6,000,000", shown);
+                Assert.Contains("1405/07/10 | شهریه سال تحصیلی | پرداخت نقدی | 55 | 4,000,000", shown);
+            }
+        }
+
+        [Fact]
+        public void DebtorsReportKeepsStudentsOwingAtLeastTheMinimum()
+        {
+            App.Start();
+            int c1, c2;
+            string s1, s2;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s1 = AddStudent(db, out c1); AddPayment(db, s1, "4,000,000");
+                s2 = AddStudent(db, out c2); AddPayment(db, s2, "9,000,000");
+            }
+            using (var f = Open())
+            {
+                using (PickClasses("2,000,000", c1, c2)) App.Invoke(f, "Menu_AmalkardShahrieh_Click");
+                string shown = Pages(f);
+                Assert.Contains(s1, shown);
+                Assert.DoesNotContain(s2, shown);
+            }
+        }
+
+        [Fact]
+        public void SmsRecipientsExportIsShown()
+        {
+            App.Start();
+            File.WriteAllText(Path.Combine(Application.StartupPath, "tmp.xml"), "<root><record name=\"مریم\" relation=\"مادر\" number=\"09120000001\"/></root>");
+            using (var f = Open(15))
+                Assert.Contains("مریم | مادر | 09120000001", Pages(f));
+        }
+    }
+}
