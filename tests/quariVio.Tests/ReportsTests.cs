@@ -35,7 +35,7 @@ namespace quariVio.Tests
         static int AddPayment(DBStructureContext db, string student, string value)
         {
             Tb_Hesab hesab = db.Tb_Hesabs.First();
-            var p = new Tb_Payment { student_code = student, pay_date = "1405/07/10", pay_type = "پرداخت نقدی", pay_value = value, pay_number = "55", chek_date = "", chek_number = "", chek_bank = "", tozihat = "قسط اول", user_code = 1, reason = "شهریه سال تحصیلی", hesab_id = hesab.hesab_id, year_id = PublicClass.CurYearID, tafsili_id = hesab.tafsili_id };
+            var p = new Tb_Payment { student_code = student, pay_date = "1405/07/10", pay_type = "پرداخت نقدی", pay_value = value, pay_number = "55", chek_date = "", chek_number = "", chek_bank = "", tozihat = "قسط اول", user_code = 1, reason = "شهریه سال تحصیلی", hesab_id = hesab.hesab_id, year_id = PublicClass.CurYearID, tafsili_id = hesab.tafsili_id, chek_tafsili_id = hesab.tafsili_id };
             db.Tb_Payments.InsertOnSubmit(p);
             db.SubmitChanges();
             PublicClass.InsertSanadNumber("شهریه", p.shahrieh_code, PublicClass.CurYearID, false);
