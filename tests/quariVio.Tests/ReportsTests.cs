@@ -69,6 +69,23 @@ namespace quariVio.Tests
             return a;
         }
 
+        /// <summary>Runs a menu job; each dialog it opens is filled by fill (true: confirm with its OK button).</summary>
+        static string Run(Frm_Report f, string handler, Func<Form, bool> fill)
+        {
+            using (var a = new Answerer())
+            {
+                a.Answer = form =>
+                {
+                    if (fill(form)) App.Invoke(form, "Btn_Select_Click");
+                    return DialogResult.OK;
+                };
+                App.Invoke(f, handler);
+            }
+            return Pages(f);
+        }
+
+        static bool Fill(Action a) { a(); return true; }
+
         [Fact]
         public void StudentListShowsTheChosenClassExportsItAndACancelLeavesIt()
         {
@@ -164,6 +181,95 @@ namespace quariVio.Tests
             File.WriteAllText(Path.Combine(Application.StartupPath, "tmp.xml"), "<root><record name=\"مریم\" relation=\"مادر\" number=\"09120000001\"/></root>");
             using (var f = Open(15))
                 Assert.Contains("مریم | مادر | 09120000001", Pages(f));
+        }
+        [Fact]
+        public void PaymentsByDateKeepTheRangeAndTheChosenMethod()
+        {
+            App.Start();
+            int c; string s;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s = AddStudent(db, out c);
+                AddPayment(db, s, "4,000,000");
+                int card = AddPayment(db, s, "700,000");
+                int old = AddPayment(db, s, "300,000");
+                db.Tb_Payments.Single(x => x.shahrieh_code == card).pay_type = "کارتخوان";
+                db.Tb_Payments.Single(x => x.shahrieh_code == old).pay_date = "1405/05/01";
+                db.SubmitChanges();
+            }
+            using (var f = Open())
+            {
+                string shown = Run(f, "Menu_ShahriehByDate_Shahrieh_Click", form =>
+                {
+                    var classes = form as Frm_ReportFilter5;
+                    if (classes != null) { var l = App.Field<CheckedListBox>(classes, "CLBox_Class"); l.SetItemChecked(l.Items.IndexOf("پایه" + c + " - کلاس" + c), true); return true; }
+                    var range = (Frm_ReportFilter1)form;
+                    range.txt_Sandogh_StartDate.Text = "1405/07/01";
+                    range.comboBox2.SelectedIndex = 1;
+                    return true;
+                });
+                Assert.Contains("فامیل" + s + " | 4,000,000 | پرداخت نقدی", shown);
+                Assert.DoesNotContain("700,000", shown);
+                Assert.DoesNotContain("300,000", shown);
+            }
+        }
+
+        [Fact]
+        public void ContractListsTheStudentsOfTheChosenBaseWithTheirFee()
+        {
+            App.Start();
+            int c; string s;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s = AddStudent(db, out c);
+                if (!db.Tb_Members.Any(x => x.flag == 1))
+                {
+                    db.Tb_Members.InsertOnSubmit(new Tb_Member { member_code = 1, name = "رضا", family = "مدیر", mcode = "", birthday = "", sex = "مرد", marital = "", tell = "", mobile = "", email = "", post_code = "", address = "", register_date = "", description = "", flag = 1, HesabNo = "" });
+                    db.SubmitChanges();
+                }
+            }
+            using (var f = Open())
+            {
+                string shown = Run(f, "Menu_Gharardad_Click", form => Fill(() =>
+                {
+                    var filter = (Frm_ReportFilter4)form;
+                    filter.CBox_Base.SelectedIndex = filter.CBox_Base.Items.IndexOf("پایه" + c);
+                    filter.txt_Shahrieh.Text = "10,000,000";
+                }));
+                Assert.Contains("علی فامیل" + s + " | پایه" + s + " | جناب آقای پدر" + s, shown);
+                Assert.Contains("| 0 | 10,000,000 | ده میلیون", shown);
+            }
+        }
+
+        [Fact]
+        public void AccountingReportsShowThePaymentOnItsAccount()
+        {
+            App.Start();
+            int c; string s; int num; string account;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s = AddStudent(db, out c);
+                account = db.Tb_Tafsilis.Single(x => x.tafsili_id == db.Tb_Hesabs.First().tafsili_id).tafsili_code;
+                int pay = AddPayment(db, s, "2,500,000");
+                num = db.Tb_SanadNumbers.Single(x => x.sanadType == "شهریه" && x.resID == pay).sanadNum;
+            }
+            using (var f = Open())
+            {
+                string bank = Run(f, "Menu_BankReport_Click", form => Fill(() => ((Frm_ReportFilter2)form).txt_Sandogh_StartDate.Text = "1405/01/01"));
+                Assert.Contains("1405/07/10 | پرداخت شهریه - علی فامیل" + s + " | 2,500,000", bank);
+
+                string ledger = Run(f, "Menu_Kol_Click", form => Fill(() =>
+                {
+                    var filter = (Frm_ReportFilter6)form;
+                    filter.txt_StartDate.Text = "1405/01/01";
+                    filter.CBox_Tafsili.SelectedIndex = filter.CBox_Tafsili.FindString(account + " - ");
+                }));
+                Assert.Contains(num + " | 1405/07/10 | 00:00:00 | پرداخت شهریه_دانش آموز علی فامیل" + s + " | 2,500,000 | 0", ledger);
+
+                string voucher = Run(f, "Menu_SanadPrint1_Click", form => Fill(() => App.Field<TextBox>(form, "txt_SanadNum").Text = num.ToString()));
+                Assert.Contains("strSanadCode: " + num, voucher);
+                Assert.Contains("sumBedStr: 2,500,000", voucher);
+            }
         }
     }
 }
