@@ -386,7 +386,7 @@ namespace SqlServerStandIn
                         if (k.T == "(")
                         {
                             int e = Match(t, i);
-                            bool keyList = prev != null && (prev.Is("KEY") || prev.Is("UNIQUE"));
+                            bool keyList = prev != null && (prev.Is("KEY") || prev.Is("UNIQUE") || prev.Is("CLUSTERED") || prev.Is("NONCLUSTERED"));
                             o.Add("("); Rw(t, i + 1, e, o, false, keyList); o.Add(")"); i = e;
                         }
                         else if (k.T == ";") { }
@@ -448,7 +448,7 @@ namespace SqlServerStandIn
                     { int j = i; o.Add(TypeSql(t, ref j)); i = j - 1; continue; }
                     bool tablePos = prev != null && (prev.Is("INTO") || prev.Is("TABLE") || prev.Is("REFERENCES") || prev.Is("JOIN") || prev.Is("FROM") || prev.Is("UPDATE"));
                     if (next != null && next.IsOp("(") && !tablePos && (!Keywords.Contains(u) || u == "LEFT" || u == "RIGHT"))
-                    { i = Func(t, i, b, o); continue; }
+                    { i = Func(t, i, b, o) - 1; continue; }
                     if (Keywords.Contains(u))
                     {
                         o.Add(u);

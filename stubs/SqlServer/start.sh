@@ -46,7 +46,7 @@ PIDF="$DIR/standin.pid"
 running() { [ -f "$PIDF" ] && kill -0 "$(cat "$PIDF")" 2>/dev/null; }
 if [ ! -f "$DLL" ] || [ -n "$(find "$HERE" -maxdepth 1 \( -name '*.cs' -o -name '*.csproj' \) -newer "$DLL")" ]; then
   dotnet build "$HERE/SqlServerStandIn.csproj" -c Release -nologo -v q >"$DIR/build.log" 2>&1 || { cat "$DIR/build.log" >&2; exit 1; }
-  if running; then kill "$(cat "$PIDF")"; sleep 1; fi
+  if running; then old="$(cat "$PIDF")"; kill "$old"; for _ in $(seq 1 100); do kill -0 "$old" 2>/dev/null || break; sleep 0.1; done; fi
 fi
 if ! running; then
   QV_PG_CONNECTION="Host=127.0.0.1;Port=$PGPORT;Username=postgres" QV_PG_DUMP="$PGBIN/pg_dump" \
