@@ -22,7 +22,7 @@ namespace SqlServerStandIn
         NpgsqlConnection conn; NpgsqlTransaction tx;
         string db, loginDb; int nested; bool nocount; long rowCount; static long txDesc;
 
-        static string Cs(string pgDb) => new NpgsqlConnectionStringBuilder(Program.PgConnection) { Database = pgDb, SearchPath = "dbo,public,pg_catalog", CommandTimeout = 0 }.ConnectionString;
+        static string Cs(string pgDb) => new NpgsqlConnectionStringBuilder(Program.PgConnection) { Database = pgDb, SearchPath = "dbo,public,pg_catalog", CommandTimeout = 0, IncludeErrorDetail = true }.ConnectionString;
 
         /// <summary>The PostgreSQL database behind a SQL Server database name (names compare without regard to case), or null.</summary>
         public static string FindDb(string name)
@@ -230,21 +230,33 @@ namespace SqlServerStandIn
             }
         }
 
-        static SqlError Map(PostgresException e, string sql)
+        /// <summary>A PostgreSQL error as the SQL Server error the program would have met.</summary>
+        SqlError Map(PostgresException e, string sql)
         {
-            if (Program.Trace) Console.Error.WriteLine($"  PostgreSQL {e.SqlState}: {e.MessageText} in: {sql}");
-            int n = e.SqlState switch
+            if (Program.Trace) Console.Error.WriteLine($"  PostgreSQL {e.SqlState}: {e.MessageText} {e.Detail} in: {sql}");
+            string Q(string pattern, string text) { var m = Regex.Match(text ?? "", pattern); return m.Success ? m.Groups[1].Value : "?"; }
+            string verb = Regex.Match(sql, @"^\s*(\w+)").Groups[1].Value.ToUpperInvariant();
+            string table = e.TableName ?? "?", con = e.ConstraintName ?? "?";
+            switch (e.SqlState)
             {
-                "42P01" => 208, "42703" => 207, "23505" => 2627, "23503" => 547, "23502" => 515, "22001" => 8152, "22P02" => 245,
-                "42601" => 102, "42P07" => 2714, "42701" => 2705, "42704" => 3701, "22012" => 8134, "40P01" => 1205, "42883" => 195, _ => 50000
-            };
-            string msg = n switch
-            {
-                8152 => "String or binary data would be truncated.",
-                8134 => "Divide by zero error encountered.",
-                _ => e.MessageText + (string.IsNullOrEmpty(e.Detail) ? "" : " " + e.Detail)
-            };
-            return new SqlError(n, msg);
+                case "42P01": return new SqlError(208, $"Invalid object name '{Q("relation \"(?:dbo\\.)?(.+?)\" does not exist", e.MessageText)}'.");
+                case "42703": return new SqlError(207, $"Invalid column name '{Q("column (?:\\S+\\.)?\"?([^\" ]+)\"? does not exist", e.MessageText)}'.");
+                case "23505":
+                    return new SqlError(2627, $"Violation of {(con.StartsWith("PK", StringComparison.OrdinalIgnoreCase) || con.EndsWith("pkey") ? "PRIMARY KEY" : "UNIQUE KEY")} constraint '{con}'. " +
+                        $"Cannot insert duplicate key in object 'dbo.{table}'. The duplicate key value is ({Q("=\\((.*)\\) already exists", e.Detail)}).");
+                case "23503":
+                    bool child = e.MessageText.StartsWith("insert or update");
+                    return new SqlError(547, $"The {(verb == "ALTER" ? "ALTER TABLE" : verb)} statement conflicted with the {(child ? "FOREIGN KEY" : "REFERENCE")} constraint \"{con}\". " +
+                        $"The conflict occurred in database \"{db}\", table \"dbo.{(child ? Q("in table \"(.+?)\"", e.Detail) : table)}\", column '{Q("^Key \\((.+?)\\)", e.Detail)}'.");
+                case "23502": return new SqlError(515, $"Cannot insert the value NULL into column '{e.ColumnName}', table '{db}.dbo.{table}'; column does not allow nulls. {(verb == "UPDATE" ? "UPDATE" : "INSERT")} fails.");
+                case "22001": return new SqlError(8152, "String or binary data would be truncated.");
+                case "22012": return new SqlError(8134, "Divide by zero error encountered.");
+                case "22P02": return new SqlError(245, "Conversion failed: " + e.MessageText);
+                case "42P07": return new SqlError(2714, $"There is already an object named '{Q("\"(.+?)\"", e.MessageText)}' in the database.");
+                case "42701": return new SqlError(2705, $"Column names in each table must be unique. Column name '{Q("\"(.+?)\"", e.MessageText)}' is specified more than once.");
+            }
+            int n = e.SqlState switch { "42601" => 102, "42704" => 3701, "40P01" => 1205, "42883" => 195, _ => 50000 };
+            return new SqlError(n, e.MessageText + (string.IsNullOrEmpty(e.Detail) ? "" : " " + e.Detail));
         }
 
         /// <summary>A parameter value as a PostgreSQL literal (an untyped string literal takes the type its place needs, as SQL Server converts).</summary>
@@ -355,7 +367,7 @@ namespace SqlServerStandIn
             }
         }
 
-        static void Admin(string sql)
+        void Admin(string sql)
         {
             using var c = new NpgsqlConnection(Cs("postgres")); c.Open();
             using var cmd = new NpgsqlCommand(sql, c);
@@ -420,6 +432,10 @@ DO $$ BEGIN
     CREATE AGGREGATE public.sum(int4) (SFUNC = int4pl, STYPE = int4);
     CREATE AGGREGATE public.sum(int8) (SFUNC = int8pl, STYPE = int8);
   END IF;
+  IF NOT EXISTS (SELECT 1 FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'public' AND p.proname = 'avg') THEN
+    CREATE FUNCTION public.qv_avg_int(int8[]) RETURNS int LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1[1] = 0 THEN NULL ELSE ($1[2] / $1[1])::int END';
+    CREATE AGGREGATE public.avg(int4) (SFUNC = int4_avg_accum, STYPE = int8[], FINALFUNC = public.qv_avg_int, INITCOND = '{0,0}');
+  END IF;
 END $$;
 CREATE OR REPLACE FUNCTION public.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT length(rtrim($1, ' ')) $$;
 CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT 2 * length($1) $$;
@@ -447,30 +463,30 @@ CREATE OR REPLACE FUNCTION public.col_length(text, text) RETURNS int LANGUAGE sq
     AND a.attnum > 0 AND NOT a.attisdropped $$;
 DROP VIEW IF EXISTS mssql_is.tables, mssql_is.columns, mssql_is.table_constraints, mssql_is.key_column_usage;
 CREATE VIEW mssql_is.tables AS
-  SELECT current_database()::citext AS table_catalog, n.nspname::citext AS table_schema, c.relname::citext AS table_name,
-    (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::citext AS table_type
+  SELECT current_database()::citext AS ""TABLE_CATALOG"", n.nspname::citext AS ""TABLE_SCHEMA"", c.relname::citext AS ""TABLE_NAME"",
+    (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::citext AS ""TABLE_TYPE""
   FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace WHERE n.nspname = 'dbo' AND c.relkind IN ('r','v','p');
 CREATE VIEW mssql_is.columns AS
-  SELECT current_database()::citext AS table_catalog, n.nspname::citext AS table_schema, c.relname::citext AS table_name, a.attname::citext AS column_name,
-    a.attnum::int AS ordinal_position, pg_get_expr(d.adbin, d.adrelid)::citext AS column_default, (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::citext AS is_nullable,
+  SELECT current_database()::citext AS ""TABLE_CATALOG"", n.nspname::citext AS ""TABLE_SCHEMA"", c.relname::citext AS ""TABLE_NAME"", a.attname::citext AS ""COLUMN_NAME"",
+    a.attnum::int AS ""ORDINAL_POSITION"", pg_get_expr(d.adbin, d.adrelid)::citext AS ""COLUMN_DEFAULT"", (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::citext AS ""IS_NULLABLE"",
     (CASE t.typname WHEN 'varchar' THEN 'nvarchar' WHEN 'text' THEN 'nvarchar' WHEN 'bpchar' THEN 'nchar' WHEN 'int4' THEN 'int' WHEN 'int8' THEN 'bigint'
       WHEN 'int2' THEN 'smallint' WHEN 'bool' THEN 'bit' WHEN 'float8' THEN 'float' WHEN 'float4' THEN 'real' WHEN 'numeric' THEN 'decimal'
-      WHEN 'timestamp' THEN 'datetime' WHEN 'bytea' THEN 'varbinary' WHEN 'uuid' THEN 'uniqueidentifier' ELSE t.typname END)::citext AS data_type,
-    (CASE WHEN t.typname IN ('varchar','bpchar') AND a.atttypmod > 4 THEN a.atttypmod - 4 WHEN t.typname IN ('text','bytea','varchar') THEN -1 END)::int AS character_maximum_length,
+      WHEN 'timestamp' THEN 'datetime' WHEN 'bytea' THEN 'varbinary' WHEN 'uuid' THEN 'uniqueidentifier' ELSE t.typname END)::citext AS ""DATA_TYPE"",
+    (CASE WHEN t.typname IN ('varchar','bpchar') AND a.atttypmod > 4 THEN a.atttypmod - 4 WHEN t.typname IN ('text','bytea','varchar') THEN -1 END)::int AS ""CHARACTER_MAXIMUM_LENGTH"",
     (CASE t.typname WHEN 'int4' THEN 10 WHEN 'int8' THEN 19 WHEN 'int2' THEN 5 WHEN 'float8' THEN 53 WHEN 'float4' THEN 24
-      WHEN 'numeric' THEN ((a.atttypmod - 4) >> 16) & 65535 END)::int AS numeric_precision,
-    (CASE t.typname WHEN 'numeric' THEN (a.atttypmod - 4) & 65535 WHEN 'int4' THEN 0 WHEN 'int8' THEN 0 WHEN 'int2' THEN 0 END)::int AS numeric_scale
+      WHEN 'numeric' THEN ((a.atttypmod - 4) >> 16) & 65535 END)::int AS ""NUMERIC_PRECISION"",
+    (CASE t.typname WHEN 'numeric' THEN (a.atttypmod - 4) & 65535 WHEN 'int4' THEN 0 WHEN 'int8' THEN 0 WHEN 'int2' THEN 0 END)::int AS ""NUMERIC_SCALE""
   FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace JOIN pg_type t ON t.oid = a.atttypid
     LEFT JOIN pg_attrdef d ON d.adrelid = a.attrelid AND d.adnum = a.attnum
   WHERE n.nspname = 'dbo' AND c.relkind IN ('r','v','p') AND a.attnum > 0 AND NOT a.attisdropped;
 CREATE VIEW mssql_is.table_constraints AS
-  SELECT current_database()::citext AS constraint_catalog, n.nspname::citext AS constraint_schema, k.conname::citext AS constraint_name,
-    current_database()::citext AS table_catalog, n.nspname::citext AS table_schema, c.relname::citext AS table_name,
-    (CASE k.contype WHEN 'p' THEN 'PRIMARY KEY' WHEN 'f' THEN 'FOREIGN KEY' WHEN 'u' THEN 'UNIQUE' ELSE 'CHECK' END)::citext AS constraint_type
+  SELECT current_database()::citext AS ""CONSTRAINT_CATALOG"", n.nspname::citext AS ""CONSTRAINT_SCHEMA"", k.conname::citext AS ""CONSTRAINT_NAME"",
+    current_database()::citext AS ""TABLE_CATALOG"", n.nspname::citext AS ""TABLE_SCHEMA"", c.relname::citext AS ""TABLE_NAME"",
+    (CASE k.contype WHEN 'p' THEN 'PRIMARY KEY' WHEN 'f' THEN 'FOREIGN KEY' WHEN 'u' THEN 'UNIQUE' ELSE 'CHECK' END)::citext AS ""CONSTRAINT_TYPE""
   FROM pg_constraint k JOIN pg_class c ON c.oid = k.conrelid JOIN pg_namespace n ON n.oid = c.relnamespace WHERE n.nspname = 'dbo' AND k.contype IN ('p','f','u','c');
 CREATE VIEW mssql_is.key_column_usage AS
-  SELECT current_database()::citext AS constraint_catalog, n.nspname::citext AS constraint_schema, k.conname::citext AS constraint_name,
-    current_database()::citext AS table_catalog, n.nspname::citext AS table_schema, c.relname::citext AS table_name, a.attname::citext AS column_name, x.ord::int AS ordinal_position
+  SELECT current_database()::citext AS ""CONSTRAINT_CATALOG"", n.nspname::citext AS ""CONSTRAINT_SCHEMA"", k.conname::citext AS ""CONSTRAINT_NAME"",
+    current_database()::citext AS ""TABLE_CATALOG"", n.nspname::citext AS ""TABLE_SCHEMA"", c.relname::citext AS ""TABLE_NAME"", a.attname::citext AS ""COLUMN_NAME"", x.ord::int AS ""ORDINAL_POSITION""
   FROM pg_constraint k JOIN pg_class c ON c.oid = k.conrelid JOIN pg_namespace n ON n.oid = c.relnamespace
     CROSS JOIN LATERAL unnest(k.conkey) WITH ORDINALITY AS x(attnum, ord) JOIN pg_attribute a ON a.attrelid = c.oid AND a.attnum = x.attnum
   WHERE n.nspname = 'dbo' AND k.contype IN ('p','f','u');
