@@ -192,7 +192,8 @@ namespace SqlServerStandIn
                             var row = new object[r.FieldCount];
                             for (int i = 0; i < row.Length; i++)
                             {
-                                row[i] = r.IsDBNull(i) ? null : cols[i].Kind == 'S' && r.GetFieldType(i) != typeof(string) && r.GetFieldType(i) != typeof(byte[]) ? r.GetValue(i).ToString() : r.GetValue(i);
+                                try { row[i] = r.IsDBNull(i) ? null : cols[i].Kind == 'S' && r.GetFieldType(i) != typeof(string) && r.GetFieldType(i) != typeof(byte[]) ? r.GetValue(i)?.ToString() : r.GetValue(i); }
+                                catch (Exception ex) when (!(ex is PostgresException)) { row[i] = null; }
                                 if (row[i] is decimal d && cols[i].Kind == 'd') cols[i].Scale = (byte)Math.Min(38, Math.Max((int)cols[i].Scale, d.Scale));
                             }
                             rows.Add(row);
@@ -239,8 +240,11 @@ namespace SqlServerStandIn
             string table = e.TableName ?? "?", con = e.ConstraintName ?? "?";
             switch (e.SqlState)
             {
-                case "42P01": return new SqlError(208, $"Invalid object name '{Q("relation \"(?:dbo\\.)?(.+?)\" does not exist", e.MessageText)}'.");
-                case "42703": return new SqlError(207, $"Invalid column name '{Q("column (?:\\S+\\.)?\"?([^\" ]+)\"? does not exist", e.MessageText)}'.");
+                case "42P01":
+                    string obj = Q("\"(?:dbo\\.)?(.+?)\"", e.MessageText);
+                    return verb == "DROP" ? new SqlError(3701, $"Cannot drop the table '{obj}', because it does not exist or you do not have permission.")
+                        : new SqlError(208, $"Invalid object name '{obj}'.");
+                case "42703": return new SqlError(207, $"Invalid column name '{Q("column (?:\\S+\\.)?\"?([^\" ]+)\"?", e.MessageText)}'.");
                 case "23505":
                     return new SqlError(2627, $"Violation of {(con.StartsWith("PK", StringComparison.OrdinalIgnoreCase) || con.EndsWith("pkey") ? "PRIMARY KEY" : "UNIQUE KEY")} constraint '{con}'. " +
                         $"Cannot insert duplicate key in object 'dbo.{table}'. The duplicate key value is ({Q("=\\((.*)\\) already exists", e.Detail)}).");
