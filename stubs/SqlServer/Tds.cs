@@ -30,6 +30,7 @@ namespace SqlServerStandIn
         readonly byte[] b; public int P;
         public Rd(byte[] data, int pos = 0) { b = data; P = pos; }
         public bool End => P >= b.Length;
+        public int Peek() => b[P];
         public int U8() => b[P++];
         public int U16() { int v = b[P] | b[P + 1] << 8; P += 2; return v; }
         public int I32() { int v = BitConverter.ToInt32(b, P); P += 4; return v; }
@@ -317,9 +318,8 @@ namespace SqlServerStandIn
             else proc = r.Ucs2(nameLen);
             r.U16(); // option flags
             var ps = new List<(string name, object val)>();
-            while (!r.End)
+            while (!r.End && r.Peek() != 0x80 && r.Peek() != 0xFF) // 0x80/0xFF separate further RPCs of a batch
             {
-                if (r.U8() is int t && (t == 0x80 || t == 0xFF)) break; else r.P--;
                 string name = r.BVarChar(); r.U8();
                 ps.Add((name, ReadValue(r)));
             }
