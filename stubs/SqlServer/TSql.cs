@@ -228,7 +228,7 @@ namespace SqlServerStandIn
         List<Tok> InsertColumns(List<Tok> t)
         {
             int k = 1; if (k < t.Count && t[k].Is("INTO")) k++;
-            int nameAt = k; string table = ChainLast(t, ref k);
+            string table = ChainLast(t, ref k);
             if (table == null || !Cat.Tables.TryGetValue(Name(table), out var cols) || !cols.Any(c => c.Identity)) return t;
             if (k < t.Count && t[k].IsOp("("))
             {

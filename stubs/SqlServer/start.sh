@@ -3,7 +3,10 @@
 # of this folder in the background, then waits until both answer. Safe to run again: what runs is left running.
 # Settings (env): QV_PG_DIR (/tmp/quarivio-pg), QV_PG_PORT (55432), QV_SQL_PORT (14330), QV_SQL_BROWSER_PORT (1434),
 # QV_SQL_USER (SchoolUser), QV_SQL_PASSWORD (School@2024), QV_SQL_TRACE=1 logs every translated statement.
-# Clients doing integrated security (Mono's SqlClient through GSSAPI/gss-ntlmssp) need the env in $QV_PG_DIR/client.env.
+# SqlClient asks UDP 1434 for `<host>\SQLEXPRESS`, so only one stand-in per machine can answer instance names; a second
+# one on other ports is reached as `Data Source=127.0.0.1,<QV_SQL_PORT>`.
+# Clients doing integrated security (Mono's SqlClient through GSSAPI/gss-ntlmssp) need the env in $QV_PG_DIR/client.env
+# (NTLM_USER_FILE); without it Mono's SqlClient fails before it reaches the stand-in.
 set -euo pipefail
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 DIR="${QV_PG_DIR:-/tmp/quarivio-pg}"
