@@ -53,7 +53,7 @@ namespace quariVio
         }
         private void Frm_Main_Load(object sender, EventArgs e)
         {
-            lbl_CurrentYear.Text = "سال " + Localization.strEducational + " جاری : ____-____ (تغیر)";
+            lbl_CurrentYear.Text = "سال " + Localization.strEducational + " جاری : ____-____ (تغییر)";
             Img_Background.Visible = false;
             Pic_Shahrieh.Visible = false;
             statusStrip1.Visible = false;
@@ -127,6 +127,8 @@ namespace quariVio
                     MessageBox.Show(".ارتباط با سرور برقرار نیست", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+                MessageBox.Show(ee.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             var pass1 = txt_Password.Text;
             var pass2 = CryptorEngine.Decrypt(user_querry.FirstOrDefault().password);
@@ -300,6 +302,35 @@ namespace quariVio
                 }
             }
         }
+        // آماده سازی کادر یادآوری چک های دریافتی (در جریان وصول) شهریه
+        private void Fill_Checks()
+        {
+            quariVio.Models.DBStructureContext _db = new quariVio.Models.DBStructureContext(PublicClass.strConn);
+            DateTimeEngine dt = new DateTimeEngine();
+            string strFirstdate = dt.ShamsiDate_Short(), Lastday = dt.ShamsiDate_Short();
+            if (RB_Month2.Checked) // ماه جاری
+            {
+                strFirstdate = Lastday.Substring(0, 8) + "01";
+                Lastday = Lastday.Substring(0, 8) + "31";
+            }
+            else if (RB_Week.Checked) // هفته جاری، شنبه تا جمعه
+            {
+                int iDay = ((int)DateTime.Now.DayOfWeek + 1) % 7;
+                strFirstdate = dt.GetShamsiDate_Short(DateTime.Now.AddDays(-iDay));
+                Lastday = dt.GetShamsiDate_Short(DateTime.Now.AddDays(6 - iDay));
+            }
+
+            var CheckList = _db.Tb_Payments.Where(x => x.year_id == PublicClass.CurYearID && x.pay_type == "چک (در جریان وصول)"
+                && x.chek_date.CompareTo(strFirstdate) >= 0 && x.chek_date.CompareTo(Lastday) <= 0).OrderBy(x => x.chek_date).ToList();
+
+            CLBox_Ckeks.Items.Clear();
+            chek_list.Clear();
+            foreach (Tb_Payment item in CheckList)
+            {
+                chek_list.Add(item.shahrieh_code);
+                CLBox_Ckeks.Items.Add(item.chek_date + " - " + item.Tb_Student.name + " " + item.Tb_Student.family + " - " + item.pay_value + " ریال");
+            }
+        }
         // آماده سازی کادر یادآوری چک های هزینه
         private void Fill_Checks_Hazine()
         {
@@ -390,7 +421,7 @@ namespace quariVio
                 {
                     hazine_id = item.hazine_id,
                     check_date = item.hazine_payment_chekDate,
-                    sanad_number = querry_sanad_number.FirstOrDefault().sanadNum
+                    sanad_number = querry_sanad_number.Select(x => x.sanadNum).FirstOrDefault()
                 });
 
                 Application.DoEvents();

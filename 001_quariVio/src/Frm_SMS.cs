@@ -136,8 +136,8 @@ namespace quariVio
         private void Fill_SMSPanelInfo()
         {
             var query = db.Tb_Settings;
-            txt_SMSPanel_Number.Text = query.FirstOrDefault().smspanel_number;
-            txt_SMSPanel_UserName.Text = query.FirstOrDefault().smspanel_username;
+            txt_SMSPanel_Number.Text = query.FirstOrDefault()?.smspanel_number;
+            txt_SMSPanel_UserName.Text = query.FirstOrDefault()?.smspanel_username;
             if (query.Count() > 0 && !string.IsNullOrEmpty(query.FirstOrDefault().smspanel_username))
                 txt_SMSPanel_Password.Text = CryptorEngine.Decrypt(query.FirstOrDefault().smspanel_password);
             else
@@ -275,7 +275,7 @@ namespace quariVio
         }
         private bool IsNew(string strMobile)
         {
-            if  (CustomerInfo.dralelio_CustomerCode != 209 || !(CustomerInfo.dralelio_CustomerCode == 426))
+            if  (CustomerInfo.dralelio_CustomerCode != 209 && !(CustomerInfo.dralelio_CustomerCode == 426))
             {
                 foreach (DataGridViewRow item in DBGrid_SendList.Rows)
                     if (item.Cells[Clmn_SendNumber.Name].Value.ToString() == strMobile)

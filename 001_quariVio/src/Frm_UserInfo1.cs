@@ -623,7 +623,9 @@ namespace quariVio
                      ChBox_Report_42.Checked == false && ChBox_Setting_6.Checked == false &&
                      ChBox_Setting_1.Checked == false && ChBox_Setting_2.Checked == false &&
                      ChBox_Setting_3.Checked == false && ChBox_Setting_4.Checked == false &&
-                     ChBox_Setting_5.Checked == false && ChBox_Report_44.Checked == false)
+                     ChBox_Setting_5.Checked == false && ChBox_Report_44.Checked == false &&
+                     ChBox_Hesabdari_5.Checked == false && ChBox_Hesabdari_6.Checked == false &&
+                     ChBox_Hesabdari_7.Checked == false && ChBox_Hesabdari_8.Checked == false && ChBox_Report_43.Checked == false)
             {
                 // Reached when none of the listed access boxes is checked. An account must be
                 // given at least one permission.
