@@ -308,6 +308,7 @@ namespace quariVio
         {
             Frm_ReportFilter5 Frm = new Frm_ReportFilter5();
             Frm.ShowDialog();
+            if (!Frm.Selected) return;
             string[] tmp = null; string FileName = Application.StartupPath + "\\tmp.xml";
             if (Cbox_shahrieh.SelectedIndex == 0)
             {

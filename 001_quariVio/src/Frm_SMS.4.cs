@@ -68,6 +68,7 @@ namespace quariVio
                         fltr_Birthday = "/0" + fSrch.CBox_BirthMonth.SelectedIndex.ToString() + "/";
                     else fltr_Birthday = "/" + fSrch.CBox_BirthMonth.SelectedIndex.ToString() + "/";
                 }
+                else fltr_Birthday = "0";
 
                 if (fSrch.txt_PostCode.Text.Trim() != "") fltr_postcode = fSrch.txt_PostCode.Text; else fltr_postcode = string.Empty;
                 if (fSrch.txt_Address.Text.Trim() != "") fltr_address = fSrch.txt_Address.Text; else fltr_address = string.Empty;
