@@ -105,6 +105,7 @@ namespace quariVio.Tests
                     Properties.Settings.Default.IPAddress = "127.0.0.1";
                     Properties.Settings.Default.Save();
                 }
+                answerer.Answer = f => DialogResult.OK;
                 App.Invoke(frm, "Btn_Backup_Click");
                 Assert.Contains(answerer.Seen, s => s.Contains("فایل پشتیبان با موفقیت ایجاد شد"));
             }
