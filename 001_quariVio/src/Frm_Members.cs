@@ -38,9 +38,9 @@ namespace quariVio
             InitializeComponent();
             // Single throws when the current year id has no Tb_Years row.
             var defTahsil = db.Tb_Years.Where(y => y.year_id == PublicClass.CurYearID).Single();
-            // The title is read in two 2-character pieces at positions 3 and 0 and shown swapped.
-            // A title such as "98-99" shows as "99-98". A title shorter than 5 characters throws.
-            label13.Text = "پرسنل - سال تحصیلی " + defTahsil.year_title.Substring(3, 2) + "-" + defTahsil.year_title.Substring(0, 2);
+            // The title is read in two 4-character pieces at positions 5 and 0 and shown swapped,
+            // as in the other forms: "1398-1399" shows as "1399-1398".
+            label13.Text = "پرسنل - سال تحصیلی " + defTahsil.year_title.Substring(5, 4) + "-" + defTahsil.year_title.Substring(0, 4);
             Fill_Semat();
         }
         /// <summary>

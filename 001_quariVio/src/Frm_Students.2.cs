@@ -59,7 +59,7 @@ namespace quariVio
                     qur += " and student_code like '%" + SqlText(fltr_code) + "%'";
                 if (fltr_base != string.Empty)
                     qur += " and student_code in (select student_code from Tb_Year_Student where " +
-                        "class_code in (select class_code from Tb_Base where year_id=" + PublicClass.CurYearID.ToString() + " and bane_name like N'%" + SqlText(fltr_base) + "%'))";
+                        "class_code in (select class_code from Tb_Class where base_code in (select base_code from Tb_Base where year_id=" + PublicClass.CurYearID.ToString() + " and base_name like N'%" + SqlText(fltr_base) + "%')))";
                 if (fltr_class != string.Empty)
                     qur += " and student_code in (select student_code from Tb_Year_Student where " +
                         "class_code in (select class_code from Tb_Class where class_name=N'" + SqlText(fltr_class) + "'))";
@@ -75,7 +75,7 @@ namespace quariVio
                     qur += " and birthday like N'%" + SqlText(fltr_Birthday) + "%'";
                 if (fltr_service != string.Empty)
                     qur += " and student_code in (select student_code from Tb_Year_Student where service_code " +
-                        "in (select service_code from Tb_Service where title=N'" + SqlText(fltr_service) + "' and year_id=" + PublicClass.CurYearID.ToString() + " and bane_name like N' %" + SqlText(fltr_base) + "%'))";
+                        "in (select service_code from Tb_Service where title=N'" + SqlText(fltr_service) + "' and year_id=" + PublicClass.CurYearID.ToString() + "))";
                 if (fltr_address != string.Empty)
                     qur += " and address like N'%" + SqlText(fltr_address) + "%'";
                 if (fltr_postcode != string.Empty)
@@ -241,7 +241,7 @@ namespace quariVio
 
             var StdCount = db.Tb_Year_Students.Where(x => x.flag == 1).Select(x => x.student_code).ToArray();
 
-            if (LBox_Students.Items.Count == 0)
+            if (StdCount.Length == 0)
             {
                 Btn_Search.Enabled = false;
                 Btn_Refresh.Enabled = false;

@@ -180,6 +180,17 @@ namespace quariVio
 
         private void Frm_Students_Load(object sender, EventArgs e)
         {
+            // Only form types 2 to 4 show the double-click help. Type 3 also allows picking a
+            // parent from the parents grid. This runs here, not in the constructor, because callers
+            // set FrmType after new.
+            if (FrmType == 2 || FrmType == 3 || FrmType == 4)
+            {
+                lbl_help_parent2.Visible = true;
+                if (FrmType == 2 || FrmType == 4)
+                    lbl_help_parent2.Text = "برای انتخاب دانش آموز ، در لیست دانش آموزان روی نام مورد نظر دابل کلیک کنید.";
+                else
+                    lbl_help_parent2.Text = "برای انتخاب دانش آموز ، در لیست دانش آموزان و برای انتخاب اولیا در قسمت اطلاعات والدین روی نام مورد نظر دابل کلیک کنید.";
+            }
             // Key preview is turned on only in mode 1, so the form sees key presses before its
             // controls do.
             if (FrmType == 1)
@@ -439,6 +450,8 @@ namespace quariVio
             Btn_Shahrieh_Edit.Enabled = false;
             // The grids are cleared so a new or edited record does not show the previous student's
             // parents and payments while the form is in edit mode.
+            DBGrid_Parent.DataSource = null;
+            DBGrid_Shahrieh.DataSource = null;
             DBGrid_Parent.Rows.Clear();
             DBGrid_Shahrieh.Rows.Clear();
             TabPages.SelectedIndex = 0;
@@ -479,6 +492,8 @@ namespace quariVio
             Btn_Shahrieh_Add.Enabled = false;
             Btn_Shahrieh_Delete.Enabled = false;
             Btn_Shahrieh_Edit.Enabled = false;
+            DBGrid_Parent.DataSource = null;
+            DBGrid_Shahrieh.DataSource = null;
             DBGrid_Parent.Rows.Clear();
             DBGrid_Shahrieh.Rows.Clear();
             TabPages.SelectedIndex = 0;

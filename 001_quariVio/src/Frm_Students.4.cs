@@ -154,6 +154,7 @@ namespace quariVio
             Objects_Status(false);
             txt_Search.Enabled = true;
             Btn_Parent_Add.Enabled = true;
+            Btn_Shahrieh_Add.Enabled = true;
             // Escape goes back to closing the form once editing is cancelled.
             this.CancelButton = Btn_Close;
             // Selecting the first entry only when the list has items avoids an out-of-range index

@@ -11,7 +11,7 @@ namespace quariVio
         void Btn_Save_Click(object sender, EventArgs e)
         {
             // CheckInfo returns 0 when the input passes. Any other value picks the warning shown
-            // below. A code with no case, such as 3, shows nothing and saves nothing.
+            // below.
             int validation = CheckInfo();
             switch (validation)
             {
@@ -375,7 +375,7 @@ namespace quariVio
                             if (shift_code != OldCodeShift)
                             {
                                 var Tb_shift = from x in db.Tb_Shahrieh_stds
-                                               where x.student_code == StudentCodes[LBox_Students.SelectedIndex] &&
+                                               where x.student_code == txt_Code.Text &&
                                                      x.year_id == PublicClass.CurYearID &&
                                                      x.Tb_Shahrieh_new.shahrieh_code == OldCodeShift
                                                select x;
@@ -420,6 +420,10 @@ namespace quariVio
 
                 case 2:
                     MessageBox.Show(".نام خانوادگی را وارد نکرده اید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
+
+                case 3:
+                    MessageBox.Show(".نام و نام خانوادگی تکراری است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     break;
 
                 case 4:

@@ -319,17 +319,6 @@ namespace quariVio
                 // characters 0 to 3.
                 label13.Text = Localization.StrStudents + " سال " + Localization.strEducational + " " + year.year_title.Substring(5, 4) + "-" + year.year_title.Substring(0, 4);
             }
-
-            // Only form types 2 to 4 show the double-click help. Type 3 also allows picking a
-            // parent from the parents grid.
-            if (FrmType == 2 || FrmType == 3 || FrmType == 4)
-            {
-                lbl_help_parent2.Visible = true;
-                if (FrmType == 2 || FrmType == 4)
-                    lbl_help_parent2.Text = "برای انتخاب دانش آموز ، در لیست دانش آموزان روی نام مورد نظر دابل کلیک کنید.";
-                else
-                    lbl_help_parent2.Text = "برای انتخاب دانش آموز ، در لیست دانش آموزان و برای انتخاب اولیا در قسمت اطلاعات والدین روی نام مورد نظر دابل کلیک کنید.";
-            }
         }
 
         private void Clear_Profile()
