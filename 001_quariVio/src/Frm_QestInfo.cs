@@ -61,7 +61,7 @@ namespace quariVio
 
                 Lbl_Bedehi.Text = "کل مبلغ " + Localization.strShahrieh + ": " + ne.SetMonyStyle(TotalShahriehForThisStd.ToString()) + " " + Localization.strMoney;
 
-                IQueryable<Tb_Qest> query = db.Tb_Qests.Where(c => c.student_code == StdCode);
+                IQueryable<Tb_Qest> query = db.Tb_Qests.Where(c => c.student_code == StdCode && c.year_id == PublicClass.CurYearID);
 
                 foreach (Tb_Qest tmpQest in query)
                 {
@@ -126,7 +126,7 @@ namespace quariVio
             #region نوع فرم 1
             if (FrmType == 1)
             {
-                IQueryable<Tb_Qest> CheckSave = db.Tb_Qests.Where(x => x.student_code == StdCode);
+                IQueryable<Tb_Qest> CheckSave = db.Tb_Qests.Where(x => x.student_code == StdCode && x.year_id == PublicClass.CurYearID);
                 // Add mode only creates a plan for a student who has none. An existing plan is
                 // changed through edit mode.
                 if (CheckSave.Count() > 0)
@@ -179,7 +179,7 @@ namespace quariVio
                 // Editing replaces the plan wholesale. The student's existing rows are deleted and
                 // committed here. The current list is then inserted as new rows by the
                 // SubmitChanges at the end.
-                var CheckQestDelete = from c in db.Tb_Qests where c.student_code == StdCode select c;
+                var CheckQestDelete = from c in db.Tb_Qests where c.student_code == StdCode && c.year_id == PublicClass.CurYearID select c;
                 db.Tb_Qests.DeleteAllOnSubmit(CheckQestDelete);
                 db.SubmitChanges();
 

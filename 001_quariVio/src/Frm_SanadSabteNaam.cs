@@ -236,6 +236,12 @@ namespace quariVio
                 Btn_Save.Enabled = true;
                 return;
             }
+            if (FrmType == 1 && RB_Student.Checked && txt_Student.Text == "")
+            {
+                MessageBox.Show(".دانش آموز را مشخص نکرده اید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Btn_Save.Enabled = true;
+                return;
+            }
 
             var aryBest = BestList.ToArray();
             var aryBed = BedList.ToArray();
@@ -261,7 +267,7 @@ namespace quariVio
                         if (CBox_Class.SelectedIndex < 1)
                         {
                             var drr = BaseList.ToArray();
-                            stds = db.Tb_Students.Where(x => x.Tb_Year_Students.First().year_id == PublicClass.CurYearID && x.Tb_Year_Students.First().Tb_Class.Tb_Base.base_code == drr[(CBox_Base.SelectedIndex - 1)]).ToList();
+                            stds = db.Tb_Students.Where(x => x.Tb_Year_Students.Any(p => p.year_id == PublicClass.CurYearID && p.Tb_Class.Tb_Base.base_code == drr[(CBox_Base.SelectedIndex - 1)])).ToList();
                         }
                         else
                         {
@@ -314,6 +320,7 @@ namespace quariVio
                         q.FirstOrDefault().bestankar_id = aryBest[CBox_Bes.SelectedIndex];
                         q.FirstOrDefault().student_code = s;
                         db.SubmitChanges();
+                        EditCode = q.FirstOrDefault().regsanad_id;
 
                         // Adds the voucher-number row only when none exists for this voucher, so
                         // saving the same student twice creates no second number.

@@ -186,6 +186,7 @@ namespace quariVio
         private void Btn_ReturnPayment_Refresh_Click(object sender, EventArgs e)
         {
             Msk_ReturnPayment_Search.Text = "";
+            CBox_ReturnPayment_SearchValue.Text = "";
             Fill_ReturnPayment_DBGrid();
         }
         private void CBox_ReturnPayment_SearchType_SelectedIndexChanged(object sender, EventArgs e)

@@ -168,14 +168,60 @@ namespace quariVio
                     break;
             }           
             DBGrid_ReturnPayment.DataSource = Query.OrderBy(x => x.Return_Payment_ID);
-            // The buttons are only ever turned on here; when the filter finds no rows they stay as
-            // they were.
-            if (DBGrid_ReturnPayment.Rows.Count > 0)
-            {
-                Btn_ReturnPayment_Delete.Enabled = true;
-                Btn_ReturnPayment_Edit.Enabled = true;
-            }
+            // Edit and Delete act on the current row, so they are off when the filter finds none.
+            Btn_ReturnPayment_Delete.Enabled = DBGrid_ReturnPayment.Rows.Count > 0;
+            Btn_ReturnPayment_Edit.Enabled = DBGrid_ReturnPayment.Rows.Count > 0;
         }
         #endregion
+
+        /// <summary>
+        /// Tuition payments of the current year with their students, filtered like the refunds by
+        /// CB_Payment_Search (0 date, 1 name, 2 family, 3 type, 4 number, 5 cheque number, 6 cheque
+        /// date, 7 description).
+        /// </summary>
+        private void Fill_Payments_Grid()
+        {
+            DBStructureContext db_STr = new DBStructureContext(PublicClass.strConn);
+            var Query = db_STr.Tb_Payments.Where(x => x.year_id == PublicClass.CurYearID).Select(x => new
+            {
+                x.shahrieh_code,
+                x.pay_date,
+                x.student_code,
+                x.Tb_Student.name,
+                x.Tb_Student.family,
+                x.pay_type,
+                x.pay_value,
+                x.pay_number,
+                x.user_code,
+                x.tozihat,
+                x.chek_bank,
+                x.chek_number,
+                x.chek_date,
+                x.hesab_id,
+                x.tafsili_id
+            });
+            string Msk = Msk_Payment_Search.Text, Txt = txt_Payment_Search.Text;
+            if ((CB_Payment_Search.SelectedIndex == 0 || CB_Payment_Search.SelectedIndex == 6) && Msk != "    /  /"
+                && new DateTimeEngine().IsShamsiDate(Msk, false) == false)
+            {
+                MessageBox.Show(".تاریخ وارد شده صحیح نیست", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            switch (CB_Payment_Search.SelectedIndex)
+            {
+                case 0: if (Msk != "    /  /") Query = Query.Where(c => c.pay_date == Msk); break;
+                case 1: Query = Query.Where(c => c.name.Contains(Txt)); break;
+                case 2: Query = Query.Where(c => c.family.Contains(Txt)); break;
+                case 3: Query = Query.Where(c => c.pay_type.Contains(Txt)); break;
+                case 4: Query = Query.Where(c => c.pay_number.Contains(Txt)); break;
+                case 5: Query = Query.Where(c => c.chek_number.Contains(Txt)); break;
+                case 6: if (Msk != "    /  /") Query = Query.Where(c => c.chek_date == Msk); break;
+                case 7: Query = Query.Where(c => c.tozihat.Contains(Txt)); break;
+            }
+            DBGrid_Payments.DataSource = Query.OrderBy(x => x.shahrieh_code);
+            Btn_Payment_Edit.Enabled = DBGrid_Payments.Rows.Count > 0;
+            Btn_Payment_Delete.Enabled = DBGrid_Payments.Rows.Count > 0;
+            Btn_Payment_Select.Enabled = DBGrid_Payments.Rows.Count > 0;
+        }
     }
 }

@@ -1946,6 +1946,7 @@ namespace quariVio
             this.CB_ShahriehTransfer_Search.Name = "CB_ShahriehTransfer_Search";
             this.CB_ShahriehTransfer_Search.Size = new System.Drawing.Size(146, 24);
             this.CB_ShahriehTransfer_Search.TabIndex = 1;
+            this.CB_ShahriehTransfer_Search.SelectedIndexChanged += new System.EventHandler(this.CB_ShahriehTransfer_Search_SelectedIndexChanged);
             // 
             // label14
             // 
@@ -1968,6 +1969,7 @@ namespace quariVio
             this.button1.Size = new System.Drawing.Size(30, 27);
             this.button1.TabIndex = 5;
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // button2
             // 
@@ -1979,6 +1981,7 @@ namespace quariVio
             this.button2.Size = new System.Drawing.Size(30, 27);
             this.button2.TabIndex = 4;
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // label15
             // 

@@ -52,13 +52,13 @@ namespace quariVio
                     {
                         // An empty search text matches every row, because Contains with an empty
                         // string is true.
-                        var q = from c in AllQuery where c.name.Contains(txt_ShahriehTransfer_Search.Text) select c;
+                        var q = from c in AllQuery where c.student_code.Contains(txt_ShahriehTransfer_Search.Text) select c;
                         DBGrid_ShahriehTransfer.DataSource = q;
                         break;
                     }
                 case 1:
                     {
-                        var q = from c in AllQuery where c.family.Contains(txt_ShahriehTransfer_Search.Text) select c;
+                        var q = from c in AllQuery where c.name.Contains(txt_ShahriehTransfer_Search.Text) || c.family.Contains(txt_ShahriehTransfer_Search.Text) select c;
                         DBGrid_ShahriehTransfer.DataSource = q;
                         break;
                     }
@@ -94,6 +94,25 @@ namespace quariVio
                 Btn_ShahriehTransfer_Delete.Enabled = false;
             }
 
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            txt_ShahriehTransfer_Search.Text = "";
+            Msk_ShahriehTransfer_Search.Text = "";
+            Fill_ShahriehTransfer_Grid();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Fill_ShahriehTransfer_Grid();
+        }
+
+        private void CB_ShahriehTransfer_Search_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index 2 searches by date in the masked box; the others by text.
+            txt_ShahriehTransfer_Search.Visible = CB_ShahriehTransfer_Search.SelectedIndex != 2;
+            Msk_ShahriehTransfer_Search.Visible = CB_ShahriehTransfer_Search.SelectedIndex == 2;
         }
 
         //=========================================================================================================Load
@@ -193,6 +212,7 @@ namespace quariVio
         private void Btn_Payment_Refresh_Click(object sender, EventArgs e)
         {
             txt_Payment_Search.Text = "";
+            Msk_Payment_Search.Text = "";
             Fill_Payments_Grid();
         }
 
@@ -338,8 +358,8 @@ namespace quariVio
             {
                 DBStructureContext MyContext = new DBStructureContext(PublicClass.strConn);
 
-                // Every instalment of the selected student is deleted, not only the selected row.
-                var AllQuery = from Qests in MyContext.Tb_Qests where Qests.student_code == DBGrid_Qest.CurrentRow.Cells[Clmn_Qest_StdCode.Name].Value.ToString() select Qests;
+                // Every instalment of the selected student in the current year is deleted, not only the selected row.
+                var AllQuery = from Qests in MyContext.Tb_Qests where Qests.student_code == DBGrid_Qest.CurrentRow.Cells[Clmn_Qest_StdCode.Name].Value.ToString() && Qests.year_id == PublicClass.CurYearID select Qests;
                 MyContext.Tb_Qests.DeleteAllOnSubmit(AllQuery);
                 MyContext.SubmitChanges();
                 Fill_Qest_Grid();

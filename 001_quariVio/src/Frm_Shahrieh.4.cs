@@ -185,7 +185,7 @@ namespace quariVio
             {
                 MessageBox.Show(".شما مجوز ورود به این بخش را ندارید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (DBGrid_Services.CurrentRow.Index == 0)
+            else if (Convert.ToInt32(DBGrid_Services.CurrentRow.Cells[Clmn_ServiceCode.Name].Value) <= 1)
             {
                 MessageBox.Show(".امکان ویرایش این رکورد وجود ندارد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -214,7 +214,7 @@ namespace quariVio
                 return;
             }
 
-            if (DBGrid_Services.CurrentRow.Index == 0)
+            if (Convert.ToInt32(DBGrid_Services.CurrentRow.Cells[Clmn_ServiceCode.Name].Value) <= 1)
             {
                 MessageBox.Show(".رکوردی برای حذف وجود ندارد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -337,11 +337,12 @@ namespace quariVio
         }
 
         /// <summary>
-        /// Double-clicking a row and the Select button both record the payment code, set the
-        /// selected flag for the caller and close the form.
+        /// In lookup mode, double-clicking a row and the Select button both record the payment
+        /// code, set the selected flag for the caller and close the form.
         /// </summary>
         private void DBGrid_Payments_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (!IsLookupForm) return;
             SelectedPayCode = Convert.ToInt32(DBGrid_Payments.CurrentRow.Cells[Clmn_Payment_Code.Name].Value.ToString());
             SelectedRecord = true;
             Close();

@@ -349,9 +349,9 @@ namespace quariVio
                         {
                             if (!(TakhfifApply(sStdCode, true))) return;
                         }
+                        Changed = true;
+                        System.Windows.Forms.MessageBox.Show(".اطلاعات با موفقیت ثبت گردید", "ثبت", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     }
-                    Changed = true;
-                    System.Windows.Forms.MessageBox.Show(".اطلاعات با موفقیت ثبت گردید", "ثبت", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
                 // The dialog closes only after a save has gone through, so the user can correct
                 // the input after a refusal.
