@@ -272,10 +272,11 @@ namespace quariVio
                 int DeleteCode = Convert.ToInt32(DBGrid_Payments.CurrentRow.Cells[Clmn_Payment_Code.Name].Value.ToString());
 
                 var AllQuery = from Shahriehs in MyContext.Tb_Payments where Shahriehs.shahrieh_code == DeleteCode select Shahriehs;
-                // The voucher-number rows are matched by the payment code and a fixed type label,
-                // so they are removed in the same submit as the payment itself; changing the label
-                // string here breaks the link.
-                var SanadQuery = from c in MyContext.Tb_SanadNumbers where c.sanadType == "شهریه" && c.resID == DeleteCode select c;
+                // The voucher-number rows (the payment's and, for a cashed cheque, its cheque
+                // voucher's) are matched by the payment code and fixed type labels, so they are
+                // removed in the same submit as the payment itself; changing the label strings
+                // here breaks the link.
+                var SanadQuery = from c in MyContext.Tb_SanadNumbers where (c.sanadType == "شهریه" || c.sanadType == "شهریه_چک") && c.resID == DeleteCode select c;
                 // Single() throws if no payment row or more than one row has this code, and in
                 // that case nothing is submitted, so the voucher rows stay too.
                 MyContext.Tb_Payments.DeleteOnSubmit(AllQuery.Single());
