@@ -79,7 +79,7 @@ namespace quariVio
             txt_Value.Text = value;
             txt_Number.Text = number;
             txt_ChekNumber.Text = chekNumber;
-            Msk_ChekDate.Text = chekDate;
+            Msk_ChekDate.Text = chekDate ?? "";
             txt_Tozihat.Text = tozihat;
             CBox_Hesab.SelectedIndex = HesabIDs.IndexOf(hesabID ?? 0);
         }
