@@ -169,6 +169,7 @@ namespace quariVio
                 Takhfif.SingleOrDefault().bed_tafsili_id = Bed[CBox_Bed.SelectedIndex];
                 Takhfif.SingleOrDefault().bes_tafsili_id = Best[CBox_Bes.SelectedIndex];
                 db.SubmitChanges();
+                EditCode = Takhfif.SingleOrDefault().id;
 
             }
             // The voucher is numbered only after the row is saved, so EditCode already holds its
