@@ -169,6 +169,7 @@ namespace quariVio
                 Takhfif.SingleOrDefault().bed_tafsili_id = Bed[CBox_Bed.SelectedIndex];
                 Takhfif.SingleOrDefault().bes_tafsili_id = Best[CBox_Bes.SelectedIndex];
                 db.SubmitChanges();
+                EditCode = Takhfif.SingleOrDefault().id;
 
             }
             // The voucher is numbered only after the row is saved, so EditCode already holds its
@@ -349,9 +350,9 @@ namespace quariVio
                         {
                             if (!(TakhfifApply(sStdCode, true))) return;
                         }
+                        Changed = true;
+                        System.Windows.Forms.MessageBox.Show(".اطلاعات با موفقیت ثبت گردید", "ثبت", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     }
-                    Changed = true;
-                    System.Windows.Forms.MessageBox.Show(".اطلاعات با موفقیت ثبت گردید", "ثبت", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 }
                 // The dialog closes only after a save has gone through, so the user can correct
                 // the input after a refusal.
