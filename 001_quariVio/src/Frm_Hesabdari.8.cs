@@ -410,9 +410,9 @@ namespace quariVio
         #region txt_Zemanat_Search_KeyPress
         private void txt_Zemanat_Search_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Search modes 0 and 2 accept only the keys that Input_Checker allows with mode 2.
-            // Other modes take free text.
-            if (CBox_Zemanat_Search.SelectedIndex == 0 || CBox_Zemanat_Search.SelectedIndex == 2)
+            // Search modes 1 (cheque number) and 3 (amount) accept only the keys that Input_Checker
+            // allows with mode 2. Name and bank take free text.
+            if (CBox_Zemanat_Search.SelectedIndex == 1 || CBox_Zemanat_Search.SelectedIndex == 3)
             {
                 NumberEngine Args = new NumberEngine();
                 Args.Input_Checker(e, 2);
