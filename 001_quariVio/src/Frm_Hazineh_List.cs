@@ -38,6 +38,7 @@ namespace quariVio
                             hazine_payment_date = x.hazine_payment_date,
                             hazine_payment_desc = x.hazine_payment_desc,
                             hazine_payment_value = x.hazine_payment_value,
+                            hesab_id = x.hesab_id,
                         };
             DBGrid_Hazineh_Payment.DataSource = query.OrderBy(x => x.hazine_payment_id);
 
@@ -57,9 +58,9 @@ namespace quariVio
 
 
             double sum = 0;
-            // Payments whose type is "پاس نشده" (uncleared cheques) stay in the grid but are left
+            // Payments whose type is "چک (پاس نشده)" (uncleared cheques) stay in the grid but are left
             // out of the total.
-            query = query.Where(x => x.hazine_payment_type != "پاس نشده");
+            query = query.Where(x => x.hazine_payment_type != "چک (پاس نشده)");
 
             // LINQ to SQL defers the query, so this loop sends a second query to the database.
             // With no matching rows the total stays 0.
@@ -72,6 +73,23 @@ namespace quariVio
 
             lbl_sumPayment.Text = "مجموع پرداخت ها : " + ne.SetMonyStyle(sum.ToString()) + " ریال";
 
+        }
+
+        // ردیف های هزینه با عنوان واحد و طرف حساب، و جمع آنها
+        void Fill_DBGrid_Items()
+        {
+            DBStructureContext db = new DBStructureContext(PublicClass.strConn);
+            var query = from x in db.Tb_Hazine_Items
+                        where x.hazine_id == IntCode
+                        join v in db.Tb_Vaheds on x.vahed_code equals v.vahed_code
+                        join c in db.Tb_Contacts on x.contact_id equals c.contact_id
+                        orderby x.hazine_item_id
+                        select new { x.hazine_item_date, v.title, c.contact_name, x.hazine_item_value, x.hazine_item_desc };
+            DBGrid_Hazineh.DataSource = query;
+            double sum = 0;
+            foreach (var item in query)
+                sum += Convert.ToDouble(item.hazine_item_value.Replace(",", ""));
+            lbl_SumValue.Text = "مجموع مبالغ : " + new NumberEngine().SetMonyStyle(sum.ToString()) + " ریال";
         }
 
         #endregion
