@@ -79,11 +79,11 @@ namespace quariVio
                 // submitted in that case.
                 Tb_daramad_payment entity = this.db.Tb_daramad_payments.Where<Tb_daramad_payment>(x => x.pay_id == DeleteCode).Single<Tb_daramad_payment>();
                 this.db.Tb_daramad_payments.DeleteOnSubmit(entity);
-                // The numbering rows with this sanadType whose resID equals the payment id are
+                // The numbering rows of the payment and of its cashed cheque whose resID equals the payment id are
                 // queued alongside the payment, so the one SubmitChanges below sends both
                 // deletions together.
                 var query = from x in this.db.Tb_SanadNumbers
-                            where (x.sanadType == "طرح") && (x.resID == DeleteCode)
+                            where (x.sanadType == "طرح" || x.sanadType == "طرح_چک") && (x.resID == DeleteCode)
                             select x;
                 this.db.Tb_SanadNumbers.DeleteAllOnSubmit<Tb_SanadNumber>(query);
                 this.db.SubmitChanges();
@@ -119,7 +119,7 @@ namespace quariVio
             }
             else
             {
-                var source = from x in this.db.Tb_daramad_payments
+                var source = from x in this.db.Tb_daramad_payments.Where(p => p.daramad_id == this.DaramadCode)
                              join z in this.db.Tb_Students on x.student_code equals z.student_code
                              select new { 
                                  pay_id = x.pay_id,

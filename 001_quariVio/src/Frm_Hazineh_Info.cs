@@ -334,23 +334,9 @@ namespace quariVio
                 return;
             }
             //-----
-            if (DBGrid_Hazineh.Rows.Count > 1)
-            {
-                // The deletion is committed at once on a separate context, before Save and whether
-                // or not the form is later cancelled. A line with id 0 matches no database row, so
-                // nothing is deleted for it.
-                DBStructureContext _db = new DBStructureContext (PublicClass.strConn);
-                //-----
-                int itemToDelete = Convert.ToInt32 (DBGrid_Hazineh.CurrentRow.Cells[Clmn_Code.Name].Value.ToString());
-                //-----
-                var q = _db.Tb_Hazine_Items.Where(x => x.hazine_item_id == itemToDelete);
-                //-----
-                _db.Tb_Hazine_Items.DeleteAllOnSubmit(q);
-                // The id below is read from CurrentRow before RemoveAt, because after removal
-                // CurrentRow refers to another row.
-                _db.SubmitChanges();
-            }
-            //-----
+            // The stored line is deleted only when the voucher is saved (DeletedCodesList). The id
+            // below is read from CurrentRow before RemoveAt, because after removal CurrentRow
+            // refers to another row.
             string strMony = DBGrid_Hazineh.CurrentRow.Cells[Clmn_Value.Name].Value.ToString().Replace(",", "");
             //-----
             //ADD DELETED CODE TO LIST
@@ -597,6 +583,10 @@ namespace quariVio
                         db.SubmitChanges();
                     }
                 }
+                // Lines removed in the dialog leave the database only now, with the saved voucher.
+                foreach (int id in DeletedCodesList)
+                    db.Tb_Hazine_Items.DeleteAllOnSubmit(db.Tb_Hazine_Items.Where(X => X.hazine_item_id == id));
+                db.SubmitChanges();
             }
             //-----
             DialogResult DR = MessageBox.Show(".اطلاعات با موفقیت ثبت گردید\nآیا مایلید هم اکنون این سند چاپ شود؟", "ثبت", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);

@@ -420,9 +420,9 @@ namespace quariVio
                         where x.hesab_id == intCode
                         select x;
                     // The account is kept while any deposit names it as source or destination, or
-                    // any expense or expense payment uses it, so that none of those records is
+                    // any tuition payment, expense or expense payment uses it, so that none of those records is
                     // left pointing at a removed account.
-                    if (T1.Count() > 0 || T2.Count() > 0 || T3.Count() > 0)
+                    if (T1.Count() > 0 || T2.Count() > 0 || T3.Count() > 0 || DBO.Tb_Payments.Any(x => x.hesab_id == intCode))
                     {
                         MessageBox.Show(".حذف حساب فقط در صورتی ممکن است که هیچ فیش واریزی یا هزینه ای برای آن ثبت نشده باشد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

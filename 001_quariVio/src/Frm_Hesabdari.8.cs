@@ -31,7 +31,7 @@ namespace quariVio
                 // The id is read from the current grid row. With no current row this throws before
                 // anything is deleted.
                 Int32 SelectedCode = Convert.ToInt32(DBGrid_daramad.CurrentRow.Cells[Clmn_Daramad_ID.Name].Value.ToString());
-                var rows1 = from row in dc.Tb_daramad_payments where row.pay_id == SelectedCode select row;
+                var rows1 = from row in dc.Tb_daramad_payments where row.daramad_id == SelectedCode select row;
                 // Any payment that references this income blocks the whole delete. Nothing is
                 // removed until those payments are gone.
                 if (rows1.Any())
@@ -99,11 +99,21 @@ namespace quariVio
                 var rowsD8 = from row in dc.Tb_ManualSanad_Bedehkars where row.tafsili_id == SelectedTafsiliId select row;
                 var rowsD9 = from row in dc.Tb_ManualSanad_Bestankars where row.tafsili_id == SelectedTafsiliId select row;
                 // Deposits reference the account through fromHesab, not tafsili_id.
-                var rowsD10 = from row in dc.Tb_Varizs where row.fromHesab == SelectedTafsiliId select row;
+                var rowsD10 = from row in dc.Tb_Varizs where row.variz_type != 1 && row.fromHesab == SelectedTafsiliId select row;
+                // The other vouchers that post to a tafsili keep it too.
+                bool usedElsewhere = dc.Tb_RegSanads.Any(r => r.bedehkar_id == SelectedTafsiliId || r.bestankar_id == SelectedTafsiliId)
+                    || dc.Tb_Zemanats.Any(r => r.bedehkar_id == SelectedTafsiliId || r.bestankar_id == SelectedTafsiliId)
+                    || dc.Tb_Extensions.Any(r => r.bed_tafsili_id == SelectedTafsiliId || r.bes_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_Shahrieh_Transfers.Any(r => r.bed_tafsili_id == SelectedTafsiliId || r.bes_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_Return_Payments.Any(r => r.tafsili_id == SelectedTafsiliId || r.chek_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_Hoquqs.Any(r => r.bes_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_Payments.Any(r => r.chek_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_daramad_payments.Any(r => r.chek_tafsili_id == SelectedTafsiliId)
+                    || dc.Tb_Hazine_Payments.Any(r => r.tafsili_id == SelectedTafsiliId);
                 
                 // Each query runs as a separate COUNT, one per table. Deletion only happens when
                 // every count is zero.
-                if (rowsD1.Count() <= 0 && rowsD2.Count() <= 0 && rowsD3.Count() <= 0 && rowsD4.Count() <= 0 && rowsD5.Count() <= 0 && rowsD6.Count() <= 0 && rowsD7.Count() <= 0 && rowsD8.Count() <= 0 && rowsD9.Count() <= 0 && rowsD10.Count() <= 0)
+                if (!usedElsewhere && rowsD1.Count() <= 0 && rowsD2.Count() <= 0 && rowsD3.Count() <= 0 && rowsD4.Count() <= 0 && rowsD5.Count() <= 0 && rowsD6.Count() <= 0 && rowsD7.Count() <= 0 && rowsD8.Count() <= 0 && rowsD9.Count() <= 0 && rowsD10.Count() <= 0)
                 {
                     var rowsD = dc.Tb_Tafsilis.Where(x => x.tafsili_id == SelectedTafsiliId).Single();
                     dc.Tb_Tafsilis.DeleteOnSubmit(rowsD);

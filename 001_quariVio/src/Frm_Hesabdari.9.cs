@@ -218,6 +218,21 @@ namespace quariVio
                         case "ضمانت":
                             lbl_SanadType.Text = "سند ضمانت";
                             break;
+                        case "حقوق_پرداخت":
+                            lbl_SanadType.Text = "سند تسویه حقوق";
+                            break;
+                        case "تخفیف":
+                            lbl_SanadType.Text = "سند تخفیف شهریه";
+                            break;
+                        case "بازگشت_وجه":
+                            lbl_SanadType.Text = "سند بازگشت وجه";
+                            break;
+                        case "بازگشت_چک":
+                            lbl_SanadType.Text = "سند بازگشت چک";
+                            break;
+                        case "انتقال_وجه":
+                            lbl_SanadType.Text = "سند انتقال وجه";
+                            break;
                     }
                 }
             }

@@ -145,6 +145,15 @@ namespace quariVio
                         // "1402/05/10" becomes 14020510. The paying account must hold at least the
                         // amount on that date.
                         double Remain = PublicClass.GetRemainOfHesab(HIDs[CBox_Hesab.SelectedIndex], Convert.ToInt32(Msk_Date_Payment.Text.Replace("/", "")), true);
+                        // An edited salary that was already paid from this account by that date is
+                        // in the balance; its own amount is added back, as the expense voucher does.
+                        if (FrmType == 2)
+                        {
+                            Tb_Hoquq old = db.Tb_Hoquqs.Single(c => c.hoquq_code == Convert.ToInt32(Txt_code.Text));
+                            if (old.payment_status == "پرداخت شده" && old.hesab_id == HIDs[CBox_Hesab.SelectedIndex]
+                                && Convert.ToInt32(old.pay_date.Replace("/", "")) <= Convert.ToInt32(Msk_Date_Payment.Text.Replace("/", "")))
+                                Remain += Convert.ToDouble(old.pay_value.Replace(",", ""));
+                        }
                         double Value = Convert.ToDouble(Txt_mony.Text.Replace(",", ""));
                         if (Value > Remain)
                         {

@@ -436,7 +436,7 @@ int[] HesabIDs = myFrm.HesabIDs.ToArray();
 int[] TankhahIDs = myFrm.TankhahIDs.ToArray();
 int taraf_hesab_type = 1;
 string taraf_hesab_id = "1";
-if (myFrm.ChBox_TarafHesab.Checked) if (myFrm.RB_Contact.Checked) {
+if (myFrm.ChBox_TarafHesab.Checked) { if (myFrm.RB_Contact.Checked) {
 taraf_hesab_type = 1;
 taraf_hesab_id = ContactIDs[myFrm.CBox_Contact.SelectedIndex].ToString();
 }
@@ -447,7 +447,7 @@ taraf_hesab_id = myFrm.txt_Member.Text;
 if (myFrm.RB_Student.Checked) {
 taraf_hesab_type = 3;
 taraf_hesab_id = myFrm.txt_Student.Text;
-}
+} }
 int hesab_type = 3;
 int hesab_id = 0;
 if (myFrm.RB_bank.Checked) {
