@@ -63,7 +63,13 @@ namespace quariVio
                 ? PublicClass.LocalConnectionString(CustomerInfo.DBName)
                 : PublicClass.NetworkConnectionString(CustomerInfo.DBName);
             DatabaseEngine de = new DatabaseEngine();
-            if (de.get_DB_Status() || (de.DB_Attach() && de.get_DB_Status())) return true;
+            if (de.get_DB_Status()) return true;
+            // the failed open above blocks the pool for this connection string for a while: clear it after attaching
+            if (de.DB_Attach())
+            {
+                System.Data.SqlClient.SqlConnection.ClearAllPools();
+                if (new DatabaseEngine().get_DB_Status()) return true;
+            }
             MessageBox.Show(".ارتباط با پایگاه داده برقرار نشد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
