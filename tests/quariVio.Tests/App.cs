@@ -66,12 +66,19 @@ namespace quariVio.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (before.Contains(f) || !f.Visible || !f.Modal) continue;
-                    Seen.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    Seen.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + MessageText(f));
                     f.DialogResult = Answer(f);
                     f.Close();
                 }
             };
             timer.Start();
+        }
+
+        // Mono draws a message box's text itself: it is kept in a string field of the box
+        static string MessageText(Form f)
+        {
+            return string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f) as string));
         }
 
         public void Dispose() { timer.Stop(); timer.Dispose(); }
