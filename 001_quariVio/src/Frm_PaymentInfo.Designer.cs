@@ -141,10 +141,11 @@ namespace quariVio
             // 
             // CBox_Reason
             // 
-            this.CBox_Reason.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CBox_Reason.Items.AddRange(new object[] {
             "شهریه سال تحصیلی",
-            "شهریه سرویس"});
+            "شهریه سرویس",
+            "خدمات و تغذیه"});
+            this.CBox_Reason.MaxLength = 50;
             this.CBox_Reason.Location = new System.Drawing.Point(130, 135);
             this.CBox_Reason.Name = "CBox_Reason";
             this.CBox_Reason.Size = new System.Drawing.Size(230, 24);

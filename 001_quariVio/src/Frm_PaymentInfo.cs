@@ -67,7 +67,7 @@ namespace quariVio
             int code = Convert.ToInt32(Txt_code.Text);
             Tb_Payment p = db.Tb_Payments.Single(x => x.shahrieh_code == code);
             ShowFields(p.pay_date, p.pay_type, p.pay_value, p.pay_number, p.chek_number, p.chek_date, p.tozihat, p.hesab_id);
-            CBox_Reason.SelectedIndex = CBox_Reason.Items.IndexOf(p.reason);
+            CBox_Reason.Text = p.reason;
             txt_ChekBank.Text = p.chek_bank;
             return new[] { p.tafsili_id, p.chek_tafsili_id };
         }

@@ -170,7 +170,7 @@ namespace quariVio
 
         private void CB_Payment_Search_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 6 is past the six search items, so only index 0 switches to the masked box.
+            // Index 0 (payment date) and index 6 (cheque date) search with the masked box.
             if (CB_Payment_Search.SelectedIndex == 0 || CB_Payment_Search.SelectedIndex == 6)
             {
                 txt_Payment_Search.Visible = false;
