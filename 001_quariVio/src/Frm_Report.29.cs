@@ -183,10 +183,11 @@ namespace quariVio
                     }
                     if (!HaveNahar)
                     {
-                        // Any RepType other than 1 shows the summer-programme message, including
-                        // the special-services report; the return leaves the progress bar visible.
+                        // The return leaves the progress bar visible.
                         if (RepType == 1)
                             MessageBox.Show(".شهریه ای در خصوص ناهار تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        else if (RepType == 3)
+                            MessageBox.Show(".شهریه ای در خصوص خدمات ویژه تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         else
                             MessageBox.Show(".شهریه ای در خصوص پایگاه تابستانی تعریف نشده است", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
@@ -252,7 +253,7 @@ namespace quariVio
                         string Report_Address = Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Reports_TorlaLix.frx";
                         // The report template is embedded in resources and written out on every
                         // run so the preview always uses the bundled layout.
-                        Resurcefile = quariVio.Properties.Resources.Reports_TorlaLix;
+                        Resurcefile = quariVio.Properties.Resources.Reports_BanooAmin;
                         try
                         {
                             File.WriteAllBytes(Report_Address, Resurcefile);
