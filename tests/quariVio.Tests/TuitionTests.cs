@@ -19,6 +19,11 @@ namespace quariVio.Tests
 
         static int Y { get { return PublicClass.CurYearID; } }
 
+        // The database outlives a run, so each run makes its own students, classes and titles.
+        static readonly int R = (int)DateTime.Now.TimeOfDay.TotalSeconds;
+        static int Cls(int n) { return R * 10 + n; }
+        static string Code(string prefix) { return prefix + R; }
+
         static DBStructureContext Db() { return new DBStructureContext(PublicClass.strConn); }
 
         /// <summary>A student of the current year in class cls (its base and class made on first use).</summary>
@@ -64,7 +69,12 @@ namespace quariVio.Tests
             return answerer;
         }
 
-        static T Shown<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
+        /// <summary>Shows the form as its caller would; a warning it gives on opening is answered.</summary>
+        static T Shown<T>(T form) where T : Form
+        {
+            using (new Answerer()) { form.Show(); Application.DoEvents(); }
+            return form;
+        }
 
         static void Select(DataGridView grid, string column, object value)
         {
@@ -75,7 +85,7 @@ namespace quariVio.Tests
         [Fact]
         public void PaymentsAddEditSearchPickDelete()
         {
-            string std = Student("T11P1", 1101);
+            string std = Student(Code("P1"), Cls(1));
             var hub = Shown(new Frm_Shahrieh());
             var grid = App.Field<DataGridView>(hub, "DBGrid_Payments");
 
@@ -103,7 +113,7 @@ namespace quariVio.Tests
             var mode = App.Field<ComboBox>(hub, "CB_Payment_Search");
             var text = App.Field<ComboBox>(hub, "txt_Payment_Search");
             var date = App.Field<MaskedTextBox>(hub, "Msk_Payment_Search");
-            string[] search = { "1405/07/01", "نامT11P1", "فامT11P1", "چک (وصول شده)", "", "5501", "1405/08/01", "چک آزمون" };
+            string[] search = { "1405/07/01", "نام" + std, "فام" + std, "چک (وصول شده)", "", "5501", "1405/08/01", "چک آزمون" };
             for (int i = 0; i < search.Length; i++)
             {
                 mode.SelectedIndex = i;
@@ -134,7 +144,7 @@ namespace quariVio.Tests
         [Fact]
         public void RefundsAddEditSearchDelete()
         {
-            string std = Student("T11R1", 1101);
+            string std = Student(Code("R1"), Cls(1));
             var hub = Shown(new Frm_Shahrieh());
             var grid = App.Field<DataGridView>(hub, "DBGrid_ReturnPayment");
             var add = Shown(new Frm_ReturnPayment_info { FrmType = 1, StdCode = std });
@@ -151,7 +161,7 @@ namespace quariVio.Tests
             Assert.Equal("350,000", Db().Tb_Return_Payments.Single(x => x.Return_Payment_ID == r.Return_Payment_ID).pay_value);
 
             App.Field<ComboBox>(hub, "CBox_ReturnPayment_SearchType").SelectedIndex = 2;
-            App.Field<ComboBox>(hub, "CBox_ReturnPayment_SearchValue").Text = "فامT11R1";
+            App.Field<ComboBox>(hub, "CBox_ReturnPayment_SearchValue").Text = "فام" + std;
             App.Invoke(hub, "Btn_ReturnPayment_Search_Click");
             Assert.Equal(1, grid.Rows.Count);
             App.Field<ComboBox>(hub, "CBox_ReturnPayment_SearchValue").Text = "نیست";
@@ -167,7 +177,7 @@ namespace quariVio.Tests
         [Fact]
         public void TransfersAddEditSearchDelete()
         {
-            string std = Student("T11T1", 1102);
+            string std = Student(Code("T1"), Cls(2));
             Fee("شهریه انتقال", "2,000,000", std: std);
             using (var db = Db())
                 if (!db.Tb_Years.Any(x => x.year_id != Y)) { db.Tb_Years.InsertOnSubmit(new Tb_Year { year_title = "1406-1407", year_active = false }); db.SubmitChanges(); }
@@ -198,7 +208,7 @@ namespace quariVio.Tests
             var text = App.Field<ComboBox>(hub, "txt_ShahriehTransfer_Search");
             mode.SelectedIndex = 0; text.Text = std; App.Invoke(hub, "button2_Click");
             Assert.Equal(1, grid.Rows.Count);
-            mode.SelectedIndex = 1; text.Text = "نامT11T1"; App.Invoke(hub, "button2_Click");
+            mode.SelectedIndex = 1; text.Text = "نام" + std; App.Invoke(hub, "button2_Click");
             Assert.Equal(1, grid.Rows.Count);
             mode.SelectedIndex = 2; App.Field<MaskedTextBox>(hub, "Msk_ShahriehTransfer_Search").Text = "1300/01/01"; App.Invoke(hub, "button2_Click");
             Assert.Equal(0, grid.Rows.Count);
@@ -212,26 +222,26 @@ namespace quariVio.Tests
         [Fact]
         public void FeeDefinitionsAndServicesWithTheirRefusals()
         {
-            string std = Student("T11F1", 1103);
+            string std = Student(Code("F1"), Cls(3));
             var hub = Shown(new Frm_Shahrieh());
-            foreach (var title in new[] { "تعرفه الف", "تعرفه ب" })
+            foreach (var title in new[] { "تعرفه الف" + R, "تعرفه ب" + R })
             {
                 var add = Shown(new Frm_ShahriehInfo { FrmType = 1 });
                 add.txt_Code.Text = "0"; add.txt_Title.Text = title; add.txt_Hazineh.Text = "1200000";
                 Click(add, "Btn_Save_Click");
                 Assert.True(add.ChangeInfo);
             }
-            int a = Db().Tb_Shahrieh_news.Single(x => x.shahrieh_title == "تعرفه الف").shahrieh_code;
-            int b = Db().Tb_Shahrieh_news.Single(x => x.shahrieh_title == "تعرفه ب").shahrieh_code;
+            int a = Db().Tb_Shahrieh_news.Single(x => x.shahrieh_title == "تعرفه الف" + R).shahrieh_code;
+            int b = Db().Tb_Shahrieh_news.Single(x => x.shahrieh_title == "تعرفه ب" + R).shahrieh_code;
             var edit = Shown(new Frm_ShahriehInfo { FrmType = 2 });
-            edit.txt_Code.Text = a.ToString(); edit.txt_Title.Text = "تعرفه الف"; edit.txt_Hazineh.Text = "1,500,000";
+            edit.txt_Code.Text = a.ToString(); edit.txt_Title.Text = "تعرفه الف" + R; edit.txt_Hazineh.Text = "1,500,000";
             Click(edit, "Btn_Save_Click");
             Assert.Equal("1,500,000", Db().Tb_Shahrieh_news.Single(x => x.shahrieh_code == a).shahrieh_value);
 
             // assigned to the class through the lookup, then refused on delete; the other one goes
             Click(hub, "Fill_Shahrieh_BaseList");
             var bases = App.Field<ComboBox>(hub, "CBox_Shahrieh_Base");
-            bases.SelectedIndex = bases.Items.IndexOf("پایه 1103");
+            bases.SelectedIndex = bases.Items.IndexOf("پایه " + Cls(3));
             Click(hub, "Btn_Shahrieh4Class_Add_Click", f =>
             {
                 var l = (Frm_LoockupShahrieh)f;
@@ -239,7 +249,7 @@ namespace quariVio.Tests
                 App.Invoke(l, "Btn_Select_Click");
                 return DialogResult.OK;
             });
-            Assert.True(Db().Tb_Shahriehs.Any(x => x.class_code == 1103 && x.shahrieh_code == a));
+            Assert.True(Db().Tb_Shahriehs.Any(x => x.class_code == Cls(3) && x.shahrieh_code == a));
             Click(hub, "Fill_Shahrieh_Grid");
             var fees = App.Field<DataGridView>(hub, "DBGrid_Shahrieh");
             Select(fees, "Clmn_ShahriehCode", a);
@@ -268,7 +278,7 @@ namespace quariVio.Tests
         [Fact]
         public void FeeForAStudentThroughTheLookup()
         {
-            string std = Student("T11S1", 1104);
+            string std = Student(Code("S1"), Cls(4));
             int fee = Fee("کتاب آزمون", "400,000");
             var hub = Shown(new Frm_Shahrieh());
             typeof(Frm_Shahrieh).GetField("StrStudentCode_forShahrieh", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(hub, std);
@@ -287,7 +297,7 @@ namespace quariVio.Tests
         [Fact]
         public void DiscountForOneStudentAndForAClass()
         {
-            string one = Student("T11D1", 1105), two = Student("T11D2", 1105);
+            string one = Student(Code("D1"), Cls(5)), two = Student(Code("D2"), Cls(5));
             for (int i = 1; i <= 2; i++)
             {
                 var frm = Shown(new Frm_Takhfif_Info { FrmType = 1 });
@@ -300,7 +310,7 @@ namespace quariVio.Tests
             }
             var group = Shown(new Frm_Takhfif_Info { FrmType = 1 });
             group.RB_BaseClass.Checked = true;
-            group.CBox_Base.SelectedIndex = group.CBox_Base.Items.IndexOf("پایه 1105");
+            group.CBox_Base.SelectedIndex = group.CBox_Base.Items.IndexOf("پایه " + Cls(5));
             group.txt_Exception_TakhfifShahreh.Text = "50000";
             Click(group, "Btn_Save_Click", f => DialogResult.No);
             Assert.False(group.Changed || Db().Tb_Extensions.Any(x => x.student_code == two));
@@ -311,7 +321,7 @@ namespace quariVio.Tests
         [Fact]
         public void InstalmentPlan()
         {
-            string std = Student("T11Q1", 1106);
+            string std = Student(Code("Q1"), Cls(6));
             Fee("شهریه قسطی", "6,000,000", std: std);
             var frm = Shown(new Frm_QestInfo { FrmType = 1, StdCode = std });
             frm.txt_StudentName.Text = "نام";
@@ -328,19 +338,20 @@ namespace quariVio.Tests
         [Fact]
         public void RemainderOfAStudent()
         {
-            string std = Student("T11M1", 1107, 1);
+            string std = Student(Code("M1"), Cls(7), 1);
             using (var db = Db())
             {
-                db.Tb_Services.InsertOnSubmit(new Tb_Service { service_code = 1107, title = "سرویس باقی", hazineh = "700,000", year_id = Y });
+                int service = db.Tb_Services.Max(x => x.service_code) + 1;
+                db.Tb_Services.InsertOnSubmit(new Tb_Service { service_code = service, title = "سرویس باقی", hazineh = "700,000", year_id = Y });
                 db.SubmitChanges();
-                db.Tb_Year_Students.Single(x => x.student_code == std).service_code = 1107;
-                db.Tb_Extensions.InsertOnSubmit(new Tb_Extension { student_code = std, takhfif_value = "100,000", service_value = "50,000", year_id = Y, bed_tafsili_id = 1, bes_tafsili_id = 1 });
+                db.Tb_Year_Students.Single(x => x.student_code == std).service_code = service;
+                db.Tb_Extensions.InsertOnSubmit(new Tb_Extension { student_code = std, sanad_date = "1405/07/01", takhfif_value = "100,000", service_value = "50,000", year_id = Y, bed_tafsili_id = 1, bes_tafsili_id = 1 });
                 foreach (var pay in new[] { new[] { "1,000,000", "فیش بانکی", "شهریه سال تحصیلی" }, new[] { "200,000", "پرداخت نقدی", "شهریه سرویس" }, new[] { "999,000", "چک (برگشتی)", "شهریه سال تحصیلی" } })
                     db.Tb_Payments.InsertOnSubmit(new Tb_Payment { student_code = std, pay_date = "1405/07/01", pay_value = pay[0], pay_type = pay[1], reason = pay[2], pay_number = "", tozihat = "", year_id = Y, user_code = 1, hesab_id = db.Tb_Hesabs.First().hesab_id, tafsili_id = 1, chek_tafsili_id = 1 });
                 db.Tb_Return_Payments.InsertOnSubmit(new Tb_Return_Payment { student_code = std, pay_date = "1405/07/05", pay_value = "30,000", pay_type = "پرداخت نقدی", pay_number = "", tozihat = "", year_id = Y, hesab_id = db.Tb_Hesabs.First().hesab_id, tafsili_id = 1, chek_tafsili_id = 1 });
                 db.SubmitChanges();
             }
-            Fee("شهریه کلاس باقی", "5,000,000", cls: 1107);
+            Fee("شهریه کلاس باقی", "5,000,000", cls: Cls(7));
             Fee("کتاب باقی", "300,000", std: std);
             var s = new Shahrieh();
             // fees 5,000,000 + 300,000, service 700,000, discounts 150,000, payments 1,200,000 (a bounced cheque is not paid), refund 30,000
@@ -367,7 +378,7 @@ namespace quariVio.Tests
         [Fact]
         public void RegistrationVoucherAndGuaranteeCheque()
         {
-            string std = Student("T11V1", 1108);
+            string std = Student(Code("V1"), Cls(8));
             var none = Shown(new Frm_SanadSabteNaam { FrmType = 1 });
             Click(none, "Btn_Save_Click");
             Assert.False(none.Changed);
