@@ -43,7 +43,9 @@ namespace quariVio.Tests
 
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            FieldInfo f = form.GetType().GetField(name, any);
+            return (T)(f != null ? f.GetValue(form) : form.GetType().GetProperty(name, any).GetValue(form));
         }
     }
 
