@@ -24,6 +24,7 @@ namespace quariVio.Tests
             using (var frm = Open())
             using (var answerer = new Answerer())
             {
+                var seen = MwData.Messages(answerer);
                 App.Field<TextBox>(frm, "txt_Maghta").Text = "ابتدایی";
                 App.Field<TextBox>(frm, "txt_BaseName").Text = "پایه " + tag;
                 App.Invoke(frm, "Btn_Base_Add_Click");
@@ -41,7 +42,7 @@ namespace quariVio.Tests
                 }
                 App.Field<ListBox>(frm, "LBox_Class").SelectedIndex = 0;
                 App.Invoke(frm, "Btn_Class_Delete_Click");
-                Assert.Contains(answerer.Seen, s => s.Contains("امکان حذف وجود ندارد"));
+                Assert.Contains(seen, s => s.Contains("امکان حذف وجود ندارد"));
                 using (var db = new DBStructureContext(PublicClass.strConn))
                     Assert.True(db.Tb_Classes.Any(x => x.class_code == cls.class_code));
             }
@@ -95,7 +96,6 @@ namespace quariVio.Tests
                     App.Field<RadioButton>(frm, "RB_Network").Checked = true;
                     App.Field<TextBox>(frm, "txt_IPAddress").Text = "localhost";
                     App.Invoke(frm, "Btn_SaveDB_Click");
-                    Properties.Settings.Default.Reload();
                     Assert.Equal("Network", Properties.Settings.Default.SelectedType);
                     Assert.Equal("localhost", Properties.Settings.Default.IPAddress);
                 }
@@ -105,9 +105,9 @@ namespace quariVio.Tests
                     Properties.Settings.Default.IPAddress = "127.0.0.1";
                     Properties.Settings.Default.Save();
                 }
-                answerer.Answer = f => DialogResult.OK;
+                var seen = MwData.Messages(answerer, DialogResult.OK);
                 App.Invoke(frm, "Btn_Backup_Click");
-                Assert.Contains(answerer.Seen, s => s.Contains("فایل پشتیبان با موفقیت ایجاد شد"));
+                Assert.Contains(seen, s => s.Contains("فایل پشتیبان با موفقیت ایجاد شد"));
             }
             Assert.Contains(Directory.GetFiles(dir, "*.bak"), f => File.GetLastWriteTime(f) >= start);
         }
@@ -151,10 +151,11 @@ namespace quariVio.Tests
                 using (var frm = Open())
                 using (var answerer = new Answerer())
                 {
+                    var seen = MwData.Messages(answerer);
                     TabControl tabs = App.Field<TabControl>(frm, "tabControl1");
                     tabs.SelectedIndex = 1;
                     Assert.Equal(0, tabs.SelectedIndex);
-                    Assert.Contains(answerer.Seen, s => s.Contains("شما مجوز ورود به این بخش را ندارید"));
+                    Assert.Contains(seen, s => s.Contains("شما مجوز ورود به این بخش را ندارید"));
                     tabs.SelectedIndex = 2;
                     Assert.Equal(2, tabs.SelectedIndex);
                 }

@@ -167,7 +167,7 @@ namespace quariVio.Tests
             }
             using (var db = new DBStructureContext(PublicClass.strConn))
             {
-                Tb_Settings settings = db.Tb_Settings.Single(x => x.id == 1);
+                Tb_Setting settings = db.Tb_Settings.Single(x => x.id == 1);
                 Assert.Equal("3000123panel", settings.smspanel_number + settings.smspanel_username);
                 Assert.Equal(CryptorEngine.Encrypt("secret"), settings.smspanel_password);
             }
