@@ -98,7 +98,7 @@ namespace quariVio
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
                 // Customer code 544 gets its own variant of the expense voucher template.
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Hazine_Sanad;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Hazine_Sanad;
             }
             else
             {
@@ -209,7 +209,7 @@ namespace quariVio
             //--------install arfile
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else if (CustomerInfo.dralelio_CustomerCode == 642)
             {
@@ -232,7 +232,7 @@ namespace quariVio
                     arreport.SetParameterValue("strSanadCount", "1");
                     // The voucher date here comes from chek_date, even for payments that are not
                     // cheques.
-                    arreport.SetParameterValue("strSanadDate", Payment.chek_date);
+                    arreport.SetParameterValue("strSanadDate", Payment.pay_date);
                     arreport.SetParameterValue("strCon", "XsdFile=;XmlFile=\"" + Application.StartupPath + "\\tmp.xml\"");
                     var YY = db_linq.Tb_Years.Where(x => x.year_id == PublicClass.CurYearID).FirstOrDefault();
                     arreport.SetParameterValue("strYear", YY.year_title.Substring(5, 4) + "-" + YY.year_title.Substring(0, 4));
@@ -340,7 +340,7 @@ namespace quariVio
             //--------install arfile
             if (CustomerInfo.dralelio_CustomerCode == 544)
             {
-                Resurcefile = quariVio.Properties.Resources.Bellerel_Sanad_Variz;
+                Resurcefile = quariVio.Properties.Resources.Amoozegar_Sanad_Variz;
             }
             else
             {
