@@ -12,7 +12,7 @@ namespace quariVio.Tests
     /// <summary>Rows the main-window, settings and SMS tests make for themselves.</summary>
     static class MwData
     {
-        static long next = DateTime.Now.Ticks / 10000000 % 100000000;
+        static long next = DateTime.Now.Ticks / 100000 % 1000000000;
 
         public static string Tag() { return (++next).ToString(); }
 
@@ -32,7 +32,8 @@ namespace quariVio.Tests
         {
             string code = "M" + Tag();
             cls = cls ?? Class(db);
-            var std = new Tb_Student { student_code = code, name = "نام" + code, family = "آزمون", birthday = birthday, mobile = mobile };
+            var std = new Tb_Student { student_code = code, name = "نام" + code, family = "آزمون", birthday = birthday, mobile = mobile,
+                                       mcode = "", sex = "پسر", city = "", birthday_city = "", address = "", postcode = "", oldBedehi = "0", shift = "0" };
             db.Tb_Students.InsertOnSubmit(std);
             db.Tb_Year_Students.InsertOnSubmit(new Tb_Year_Student { year_id = PublicClass.CurYearID, student_code = code, service_code = 1, class_code = cls.class_code, flag = 1 });
             db.SubmitChanges();
@@ -77,6 +78,37 @@ namespace quariVio.Tests
             };
             return seen;
         }
+    }
+
+    /// <summary>
+    /// Works a picker dialog as a user would: act runs on each open modal form, from its third tick on (so not
+    /// inside the form's own loading), until it returns true; the dialog closes itself. A dialog act never takes
+    /// is closed after five seconds so a failing test ends.
+    /// </summary>
+    sealed class Picker : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+
+        public Picker(Func<Form, bool> act)
+        {
+            var ticks = new Dictionary<Form, int>();
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal).ToList())
+                {
+                    int n = ticks.ContainsKey(f) ? ticks[f] + 1 : 1;
+                    ticks[f] = n;
+                    if (n < 3) continue;
+                    bool done = false;
+                    try { done = act(f); } catch { }
+                    if (done) ticks[f] = int.MinValue;
+                    else if (n > 100) f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
     }
 
     public class MainWindowTests

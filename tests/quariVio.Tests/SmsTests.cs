@@ -10,9 +10,14 @@ namespace quariVio.Tests
 {
     public class SmsTests
     {
+        // Mono's stand-in web browser: any browser's finalizer marks it uninitialised for all, and a Frm_SMS being
+        // built at that moment fails on its designer's WebBrowser.Url. Old forms are finalized before a new one is made.
+        static void Collect() { GC.Collect(); GC.WaitForPendingFinalizers(); }
+
         static Frm_SMS Open(string[] remember = null)
         {
             App.Start();
+            Collect();
             var frm = new Frm_SMS { viaRemember = remember != null, Remember_array = remember };
             frm.Show();
             return frm;
@@ -55,6 +60,7 @@ namespace quariVio.Tests
                 answerer.Answer = f => { numbers = Numbers((Frm_SMS)f); return DialogResult.OK; };
                 App.Field<RadioButton>(main, "RB_Today2").Checked = true;
                 App.Invoke(main, "Btn_SellectAll_Click");
+                Collect();
                 App.Invoke(main, "Btn_ChekSMS_Click");
             }
             Assert.Single(numbers, "09121110001");
@@ -72,13 +78,127 @@ namespace quariVio.Tests
             }
         }
 
+        static string Mobile() { string t = MwData.Tag(); return "0912" + t.Substring(t.Length - 7); }
+
+        [Fact]
+        public void OneStudentAndAStudentSearchGiveTheirNumbers()
+        {
+            App.Start();
+            string mobile = Mobile(), mother = Mobile();
+            Tb_Student std;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                std = MwData.Student(db, "1390/01/01", mobile);
+                db.Tb_Parents.InsertOnSubmit(new Tb_Parent { student_code = std.student_code, parent_name = "مادر " + std.name, relation = "مادر", mobile = mother, job = "", home_tell = "" });
+                db.SubmitChanges();
+            }
+            using (var frm = Open())
+            using (new Picker(f =>
+            {
+                if (f is Frm_Students)
+                {
+                    ListBox list = App.Field<ListBox>(f, "LBox_Students");
+                    list.SelectedIndex = list.Items.IndexOf(std.name + " " + std.family);
+                    if (list.SelectedIndex < 0) return false;
+                    App.Invoke(f, "LBox_Students_DoubleClick");
+                }
+                else
+                {
+                    ((Frm_SearchStd)f).txt_Name.Text = std.name;
+                    App.Invoke(f, "Btn_Select_Click");
+                }
+                return true;
+            }))
+            {
+                App.Invoke(frm, "Btn_Filter1_1_Click");
+                Assert.Equal(new[] { mobile }, Numbers(frm));
+                App.Invoke(frm, "Btn_DeleteAll_Click");
+                App.Invoke(frm, "Btn_Filter1_2_Click");
+                Assert.Equal(new[] { mobile, mother }, Numbers(frm));
+            }
+        }
+
+        [Fact]
+        public void DebtorsAboveTheAmountGiveTheirNumbers()
+        {
+            App.Start();
+            string owing = Mobile(), little = Mobile();
+            var classes = new System.Collections.Generic.List<Tb_Class>();
+            using (var db = new DBStructureContext(PublicClass.strConn))
+                foreach (var m in new[] { new { mobile = owing, fee = "5,000,000" }, new { mobile = little, fee = "500" } })
+                {
+                    Tb_Class cls = MwData.Class(db);
+                    var fee = new Tb_Shahrieh_new { shahrieh_title = "شهریه", shahrieh_value = m.fee, year_id = PublicClass.CurYearID };
+                    db.Tb_Shahrieh_news.InsertOnSubmit(fee);
+                    db.SubmitChanges();
+                    db.Tb_Shahriehs.InsertOnSubmit(new Tb_Shahrieh { class_code = cls.class_code, shahrieh_code = fee.shahrieh_code });
+                    MwData.Student(db, "1390/01/01", m.mobile, cls);
+                    classes.Add(cls);
+                }
+            using (var frm = Open())
+            using (new Picker(f =>
+            {
+                CheckedListBox list = App.Field<CheckedListBox>(f, "CLBox_Class");
+                foreach (Tb_Class cls in classes)
+                    list.SetItemChecked(list.Items.IndexOf(cls.Tb_Base.base_name + " - " + cls.class_name), true);
+                ((Frm_ReportFilter5)f).txt_MoneyValue.Text = "1,000";
+                App.Invoke(f, "Btn_Select_Click");
+                return true;
+            }))
+            {
+                App.Field<RadioButton>(frm, "RB_Filter2").Checked = true;
+                App.Invoke(frm, "Btn_Filter2_Click");
+                Assert.Equal(new[] { owing }, Numbers(frm));
+            }
+        }
+
+        [Fact]
+        public void OneStaffMemberAndAStaffSearchGiveTheirNumbers()
+        {
+            App.Start();
+            string mobile = Mobile();
+            string name = "پرسنل" + mobile;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                int code = (db.Tb_Members.Max(x => (int?)x.member_code) ?? 0) + 1;
+                db.Tb_Members.InsertOnSubmit(new Tb_Member { member_code = code, name = name, family = "آزمون", mcode = "", birthday = "1360/01/01", sex = "مرد", marital = "متاهل",
+                    tell = "", mobile = mobile, email = "", post_code = "", address = "", register_date = "1400/01/01", description = "", flag = 1 });
+                db.Tb_Year_Members.InsertOnSubmit(new Tb_Year_Member { year_id = PublicClass.CurYearID, member_code = code, semat_code = 1 });
+                db.SubmitChanges();
+            }
+            using (var frm = Open())
+            using (new Picker(f =>
+            {
+                if (f is Frm_Members)
+                {
+                    ListBox list = App.Field<ListBox>(f, "LBox_Members");
+                    list.SelectedIndex = list.Items.IndexOf(name + " آزمون");
+                    if (list.SelectedIndex < 0) return false;
+                    App.Invoke(f, "LBox_Members_DoubleClick");
+                }
+                else
+                {
+                    ((Frm_Member_Search)f).txt_Mobile.Text = mobile;
+                    App.Invoke(f, "Btn_Select_Click");
+                }
+                return true;
+            }))
+            {
+                App.Invoke(frm, "Btn_SelectMember_Click");
+                Assert.Equal(new[] { mobile }, Numbers(frm));
+                App.Invoke(frm, "Btn_DeleteAll_Click");
+                App.Invoke(frm, "Btn_SelectMemberFilter_Click");
+                Assert.Equal(new[] { mobile }, Numbers(frm));
+            }
+        }
+
         [Fact]
         public void BaseAndClassGiveTheirStudents()
         {
             Tb_Student std;
             App.Start();
             using (var db = new DBStructureContext(PublicClass.strConn))
-                std = MwData.Student(db, "1390/01/01", "0912" + MwData.Tag().PadLeft(7, '0').Substring(0, 7));
+                std = MwData.Student(db, "1390/01/01", Mobile());
             using (var frm = Open())
             {
                 App.Field<RadioButton>(frm, "RB_Filter4").Checked = true;
@@ -98,7 +218,7 @@ namespace quariVio.Tests
         [Fact]
         public void AllStaffAreAdded()
         {
-            string mobile = "0935" + MwData.Tag().PadLeft(7, '0').Substring(0, 7);
+            string mobile = Mobile();
             App.Start();
             using (var db = new DBStructureContext(PublicClass.strConn))
             {
@@ -171,6 +291,7 @@ namespace quariVio.Tests
                 Assert.Equal("3000123panel", settings.smspanel_number + settings.smspanel_username);
                 Assert.Equal(CryptorEngine.Encrypt("secret"), settings.smspanel_password);
             }
+            Collect();
             using (var frm = new Frm_SMS())
                 Assert.Equal("secret", App.Field<TextBox>(frm, "txt_SMSPanel_Password").Text);
         }
