@@ -305,8 +305,8 @@ namespace quariVio
             Cbox_shahrieh.SelectedIndex = 0;
             FillDBgrid_Archive();
             Fill_Base();
-            strSMSPanel_Number = db.Tb_Settings.FirstOrDefault().smspanel_number;
-            strSMSPanel_username = db.Tb_Settings.FirstOrDefault().smspanel_username;
+            strSMSPanel_Number = db.Tb_Settings.FirstOrDefault()?.smspanel_number;
+            strSMSPanel_username = db.Tb_Settings.FirstOrDefault()?.smspanel_username;
             if (db.Tb_Settings.Count() > 0 && db.Tb_Settings.FirstOrDefault().smspanel_password != "")
                 strSMSPanel_pass = CryptorEngine.Decrypt(db.Tb_Settings.FirstOrDefault().smspanel_password);
             else
