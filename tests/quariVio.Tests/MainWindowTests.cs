@@ -219,8 +219,9 @@ namespace quariVio.Tests
         public void ClosingAfterLoginWritesABackupIntoBackups()
         {
             App.Start();
-            string dir = Path.Combine(Application.StartupPath, "Backups");
-            Assert.True(Directory.Exists(dir));
+            // the folder ships beside quariVio.exe (the tests' folder); under the test host StartupPath is the host's folder
+            Assert.True(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backups")));
+            string dir = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Backups")).FullName;
             DateTime start = DateTime.Now.AddSeconds(-1);
             using (var main = new Frm_Main())
             using (var answerer = new Answerer())

@@ -86,7 +86,7 @@ namespace quariVio.Tests
         [Fact]
         public void DatabaseSettingsAreSavedAndABackupIsMadeNow()
         {
-            string dir = Path.Combine(Application.StartupPath, "Backups");
+            string dir = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Backups")).FullName;
             DateTime start = DateTime.Now.AddSeconds(-1);
             using (var frm = Open())
             using (var answerer = new Answerer())
