@@ -26,7 +26,7 @@ namespace quariVio
                 CBox_Bes.Items.Add(t.tafsili_code + " - " + t.tafsili_title);
                 TafsiliIDs.Add(t.tafsili_id);
             }
-            var codes = db.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID).Select(y => y.student_code);
+            var codes = db.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID).Select(y => y.student_code).ToList();
             foreach (Tb_Student s in db.Tb_Students.Where(x => codes.Contains(x.student_code)).OrderBy(x => x.family))
             {
                 CLB_Students.Items.Add(s.name + " " + s.family + " (" + s.student_code + ")");

@@ -91,7 +91,7 @@ hesab_id = x.hesab_id
 };
 if (HList.Count() > 0) {
 System.Windows.Forms.BindingSource Bs = new System.Windows.Forms.BindingSource();
-Bs.DataSource = HList;
+Bs.DataSource = HList.ToList();
 DBGrid_Bed.DataSource = Bs;
 if (DBGrid_Bed.Rows.Count > 0) {
 Btn_Bed_Edit.Enabled = true;
@@ -137,7 +137,7 @@ hesab_id = x.hesab_id
 };
 if (HList.Count() > 0) {
 System.Windows.Forms.BindingSource Bs = new System.Windows.Forms.BindingSource();
-Bs.DataSource = HList;
+Bs.DataSource = HList.ToList();
 DBGrid_Bes.DataSource = Bs;
 if (DBGrid_Bes.Rows.Count > 0) {
 Btn_Bes_Edit.Enabled = true;
