@@ -27,6 +27,10 @@ namespace quariVio.Tests
             CustomerInfo.IsDemo = false;
             CustomerInfo.IsClient = false;
             if (started) return;
+            // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
+            // host's: put there what the program ships beside its exe
+            string here = System.IO.Path.GetDirectoryName(typeof(App).Assembly.Location);
+            System.IO.File.Copy(System.IO.Path.Combine(here, "SchoolManager.sql"), System.IO.Path.Combine(Application.StartupPath, "SchoolManager.sql"), true);
             Localization.ChangeLocation("744");
             Assert.True(Program.OpenDatabase());
             Program.StartBehindLicence();
