@@ -30,7 +30,9 @@ namespace quariVio.Tests
             // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
             // host's: put there what the program ships beside its exe
             string here = System.IO.Path.GetDirectoryName(typeof(App).Assembly.Location);
-            System.IO.File.Copy(System.IO.Path.Combine(here, "SchoolManager.sql"), System.IO.Path.Combine(Application.StartupPath, "SchoolManager.sql"), true);
+            foreach (string file in new[] { "SchoolManager.sql", "ChangeLog.txt" })
+                System.IO.File.Copy(System.IO.Path.Combine(here, file), System.IO.Path.Combine(Application.StartupPath, file), true);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "Backups"));
             Localization.ChangeLocation("744");
             Assert.True(Program.OpenDatabase());
             Program.StartBehindLicence();
