@@ -29,7 +29,7 @@ namespace quariVio.Tests
             if (started) return;
             // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
             // host's: put there what the program ships beside its exe
-            string here = System.IO.Path.GetDirectoryName(typeof(App).Assembly.Location);
+            string here = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string file in new[] { "SchoolManager.sql", "ChangeLog.txt" })
                 System.IO.File.Copy(System.IO.Path.Combine(here, file), System.IO.Path.Combine(Application.StartupPath, file), true);
             System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "Backups"));
