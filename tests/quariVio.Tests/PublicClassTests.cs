@@ -37,16 +37,25 @@ namespace quariVio.Tests
         [Fact]
         public void VoucherNumbersRunPerYearAndAreGivenOnce()
         {
-            PublicClass.InsertSanadNumber("واریز", 90001, 9001, false);
-            PublicClass.InsertSanadNumber("هزینه", 90001, 9001, false);
-            PublicClass.InsertSanadNumber("واریز", 90001, 9001, false);
-            PublicClass.InsertSanadNumber("واریز", 90002, 9002, false);
+            int year1, year2;
             using (var db = new DBStructureContext(PublicClass.strConn))
             {
-                var year1 = db.Tb_SanadNumbers.Where(x => x.year_id == 9001).OrderBy(x => x.sanadNum).ToList();
-                Assert.Equal(new[] { 1, 2 }, year1.Select(x => x.sanadNum));
-                Assert.Equal(new[] { "واریز", "هزینه" }, year1.Select(x => x.sanadType));
-                Assert.Equal(1, db.Tb_SanadNumbers.Single(x => x.year_id == 9002).sanadNum);
+                var y1 = new Tb_Year { year_title = "1490-1491", year_active = false };
+                var y2 = new Tb_Year { year_title = "1491-1492", year_active = false };
+                db.Tb_Years.InsertAllOnSubmit(new[] { y1, y2 });
+                db.SubmitChanges();
+                year1 = y1.year_id; year2 = y2.year_id;
+            }
+            PublicClass.InsertSanadNumber("واریز", 90001, year1, false);
+            PublicClass.InsertSanadNumber("هزینه", 90001, year1, false);
+            PublicClass.InsertSanadNumber("واریز", 90001, year1, false);
+            PublicClass.InsertSanadNumber("واریز", 90002, year2, false);
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                var numbers = db.Tb_SanadNumbers.Where(x => x.year_id == year1).OrderBy(x => x.sanadNum).ToList();
+                Assert.Equal(new[] { 1, 2 }, numbers.Select(x => x.sanadNum));
+                Assert.Equal(new[] { "واریز", "هزینه" }, numbers.Select(x => x.sanadType));
+                Assert.Equal(1, db.Tb_SanadNumbers.Single(x => x.year_id == year2).sanadNum);
             }
         }
 

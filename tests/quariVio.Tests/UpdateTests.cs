@@ -41,23 +41,23 @@ namespace quariVio.Tests
         [Fact]
         public void UpdaterComparesVersions()
         {
-            string versionFile = Path.GetTempFileName();
             using (var frm = new wellaLor.Frm_Main())
             using (var answerer = new Answerer())
             {
-                SetField(frm, "tmp_FileName", versionFile);
+                // the updater reads each downloaded version file once: each check gets a file of its own
+                Action<string> versionFile = v => { string f = Path.GetTempFileName(); File.WriteAllText(f, v + "\n"); SetField(frm, "tmp_FileName", f); };
                 SetField(frm, "strCurrentVersion", "2.00.05");
-                File.WriteAllText(versionFile, "2.00.05\n");
+                versionFile("2.00.05");
                 App.Invoke(frm, "GetVersion_Completed");
                 Assert.Contains("نسخه جاری آخرین نگارش", App.Field<Label>(frm, "lbl_UpdateStatus").Text);
                 Assert.Empty(answerer.Seen);
 
-                File.WriteAllText(versionFile, "2.00.04\n");
+                versionFile("2.00.04");
                 App.Invoke(frm, "GetVersion_Completed");
                 Assert.Contains(answerer.Seen, s => s.Contains("خطای 105"));
 
                 answerer.Answer = f => DialogResult.No;
-                File.WriteAllText(versionFile, "2.01.00\n");
+                versionFile("2.01.00");
                 App.Invoke(frm, "GetVersion_Completed");
                 Assert.Contains("نسخه جدید موجود است", App.Field<Label>(frm, "lbl_UpdateStatus").Text);
             }
