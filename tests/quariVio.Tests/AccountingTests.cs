@@ -353,7 +353,7 @@ namespace quariVio.Tests
             var db = Db();
             foreach (string date in new[] { Today, "1499/01/01" })
                 db.ExecuteCommand("INSERT INTO Tb_Payment (student_code, pay_date, pay_type, pay_value, pay_number, chek_date, chek_number, chek_bank, tozihat, user_code, reason, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, {1}, N'چک (در جریان وصول)', '80,000', '', {2}, '5', '', '', 1, '', 1, {3}, 1, 1)", student, Today, date, PublicClass.CurYearID);
-            PublicClass.InsertSanadNumber("واریز", 990000 + Convert.ToInt32(Run), PublicClass.CurYearID, false);
+            PublicClass.InsertSanadNumber("شهریه", Db().Tb_Payments.Where(x => x.student_code == student).Max(x => x.shahrieh_code), PublicClass.CurYearID, false);
             var h = Window();
             var grid = F<DataGridView>(h, "DBGrid_Cheks");
             F<MaskedTextBox>(h, "txt_Search_Chek").Text = student;
