@@ -11,4 +11,4 @@ bash stubs/SqlServer/start.sh
 trap 'bash stubs/SqlServer/stop.sh' EXIT
 . "$QV_PG_DIR/client.env"
 mkdir -p "$HOME/Templates"
-MONO_IOMAP=all xvfb-run -a dotnet test tests/quariVio.Tests/quariVio.Tests.csproj --no-build -nologo "$@"
+MONO_IOMAP=all timeout 2400 xvfb-run -a dotnet test tests/quariVio.Tests/quariVio.Tests.csproj --no-build -nologo "$@"
