@@ -8,4 +8,4 @@ bash stubs/SqlServer/start.sh
 . "${QV_PG_DIR:-/tmp/quarivio-pg}/client.env"
 mkdir -p "$HOME/Templates"
 cd build
-MONO_IOMAP=all exec mono quariVio.exe "$@"
+MONO_IOMAP=all exec mono "$PWD/quariVio.exe" "$@"

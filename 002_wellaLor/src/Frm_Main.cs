@@ -278,10 +278,11 @@ namespace wellaLor
             {
                 myproc = myproc_loopVariable;
                 OCData = myproc.ProcessName;
-                if (Operators.CompareString(OCData, ProgramName, false) == 0)
+                string strProgramExe = ProgramExe(myproc);
+                if (Operators.CompareString(OCData, ProgramName, false) == 0 || Path.GetFileNameWithoutExtension(strProgramExe) == ProgramName)
                 {
                     // ست کردن مسیر نام فایل پروسس در متغیر عمومی برای اجرای مجدد فایل پردازش کننده بعد از بروزرسانی
-                    strProcessFilePath = myproc.MainModule.FileName;
+                    strProcessFilePath = strProgramExe ?? myproc.MainModule.FileName;
                     result = true;
                     break;
                 }
@@ -297,9 +298,24 @@ namespace wellaLor
             foreach (Process myproc_loopVariable in Process.GetProcesses("."))
             {
                 myproc = myproc_loopVariable;
-                if (Operators.CompareString(myproc.ProcessName, ProgramName, false) == 0)
+                if (Operators.CompareString(myproc.ProcessName, ProgramName, false) == 0 || Path.GetFileNameWithoutExtension(ProgramExe(myproc)) == ProgramName)
                     myproc.Kill();
             }
+        }
+
+        // Under Mono a program runs in the runtime's process (mono-sgen): its exe is the .exe on the process's command line
+        static string ProgramExe(Process proc)
+        {
+            string strCmdLine = "/proc/" + proc.Id + "/cmdline";
+            try
+            {
+                if (File.Exists(strCmdLine))
+                    foreach (string arg in File.ReadAllText(strCmdLine).Split('\0'))
+                        if (arg.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+                            return arg;
+            }
+            catch (IOException) { }
+            return null;
         }
 
         // استخراج فایل های فشرده

@@ -34,8 +34,6 @@ namespace quariVio.Tests
             completed.Invoke(updater, new object[] { null, EventArgs.Empty });
             Assert.Equal(new[] { "quariVio", PublicClass.strNewVersionFileURL, PublicClass.strNewEXEpackageFileURL, current },
                          File.ReadAllLines(PublicClass.updateTempFilePath));
-            System.Threading.Thread.Sleep(500);
-            System.Diagnostics.Process.Start("pkill", "-f wellaLor.exe").WaitForExit();
         }
 
         [Fact]
@@ -61,6 +59,20 @@ namespace quariVio.Tests
                 App.Invoke(frm, "GetVersion_Completed");
                 Assert.Contains("نسخه جدید موجود است", App.Field<Label>(frm, "lbl_UpdateStatus").Text);
             }
+        }
+
+        [Fact]
+        public void UpdaterFindsAndClosesTheRunningProgram()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quariVio.exe");
+            var quariVio = System.Diagnostics.Process.Start("mono", "\"" + exe + "\"");
+            using (var frm = new wellaLor.Frm_Main())
+            {
+                Assert.True(frm.IsRunning_MainProgram("quariVio"));
+                Assert.Equal(exe, App.Field<string>(frm, "strProcessFilePath"));
+                frm.Close_MainProgram("quariVio");
+            }
+            Assert.True(quariVio.WaitForExit(10000));
         }
 
         [Fact]
