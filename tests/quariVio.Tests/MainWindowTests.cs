@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using quariVio.Models;
 using Xunit;
@@ -63,21 +62,6 @@ namespace quariVio.Tests
             db.SubmitChanges();
             return h.sanad_code;
         }
-
-        /// <summary>
-        /// Has the answerer record each dialog with its message (Mono's MessageBox draws its text, so it is read
-        /// from the form) and answer it; returns the record.
-        /// </summary>
-        public static List<string> Messages(Answerer answerer, DialogResult answer = DialogResult.Yes)
-        {
-            var seen = new List<string>();
-            answerer.Answer = f =>
-            {
-                seen.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
-                return answer;
-            };
-            return seen;
-        }
     }
 
     /// <summary>
@@ -120,12 +104,11 @@ namespace quariVio.Tests
             using (var main = new Frm_Main())
             using (var answerer = new Answerer())
             {
-                List<string> seen = MwData.Messages(answerer);
                 main.Show();
                 App.Field<TextBox>(main, "txt_Username").Text = "admin";
                 App.Field<TextBox>(main, "txt_Password").Text = "wrong1";
                 App.Invoke(main, "Btn_Login_Click");
-                Assert.Contains(seen, s => s.Contains("رمز عبور اشتباه است"));
+                Assert.Contains(answerer.Seen, s => s.Contains("رمز عبور اشتباه است"));
                 Assert.True(App.Field<Panel>(main, "panel2").Visible);
 
                 Properties.Settings.Default.DisplayLog = "True";

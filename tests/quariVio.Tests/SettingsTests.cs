@@ -24,7 +24,6 @@ namespace quariVio.Tests
             using (var frm = Open())
             using (var answerer = new Answerer())
             {
-                var seen = MwData.Messages(answerer);
                 App.Field<TextBox>(frm, "txt_Maghta").Text = "ابتدایی";
                 App.Field<TextBox>(frm, "txt_BaseName").Text = "پایه " + tag;
                 App.Invoke(frm, "Btn_Base_Add_Click");
@@ -42,7 +41,7 @@ namespace quariVio.Tests
                 }
                 App.Field<ListBox>(frm, "LBox_Class").SelectedIndex = 0;
                 App.Invoke(frm, "Btn_Class_Delete_Click");
-                Assert.Contains(seen, s => s.Contains("امکان حذف وجود ندارد"));
+                Assert.Contains(answerer.Seen, s => s.Contains("امکان حذف وجود ندارد"));
                 using (var db = new DBStructureContext(PublicClass.strConn))
                     Assert.True(db.Tb_Classes.Any(x => x.class_code == cls.class_code));
             }
@@ -105,9 +104,9 @@ namespace quariVio.Tests
                     Properties.Settings.Default.IPAddress = "127.0.0.1";
                     Properties.Settings.Default.Save();
                 }
-                var seen = MwData.Messages(answerer, DialogResult.OK);
+                answerer.Answer = f => DialogResult.OK;
                 App.Invoke(frm, "Btn_Backup_Click");
-                Assert.Contains(seen, s => s.Contains("فایل پشتیبان با موفقیت ایجاد شد"));
+                Assert.Contains(answerer.Seen, s => s.Contains("فایل پشتیبان با موفقیت ایجاد شد"));
             }
             Assert.Contains(Directory.GetFiles(dir, "*.bak"), f => File.GetLastWriteTime(f) >= start);
         }
@@ -151,11 +150,10 @@ namespace quariVio.Tests
                 using (var frm = Open())
                 using (var answerer = new Answerer())
                 {
-                    var seen = MwData.Messages(answerer);
-                    TabControl tabs = App.Field<TabControl>(frm, "tabControl1");
+                        TabControl tabs = App.Field<TabControl>(frm, "tabControl1");
                     tabs.SelectedIndex = 1;
                     Assert.Equal(0, tabs.SelectedIndex);
-                    Assert.Contains(seen, s => s.Contains("شما مجوز ورود به این بخش را ندارید"));
+                    Assert.Contains(answerer.Seen, s => s.Contains("شما مجوز ورود به این بخش را ندارید"));
                     tabs.SelectedIndex = 2;
                     Assert.Equal(2, tabs.SelectedIndex);
                 }
