@@ -27,6 +27,12 @@ namespace quariVio.Tests
             CustomerInfo.IsDemo = false;
             CustomerInfo.IsClient = false;
             if (started) return;
+            // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
+            // host's: put there what the program ships beside its exe
+            string here = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in new[] { "SchoolManager.sql", "ChangeLog.txt" })
+                System.IO.File.Copy(System.IO.Path.Combine(here, file), System.IO.Path.Combine(Application.StartupPath, file), true);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "Backups"));
             Localization.ChangeLocation("744");
             Assert.True(Program.OpenDatabase());
             Program.StartBehindLicence();
@@ -43,7 +49,9 @@ namespace quariVio.Tests
 
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            const BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            FieldInfo f = form.GetType().GetField(name, any);
+            return (T)(f != null ? f.GetValue(form) : form.GetType().GetProperty(name, any).GetValue(form));
         }
     }
 
