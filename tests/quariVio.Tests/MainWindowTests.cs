@@ -116,7 +116,7 @@ namespace quariVio.Tests
                 App.Invoke(main, "Btn_Login_Click");
                 Assert.False(App.Field<Panel>(main, "panel2").Visible);
                 Assert.True(App.Field<PictureBox>(main, "Pic_Setting").Visible);
-                Assert.Contains(answerer.Seen, s => s.StartsWith("تغییرات نسخه جدید"));
+                Assert.Contains(answerer.Seen, s => s.StartsWith("تغییرات نسخه جدید") && s.Contains("تغییرات نسخه 2.00.00"));
                 Assert.Equal("False", Properties.Settings.Default.DisplayLog);
                 PublicClass.DisplayMessage = false;
             }
@@ -202,9 +202,9 @@ namespace quariVio.Tests
         public void ClosingAfterLoginWritesABackupIntoBackups()
         {
             App.Start();
-            // the folder ships beside quariVio.exe (the tests' folder); under the test host StartupPath is the host's folder
+            // the folder ships beside quariVio.exe (the tests' folder); App.Start lays it out in the test host's folder
             Assert.True(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Backups")));
-            string dir = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Backups")).FullName;
+            string dir = Path.Combine(Application.StartupPath, "Backups");
             DateTime start = DateTime.Now.AddSeconds(-1);
             using (var main = new Frm_Main())
             using (var answerer = new Answerer())

@@ -85,7 +85,7 @@ namespace quariVio.Tests
         [Fact]
         public void DatabaseSettingsAreSavedAndABackupIsMadeNow()
         {
-            string dir = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Backups")).FullName;
+            string dir = Path.Combine(Application.StartupPath, "Backups");
             DateTime start = DateTime.Now.AddSeconds(-1);
             using (var frm = Open())
             using (var answerer = new Answerer())
