@@ -310,6 +310,9 @@ namespace quariVio
                                     DE.ExecuteQuery("ALTER TABLE Tb_Shahrieh_Transfer ADD CONSTRAINT FK_ShahriehTransfer_Student FOREIGN KEY (student_code) REFERENCES Tb_Student (student_code)", true);
                                 }
                                 #endregion
+                                // Rows this context loaded before still carry the old code, so later saves and
+                                // deletes would miss them; a fresh context reads them again.
+                                db = new DBStructureContext(PublicClass.strConn);
                             }
                             #endregion
 
