@@ -26,18 +26,26 @@ namespace quariVio.Tests
 
         static List<string> Dialogs(Action action, params Action<Form>[] next)
         {
-            if (timer == null) { timer = new Timer { Interval = 50 }; timer.Tick += Tick; timer.Start(); }
-            var outer = steps.ToList();
-            var outerMsgs = msgs;
-            steps = new Queue<Action<Form>>(next);
-            var mine = msgs = new List<string>();
-            action();
-            for (int i = 0; i < 5; i++) Application.DoEvents();
-            steps = new Queue<Action<Form>>(outer);
-            msgs = outerMsgs;
-            outerMsgs.AddRange(mine);
-            return mine;
+            if (timer == null) { timer = new Timer { Interval = 50 }; timer.Tick += Tick; }
+            // the timer answers only while these tests act, so that it takes no dialog of another test class
+            if (depth++ == 0) timer.Start();
+            try
+            {
+                var outer = steps.ToList();
+                var outerMsgs = msgs;
+                steps = new Queue<Action<Form>>(next);
+                var mine = msgs = new List<string>();
+                action();
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                steps = new Queue<Action<Form>>(outer);
+                msgs = outerMsgs;
+                outerMsgs.AddRange(mine);
+                return mine;
+            }
+            finally { if (--depth == 0) timer.Stop(); }
         }
+
+        static int depth;
 
         static void Tick(object s, EventArgs e)
         {
