@@ -26,6 +26,7 @@ namespace quariVio.Tests
             CustomerInfo.AppLevel = appLevel;
             CustomerInfo.IsDemo = false;
             CustomerInfo.IsClient = false;
+            PublicClass.UserName = "admin";
             if (started) return;
             // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
             // host's: put there what the program ships beside its exe
@@ -36,7 +37,6 @@ namespace quariVio.Tests
             Localization.ChangeLocation("744");
             Assert.True(Program.OpenDatabase());
             Program.StartBehindLicence();
-            PublicClass.UserName = "admin";
             started = true;
         }
 

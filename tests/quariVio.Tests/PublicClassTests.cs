@@ -40,8 +40,8 @@ namespace quariVio.Tests
             int year1, year2;
             using (var db = new DBStructureContext(PublicClass.strConn))
             {
-                var y1 = new Tb_Year { year_title = "1490-1491", year_active = false };
-                var y2 = new Tb_Year { year_title = "1491-1492", year_active = false };
+                var y1 = new Tb_Year { year_title = "1380-1381", year_active = false };
+                var y2 = new Tb_Year { year_title = "1381-1382", year_active = false };
                 db.Tb_Years.InsertAllOnSubmit(new[] { y1, y2 });
                 db.SubmitChanges();
                 year1 = y1.year_id; year2 = y2.year_id;

@@ -25,7 +25,7 @@ namespace quariVio.Tests
 
         static string[] Numbers(Frm_SMS frm)
         {
-            return App.Field<DataTable>(frm, "Tb_SendList").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => (string)r[2]).ToArray();
+            return App.Field<DataTable>(frm, "Tb_SendList").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Convert.ToString(r[2])).ToArray();
         }
 
         [Fact]
