@@ -23,10 +23,9 @@ namespace quariVio
             this.Btn_Import = new System.Windows.Forms.Button();
             this.Btn_Cancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            this.lbl_Columns.AutoSize = true;
             this.lbl_Columns.Location = new System.Drawing.Point(20, 15);
             this.lbl_Columns.Name = "lbl_Columns";
-            this.lbl_Columns.MaximumSize = new System.Drawing.Size(440, 0);
+            this.lbl_Columns.Size = new System.Drawing.Size(440, 70);
             this.txt_File.Location = new System.Drawing.Point(110, 95);
             this.txt_File.Name = "txt_File";
             this.txt_File.Size = new System.Drawing.Size(350, 23);
