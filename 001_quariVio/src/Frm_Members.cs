@@ -725,6 +725,9 @@ namespace quariVio
                                 dbe.ExecuteQuery("ALTER TABLE Tb_Document ADD CONSTRAINT FK_Tb_Document_Tb_Member FOREIGN KEY (member_code) REFERENCES Tb_Member (member_code)", true);
                                 dbe.ExecuteQuery("ALTER TABLE Tb_WorkHistory ADD CONSTRAINT FK_Tb_WorkHistory_Tb_Member FOREIGN KEY (member_code) REFERENCES Tb_Member (member_code)", true);
                             }
+                            // Rows this context loaded before still carry the old code, so the position
+                            // update below would miss them; a fresh context reads them again.
+                            db = new DBStructureContext(PublicClass.strConn);
                         }
                         // From here on the member is looked up by the new code in txt_Code,
                         // because the rows now carry that code.

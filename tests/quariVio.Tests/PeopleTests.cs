@@ -20,6 +20,7 @@ namespace quariVio.Tests
                 db.Tb_Bases.InsertOnSubmit(new Tb_Base { base_code = 901, base_name = "پایه آزمون", maghta = "ابتدایی", year_id = PublicClass.CurYearID });
                 db.Tb_Services.InsertOnSubmit(new Tb_Service { service_code = 901, title = "سرویس آزمون", hazineh = "100,000", year_id = PublicClass.CurYearID });
                 db.Tb_Semats.InsertOnSubmit(new Tb_Semat { semat_code = 901, title = "معلم آزمون" });
+                db.Tb_Semats.InsertOnSubmit(new Tb_Semat { semat_code = 902, title = "مدیر آزمون" });
                 db.SubmitChanges();
                 db.Tb_Classes.InsertOnSubmit(new Tb_Class { class_code = 901, base_code = 901, class_name = "کلاس آزمون" });
                 db.SubmitChanges();
@@ -212,7 +213,7 @@ namespace quariVio.Tests
             }
         }
 
-        static Answerer SaveMember(Frm_Members f, string name, string mcode = "", string mobile = "")
+        static Answerer SaveMember(Frm_Members f, string name, string mcode = "", string mobile = "", string position = "معلم آزمون")
         {
             var a = new Answerer();
             F<TextBox>(f, "txt_Name").Text = name;
@@ -220,7 +221,7 @@ namespace quariVio.Tests
             F<TextBox>(f, "txt_MCode").Text = mcode;
             f.txt_Mobile.Text = mobile;
             ComboBox pos = F<ComboBox>(f, "CBox_Position");
-            pos.SelectedIndex = pos.Items.IndexOf("معلم آزمون");
+            pos.SelectedIndex = pos.Items.IndexOf(position);
             App.Invoke(f, "Btn_Save_Click");
             return a;
         }
@@ -242,11 +243,11 @@ namespace quariVio.Tests
             using (var a = SaveMember(f, "بهرام", "", "0912")) Assert.Contains(a.Seen, s => s.Contains(".شماره موبایل را بطور کامل وارد کنید"));
             using (var a = SaveMember(f, "بهرام", "", "09121111111")) Assert.Contains(a.Seen, s => s.Contains("با موفقیت"));
 
-            // Code change (raw SQL with the foreign keys), documents and work history.
+            // Code and position change in one edit (raw SQL with the foreign keys), documents and work history.
             f.LBox_Members.SelectedIndex = f.LBox_Members.Items.IndexOf("بهرام پرسنلی");
             App.Invoke(f, "Btn_TEdit_Click");
             F<TextBox>(f, "txt_Code").Text = "92002";
-            using (SaveMember(f, "بهرام", "", "09121111111")) { }
+            using (SaveMember(f, "بهرام", "", "09121111111", "مدیر آزمون")) { }
             using (new Answerer())
             {
                 var d = new Frm_Document_Info { Frm_Type = 1, Member_code = 92002 };
@@ -263,6 +264,7 @@ namespace quariVio.Tests
                 Assert.Equal("1400/01/01", db.Tb_Documents.Single(x => x.member_code == 92002).receipt_date);
                 Assert.Equal(3, db.Tb_WorkHistories.Single(x => x.member_code == 92002).times);
                 Assert.False(db.Tb_Members.Any(x => x.member_code == 92001));
+                Assert.Equal(902, db.Tb_Year_Members.Single(x => x.member_code == 92002).semat_code);
             }
             f.LBox_Members.SelectedIndex = -1;
             f.LBox_Members.SelectedIndex = f.LBox_Members.Items.IndexOf("بهرام پرسنلی");
