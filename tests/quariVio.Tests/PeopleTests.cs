@@ -114,6 +114,13 @@ namespace quariVio.Tests
             }
             Pick(f, "91011");
             f.TabPages.SelectedIndex = 2;
+            string payFor = null;
+            using (var a = new Answerer())
+            {
+                a.Answer = d => { var p = d as Frm_PaymentInfo; if (p != null && !p.Btn_Brows.Enabled) payFor = p.StdCode; return DialogResult.Cancel; };
+                App.Invoke(f, "Btn_Shahrieh_Add_Click");
+            }
+            Assert.Equal("91011", payFor);
             using (var a = new Answerer())
             {
                 App.Invoke(f, "Btn_SDelete_Click");
