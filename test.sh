@@ -11,4 +11,13 @@ bash stubs/SqlServer/start.sh
 trap 'bash stubs/SqlServer/stop.sh' EXIT
 . "$QV_PG_DIR/client.env"
 mkdir -p "$HOME/Templates"
-MONO_IOMAP=all timeout 2400 xvfb-run -a dotnet test tests/quariVio.Tests/quariVio.Tests.csproj --no-build -nologo "$@"
+# each test class runs in a test host of its own, as each window runs in a program started afresh
+# (arguments, e.g. --filter, go to one run of them all instead)
+run() { MONO_IOMAP=all timeout 1200 xvfb-run -a dotnet test tests/quariVio.Tests/quariVio.Tests.csproj --no-build -nologo "$@"; }
+if [ $# -gt 0 ]; then run "$@"; exit; fi
+failed=0
+for class in $(grep -ho "public class [A-Za-z]*Tests" tests/quariVio.Tests/*.cs | cut -d' ' -f3); do
+    echo "== $class"
+    run --filter "FullyQualifiedName~quariVio.Tests.$class." || failed=1
+done
+exit $failed

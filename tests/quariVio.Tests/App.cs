@@ -26,8 +26,8 @@ namespace quariVio.Tests
             CustomerInfo.AppLevel = appLevel;
             CustomerInfo.IsDemo = false;
             CustomerInfo.IsClient = false;
-            PublicClass.UserName = "admin";
             if (started) return;
+            PublicClass.UserName = "admin";
             // dotnet test runs the tests in its own test host, so the program's folder (Application.StartupPath) is the
             // host's: put there what the program ships beside its exe
             string here = AppDomain.CurrentDomain.BaseDirectory;
