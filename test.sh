@@ -16,8 +16,12 @@ mkdir -p "$HOME/Templates"
 run() { MONO_IOMAP=all timeout 1200 xvfb-run -a dotnet test tests/quariVio.Tests/quariVio.Tests.csproj --no-build -nologo "$@"; }
 if [ $# -gt 0 ]; then run "$@"; exit; fi
 failed=0
+log=$(mktemp)
 for class in $(grep -ho "public class [A-Za-z]*Tests" tests/quariVio.Tests/*.cs | cut -d' ' -f3); do
     echo "== $class"
-    run --filter "FullyQualifiedName~quariVio.Tests.$class." || failed=1
+    run --filter "FullyQualifiedName~quariVio.Tests.$class." | tee -a "$log" || failed=1
 done
+sum() { grep -o "$1: *[0-9]*" "$log" | awk '{s += $2} END {print s + 0}'; }
+echo "$(sum Passed) passed, $(sum Failed) failed"
+rm -f "$log"
 exit $failed
