@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds both programs, the stand-ins and the tests, starts PostgreSQL and the SQL Server stand-in on a fresh data
 # folder, runs every test under Xvfb with Mono, then stops the services.
-set -e
+set -eo pipefail
 cd "$(dirname "$0")"
 dotnet build quariVio.sln -nologo -v q
 bash stubs/SqlServer/stop.sh >/dev/null 2>&1 || true
