@@ -66,6 +66,19 @@ namespace quariVio.Tests
             using (var db = Db())
                 Assert.Equal(901, db.Tb_Year_Students.Single(x => x.student_code == "91001" && x.year_id == PublicClass.CurYearID).class_code);
 
+            // a row in each table that refers to the student moves with the code (issue 4's slip: refunds and transfers)
+            string[] children = { "Tb_Parent", "Tb_Payment", "Tb_Return_Payment", "Tb_Shahrieh_Transfer", "Tb_Qest", "Tb_Zemanat" };
+            using (var db = Db())
+            {
+                int y = PublicClass.CurYearID, h = db.Tb_Hesabs.First().hesab_id, t = db.Tb_Tafsilis.First().tafsili_id, u = db.Tb_Users.First().user_code;
+                db.ExecuteCommand("INSERT INTO Tb_Parent (student_code) VALUES ({0})", "91001");
+                db.ExecuteCommand("INSERT INTO Tb_Payment (student_code, pay_date, pay_type, pay_value, pay_number, chek_date, chek_number, chek_bank, tozihat, user_code, reason, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, '1403/01/01', N'پرداخت نقدی', '1,000', '', '', '', '', '', {1}, '', {2}, {3}, {4}, {4})", "91001", u, h, y, t);
+                db.ExecuteCommand("INSERT INTO Tb_Return_Payment (student_code, pay_date, pay_type, pay_value, pay_number, tozihat, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, '1403/01/02', N'پرداخت نقدی', '500', '', '', {1}, {2}, {3}, {3})", "91001", h, y, t);
+                db.ExecuteCommand("INSERT INTO Tb_Shahrieh_Transfer (student_code, year_id_from, year_id_to, shahrieh_transfer_date, shahrieh_transfer_value, shahrieh_transfer_type, bed_tafsili_id, bes_tafsili_id) VALUES ({0}, {1}, {1}, '1403/01/03', '100', N'بدهکار', {2}, {2})", "91001", y, t);
+                db.ExecuteCommand("INSERT INTO Tb_Qest (student_code, q_count, q_startDate, q_value) VALUES ({0}, 2, 14030101, '500')", "91001");
+                db.ExecuteCommand("INSERT INTO Tb_Zemanat (student_code, chek_value, chek_number, bank_name, tozihat, year_id, bedehkar_id, bestankar_id) VALUES ({0}, '1', '1', '', '', {1}, {2}, {2})", "91001", y, t);
+            }
+
             Pick(f, "91001");
             using (new Answerer())
             {
@@ -79,6 +92,11 @@ namespace quariVio.Tests
                 Assert.False(db.Tb_Students.Any(x => x.student_code == "91001"));
                 Assert.Equal("سارا جان", db.Tb_Students.Single(x => x.student_code == "91002").name);
                 Assert.True(db.Tb_Year_Students.Any(x => x.student_code == "91002"));
+                foreach (string table in children)
+                {
+                    Assert.Equal(1, db.ExecuteQuery<int>("SELECT COUNT(*) FROM " + table + " WHERE student_code = {0}", "91002").Single());
+                    db.ExecuteCommand("DELETE FROM " + table + " WHERE student_code = {0}", "91002");
+                }
             }
 
             Pick(f, "91002");
