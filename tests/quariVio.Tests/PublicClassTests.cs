@@ -60,7 +60,7 @@ namespace quariVio.Tests
         }
 
         [Fact]
-        public void AccountBalanceCountsDepositsTransfersAndCashExpensesBeforeOrUpToTheDate()
+        public void AccountBalanceCountsWhatEachTableAddsOrTakesBeforeOrUpToTheDate()
         {
             int bank, other;
             using (var db = new DBStructureContext(PublicClass.strConn))
@@ -77,12 +77,26 @@ namespace quariVio.Tests
                 db.Tb_Hazines.InsertOnSubmit(new Tb_Hazine { sanad_date = "1403/02/10", money = "100", hesab_id = bank, pay_type = "نقد", year_id = PublicClass.CurYearID, tafsili_id = tafsili, tozihat = "", sanad_time = "10:00" });
                 db.Tb_Hazines.InsertOnSubmit(new Tb_Hazine { sanad_date = "1403/02/11", money = "50", hesab_id = bank, pay_type = "غیرنقد", year_id = PublicClass.CurYearID, tafsili_id = tafsili, tozihat = "", sanad_time = "10:00" });
                 db.SubmitChanges();
+                // on the other account: a tuition payment in cash, a cheque counted by its date once cashed, one not
+                // yet cashed, a refund in cash; a salary paid and one only accrued
+                string student = "R" + other;
+                int member = 900000 + other, y = PublicClass.CurYearID, u = db.Tb_Users.First().user_code;
+                db.ExecuteCommand("INSERT INTO Tb_Student (student_code, name, family) VALUES ({0}, N'آزمون', N'مانده')", student);
+                const string payment = "INSERT INTO Tb_Payment (student_code, pay_date, pay_type, pay_value, pay_number, chek_date, chek_number, chek_bank, tozihat, user_code, reason, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, {1}, {2}, {3}, '', {4}, '', '', '', {5}, '', {6}, {7}, {8}, {8})";
+                db.ExecuteCommand(payment, student, "1403/02/01", "پرداخت نقدی", "1,000", "", u, other, y, tafsili);
+                db.ExecuteCommand(payment, student, "1403/01/01", "چک (وصول شده)", "300", "1403/02/10", u, other, y, tafsili);
+                db.ExecuteCommand(payment, student, "1403/01/01", "چک (در جریان وصول)", "7000", "1403/02/01", u, other, y, tafsili);
+                db.ExecuteCommand("INSERT INTO Tb_Return_Payment (student_code, pay_date, pay_type, pay_value, pay_number, tozihat, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, '1403/02/05', N'پرداخت نقدی', '40', '', '', {1}, {2}, {3}, {3})", student, other, y, tafsili);
+                db.ExecuteCommand("INSERT INTO Tb_Member (member_code, name, family, mcode, birthday, sex, marital, tell, mobile, email, post_code, address, register_date, description, flag) VALUES ({0}, N'آزمون', N'مانده', '', '', '', '', '', '', '', '', '', '', '', 1)", member);
+                const string salary = "INSERT INTO Tb_Hoquq (hoquq_code, member_code, pay_date, pay_value, description, hesab_id, year_id, tafsili_id, payment_status, bes_tafsili_id) VALUES ({0}, {1}, '1403/02/06', {2}, '', {3}, {4}, {5}, {6}, {5})";
+                db.ExecuteCommand(salary, member, member, "60", other, y, tafsili, "پرداخت شده");
+                db.ExecuteCommand(salary, member + 1, member, "8000", other, y, tafsili, "پرداخت نشده");
             }
             Assert.Equal(1500, PublicClass.GetRemainOfHesab(bank, 14030210, false));
             Assert.Equal(1200, PublicClass.GetRemainOfHesab(bank, 14030210, true));
             Assert.Equal(1200, PublicClass.GetRemainOfHesab(bank, 14030230, true));
-            Assert.Equal(200, PublicClass.GetRemainOfHesab(other, 14030210, true));
-            Assert.Equal(0, PublicClass.GetRemainOfHesab(other, 14030210, false));
+            Assert.Equal(200 + 1000 - 40 - 60 + 300, PublicClass.GetRemainOfHesab(other, 14030210, true));
+            Assert.Equal(1000 - 40 - 60, PublicClass.GetRemainOfHesab(other, 14030210, false));
         }
     }
 }
