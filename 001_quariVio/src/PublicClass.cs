@@ -103,6 +103,9 @@ namespace quariVio
                 return includeDate ? date <= intDate : date < intDate;
             };
             Func<string, double> money = v => string.IsNullOrWhiteSpace(v) ? 0 : Convert.ToDouble(v.Replace(",", ""));
+            // a cheque counts on its own date once it has gone through; other cheques not at all; cash on the payment date
+            Func<string, string, string, string, bool> counted = (type, chekThrough, chekDate, payDate) =>
+                type == chekThrough ? inRange(chekDate) : !type.Contains("چک") && inRange(payDate);
             const string cashedChek = "چک (وصول شده)";
             const string paidChek = "چک (پاس شده)";
             double remain = 0;
@@ -117,14 +120,14 @@ namespace quariVio
                     if (inRange(v.variz_date)) remain -= money(v.variz_value);
 
                 foreach (var p in db.Tb_Payments.Where(x => x.hesab_id == hesabId).ToList())
-                    if (p.pay_type == cashedChek ? inRange(p.chek_date) : !p.pay_type.Contains("چک") && inRange(p.pay_date)) remain += money(p.pay_value);
+                    if (counted(p.pay_type, cashedChek, p.chek_date, p.pay_date)) remain += money(p.pay_value);
                 foreach (var p in db.Tb_daramad_payments.Where(x => x.hesab_id == hesabId).ToList())
-                    if (p.pay_type == cashedChek ? inRange(p.chek_date) : !p.pay_type.Contains("چک") && inRange(p.pay_date)) remain += money(p.pay_value);
+                    if (counted(p.pay_type, cashedChek, p.chek_date, p.pay_date)) remain += money(p.pay_value);
 
                 foreach (var h in db.Tb_Hazines.Where(x => x.pay_type == "نقد" && x.hesab_id == hesabId).ToList())
                     if (inRange(h.sanad_date)) remain -= money(h.money);
                 foreach (var p in db.Tb_Hazine_Payments.Where(x => x.hesab_id == hesabId).ToList())
-                    if (p.hazine_payment_type == paidChek ? inRange(p.hazine_payment_chekDate) : !p.hazine_payment_type.Contains("چک") && inRange(p.hazine_payment_date)) remain -= money(p.hazine_payment_value);
+                    if (counted(p.hazine_payment_type, paidChek, p.hazine_payment_chekDate, p.hazine_payment_date)) remain -= money(p.hazine_payment_value);
                 foreach (var h in db.Tb_Hoquqs.Where(x => x.hesab_id == hesabId && x.payment_status == "پرداخت شده").ToList())
                     if (inRange(h.pay_date)) remain -= money(h.pay_value);
                 foreach (var r in db.Tb_Return_Payments.Where(x => x.hesab_id == hesabId).ToList())
