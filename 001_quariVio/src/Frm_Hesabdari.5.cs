@@ -354,6 +354,9 @@ namespace quariVio
                     this.tabControl1.TabPages.Remove(this.tabPage_Tankhah);
                     this.tabControl1.TabPages.Remove(this.tabPage_Sarfasl);
                 }
+                // the selected page may have been removed: select the first one left so that it is shown
+                this.tabControl1.SelectedIndex = -1;
+                this.tabControl1.SelectedIndex = 0;
             }
         }
 
@@ -452,9 +455,10 @@ namespace quariVio
             if (d == DialogResult.No) return;
             DBStructureContext db = new DBStructureContext(PublicClass.strConn);
             int intCode = Convert.ToInt32(DBGrid_Bank.CurrentRow.Cells[ClmnHesab_Code.Name].Value.ToString());
-            // Deposits are checked on both sides, as source (fromHesab) and as target (hesab_id).
+            // Deposits are checked on both sides, as target (hesab_id) and, for a transfer between
+            // accounts (variz_type 1), as source (fromHesab); a cash deposit's fromHesab is a tafsili id.
             var Query = from r in db.Tb_Varizs
-                        where r.fromHesab == intCode || r.hesab_id == intCode
+                        where (r.variz_type == 1 && r.fromHesab == intCode) || r.hesab_id == intCode
                         select r;
             var Query2 = from r in db.Tb_Payments
                          where r.hesab_id == intCode

@@ -405,11 +405,12 @@ namespace quariVio
                     var DBO = new DBStructureContext(PublicClass.strConn);
                     int intCode = Convert.ToInt32(DBGrid_Tankhah.CurrentRow.Cells[Clmn_Tankhah_HesabID.Name].Value.ToString());
 
-                    // A deposit can reference this account through either fromHesab or hesab_id,
-                    // so both columns are checked.
+                    // A deposit can reference this account through hesab_id or, for a transfer
+                    // between accounts (variz_type 1), through fromHesab; a cash deposit's
+                    // fromHesab is a tafsili id.
                     var T1 =
                         from x in DBO.Tb_Varizs
-                        where x.fromHesab == intCode || x.hesab_id == intCode
+                        where (x.variz_type == 1 && x.fromHesab == intCode) || x.hesab_id == intCode
                         select x;
                     var T2 =
                         from x in DBO.Tb_Hazines

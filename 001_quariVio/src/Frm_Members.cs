@@ -93,8 +93,8 @@ namespace quariVio
             {
                 // The position filter matches any year-member row with that title's position, from
                 // any year, not only the current one.
-                var SematList = db.Tb_Semats.Where(y => y.title == fltr_semat).Select(y => y.semat_code);
-                var YearMemberList = db.Tb_Year_Members.Where(u => SematList.Contains(u.semat_code)).Select(u => u.member_code);
+                var SematList = db.Tb_Semats.Where(y => y.title == fltr_semat).Select(y => y.semat_code).ToArray();
+                var YearMemberList = db.Tb_Year_Members.Where(u => SematList.Contains(u.semat_code)).Select(u => u.member_code).ToArray();
                 Query = Query.Where(x => YearMemberList.Contains(x.member_code));
             }
             // "0" means no birth-month filter. Otherwise the value is "/MM/", found inside a
@@ -653,7 +653,8 @@ namespace quariVio
                     if (SaveType == 1)
                     {
                         var Query = db.Tb_Members.Where(x => x.member_code == Convert.ToInt32(txt_Code.Text));
-                        // The insert happens only when no Tb_Member row has this code.
+                        // The member row is inserted only when no Tb_Member row has this code; a former
+                        // member (last year's, or one removed from this year) is made active again.
                         if (Query.Count() == 0)
                         {
                             Tb_Member newTB = new Tb_Member
@@ -680,15 +681,16 @@ namespace quariVio
                             // link is queued. The link is written by the SubmitChanges after the
                             // branch.
                             db.SubmitChanges();
-
-                            Tb_Year_Member newTBY = new Tb_Year_Member
-                            {
-                                year_id = PublicClass.CurYearID,
-                                member_code = newTB.member_code,
-                                semat_code = se.semat_code,
-                            };
-                            db.Tb_Year_Members.InsertOnSubmit(newTBY);
                         }
+                        else Query.Single().flag = 1;
+
+                        Tb_Year_Member newTBY = new Tb_Year_Member
+                        {
+                            year_id = PublicClass.CurYearID,
+                            member_code = Convert.ToInt32(txt_Code.Text),
+                            semat_code = se.semat_code,
+                        };
+                        db.Tb_Year_Members.InsertOnSubmit(newTBY);
                     }
                     //############ EDIT
                     else if (SaveType == 2)

@@ -142,6 +142,12 @@ namespace quariVio
                 MessageBox.Show(".به دلیل وجود " + Localization.StrStudent + " در این " + Localization.strClass + "، امکان حذف وجود ندارد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
+            // the class's fees are removed in the tuition window first
+            if (db.Tb_Shahriehs.Any(x => codes.Contains(x.class_code)))
+            {
+                MessageBox.Show(".به دلیل وجود " + Localization.strShahrieh + " برای این " + Localization.strClass + "، امکان حذف وجود ندارد", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             return MessageBox.Show("آیا مایل به حذف هستید؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 

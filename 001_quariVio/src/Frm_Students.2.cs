@@ -151,10 +151,10 @@ namespace quariVio
 
                 if (fltr_service != string.Empty)
                 {
-                    var tb_tmpServ = db.Tb_Services.Where(s => s.year_id == PublicClass.CurYearID && s.title == fltr_service);
+                    var tb_tmpServ = db.Tb_Services.Where(s => s.year_id == PublicClass.CurYearID && s.title == fltr_service).Select(z => z.service_code).ToArray();
                     // The matching codes are listed again for each candidate student, so this
                     // filter makes one query per row.
-                    Tb_Students = Tb_Students.Where(x => db.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID && tb_tmpServ.Select(z => z.service_code).Contains(y.service_code)).Select(y => y.student_code).ToList().Contains(x.student_code));
+                    Tb_Students = Tb_Students.Where(x => db.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID && tb_tmpServ.Contains(y.service_code)).Select(y => y.student_code).ToList().Contains(x.student_code));
                 }
                 if (fltr_address != string.Empty)
                     Tb_Students = Tb_Students.Where(x => x.address.Contains(fltr_address));

@@ -123,9 +123,15 @@ namespace quariVio
                         select c;
                     db.Tb_Qests.DeleteAllOnSubmit(dtw4);
                     db.SubmitChanges();
-                    // Year rows are deleted before the student row itself, and parents, extensions
-                    // and Qests go first, so nothing still refers to the student when it is
-                    // removed.
+                    var dtw5 =
+                        from c in db.Tb_Shahrieh_stds
+                        where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                        select c;
+                    db.Tb_Shahrieh_stds.DeleteAllOnSubmit(dtw5);
+                    db.SubmitChanges();
+                    // Year rows are deleted before the student row itself, and parents, extensions,
+                    // Qests and assigned fees go first, so nothing still refers to the student when
+                    // it is removed.
                     var dtw1s =
                         (from c in db.Tb_Year_Students
                          where c.student_code == StudentCodes[LBox_Students.SelectedIndex]

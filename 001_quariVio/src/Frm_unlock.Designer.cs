@@ -142,6 +142,7 @@ namespace quariVio
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فعال سازی نرم افزار";
+            this.Load += new System.EventHandler(this.Frm_unlock_Load);
             this.ResumeLayout(false);
         }
 

@@ -15,6 +15,11 @@ namespace quariVio
             InitializeComponent();
         }
 
+        private void Frm_unlock_Load(object sender, EventArgs e)
+        {
+            new LockEngine().Set_FirstCode(ref lbl_fcode1, ref lbl_fcode2, ref lbl_fcode3);
+        }
+
         private void Btn_Unlock_Click(object sender, EventArgs e)
         {
             LockEngine lockEngine = new LockEngine();

@@ -75,6 +75,16 @@ namespace SqlServerStandIn
                 }
             using (var cmd = new NpgsqlCommand("SELECT conname FROM pg_constraint k JOIN pg_namespace n ON n.oid = k.connamespace WHERE n.nspname = 'dbo'", conn))
             using (var r = cmd.ExecuteReader()) while (r.Read()) c.Add(r.GetString(0));
+            using (var cmd = new NpgsqlCommand(@"SELECT c.relname, a.attname FROM pg_constraint k JOIN pg_class c ON c.oid = k.conrelid
+                JOIN pg_namespace n ON n.oid = c.relnamespace CROSS JOIN LATERAL unnest(k.conkey) WITH ORDINALITY u(attnum, ord)
+                JOIN pg_attribute a ON a.attrelid = c.oid AND a.attnum = u.attnum
+                WHERE n.nspname = 'dbo' AND k.contype = 'p' ORDER BY c.relname, u.ord", conn))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    if (!c.Keys.ContainsKey(r.GetString(0))) c.Keys[r.GetString(0)] = new List<string>();
+                    c.Keys[r.GetString(0)].Add(r.GetString(1));
+                }
             Catalogs[key] = c;
             return c;
         }

@@ -161,6 +161,7 @@ namespace SqlServerStandIn
         public readonly HashSet<string> Exact = new HashSet<string>();
         public readonly Dictionary<string, string> Ci = new Dictionary<string, string>();
         public readonly Dictionary<string, List<(string Name, bool Identity)>> Tables = new Dictionary<string, List<(string, bool)>>(StringComparer.OrdinalIgnoreCase);
+        public readonly Dictionary<string, List<string>> Keys = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);   // primary key columns
         public void Add(string name) { if (name == null) return; Exact.Add(name); Ci.TryAdd(name.ToLowerInvariant(), name); }
     }
 
@@ -210,6 +211,7 @@ namespace SqlServerStandIn
             if (t[0].Is("ALTER") && t.Count > 2 && t[1].Is("TABLE")) return AlterTable(t);
             if (t[0].Is("CREATE") && t.Count > 2 && t[1].Is("TABLE")) { int k = 2; curTable = ChainLast(t, ref k); }
             if (t[0].Is("INSERT")) t = InsertColumns(t);
+            if (t[0].Is("SELECT")) t = KeyOrder(t);
             if (t[0].Is("DELETE") && t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new Tok { K = K.Word, T = "FROM" });
             var o = new Out();
             Rw(t, 0, t.Count, o, t[0].Is("SELECT") || t[0].Is("WITH"));
@@ -245,6 +247,38 @@ namespace SqlServerStandIn
                 return n;
             }
             return t;
+        }
+
+        static readonly HashSet<string> Aggregates = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "COUNT", "COUNT_BIG", "SUM", "MIN", "MAX", "AVG" };
+        static readonly HashSet<string> NotAScan = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "JOIN", "APPLY", "ORDER", "GROUP", "DISTINCT", "UNION", "EXCEPT", "INTERSECT", "INTO" };
+
+        /// <summary>SQL Server scans a table in its primary key's order, and the program relies on it (a grid's rows, the first
+        /// row); PostgreSQL gives storage order. A select from one table without ORDER BY, GROUP BY, DISTINCT, UNION or an
+        /// aggregate gets ORDER BY the table's primary key.</summary>
+        List<Tok> KeyOrder(List<Tok> t)
+        {
+            int from = -1;
+            for (int i = 1; i < t.Count; i++)
+            {
+                if (t[i].IsOp("(")) { i = Match(t, i); continue; }
+                if (t[i].IsOp(",") && from >= 0) return t;
+                if (t[i].K == K.Word && NotAScan.Contains(t[i].T)) return t;
+                if (t[i].Is("FROM")) { if (from >= 0) return t; from = i; }
+            }
+            if (from < 0 || t.Take(from).Any(x => Aggregates.Contains(x.T)) || from + 1 >= t.Count || !IsName(t[from + 1])) return t;
+            int k = from + 1;
+            string table = ChainLast(t, ref k);
+            if (k < t.Count && t[k].Is("AS")) k++;
+            string alias = k < t.Count && IsName(t[k]) ? t[k].T : table;
+            if (!Cat.Keys.TryGetValue(Name(table), out var keys)) return t;
+            var n = new List<Tok>(t) { new Tok { K = K.Word, T = "ORDER" }, new Tok { K = K.Word, T = "BY" } };
+            foreach (string key in keys)
+            {
+                if (n.Count > t.Count + 2) n.Add(new Tok { K = K.Op, T = "," });
+                n.AddRange(new[] { new Tok { K = K.Ident, T = alias }, new Tok { K = K.Op, T = "." }, new Tok { K = K.Ident, T = key } });
+            }
+            return n;
         }
 
         string AlterTable(List<Tok> t)

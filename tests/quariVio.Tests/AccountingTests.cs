@@ -181,10 +181,14 @@ namespace quariVio.Tests
         {
             var h = Window();
             Dialogs(() => Call(h, "Btn_Contact_Add_Click"), f => { F<TextBox>(f, "txt_Name").Text = "طرف " + Run; Call(f, "Btn_Save_Click"); });
+            Dialogs(() => Call(h, "Btn_Contact_Add_Click"), f => { F<TextBox>(f, "txt_Name").Text = "طرف دوم " + Run; Call(f, "Btn_Save_Click"); });
             var c = Db().Tb_Contacts.Single(x => x.contact_name == "طرف " + Run);
             Row(h, "DBGrid_Contacts", "Clmn_ContactID", c.contact_id);
             Dialogs(() => Call(h, "Btn_Contact_Edit_Click"), f => { F<TextBox>(f, "txt_Tell").Text = "021"; Call(f, "Btn_Save_Click"); });
             Assert.Equal("021", Db().Tb_Contacts.Single(x => x.contact_id == c.contact_id).tell);
+            // the edited contact keeps its place: the grid's rows stay in key order
+            var ids = F<DataGridView>(h, "DBGrid_Contacts").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["Clmn_ContactID"].Value)).ToList();
+            Assert.Equal(ids.OrderBy(x => x), ids);
             Row(h, "DBGrid_Contacts", "Clmn_ContactID", c.contact_id);
             Dialogs(() => Call(h, "Btn_Contact_Delete_Click"));
             Assert.False(Db().Tb_Contacts.Any(x => x.contact_id == c.contact_id));
@@ -215,10 +219,27 @@ namespace quariVio.Tests
             Row(h, "DBGrid_Bank", "ClmnHesab_Code", bank.hesab_id);
             Dialogs(() => Call(h, "Btn_Bank_Delete_Click"));
             Assert.True(Db().Tb_Hesabs.Any(x => x.hesab_id == bank.hesab_id));
+
+            // unused accounts are deleted, also when a cash deposit's source tafsili has the same id
+            var unused = new[] { Bank(h, "بی کار " + Run, "0"), Bank(h, "تنخواه بی کار " + Run, "0", true) };
+            foreach (Tb_Hesab u in unused)
+                Db().ExecuteCommand("INSERT INTO Tb_Variz (fromHesab, hesab_id, variz_value, variz_date, tozihat, year_id, variz_type) VALUES ({0}, {1}, '1', {2}, '', {3}, 2)", u.hesab_id, bank.hesab_id, Today, PublicClass.CurYearID);
+            Row(h, "DBGrid_Bank", "ClmnHesab_Code", unused[0].hesab_id);
+            Dialogs(() => Call(h, "Btn_Bank_Delete_Click"));
+            Row(h, "DBGrid_Tankhah", "Clmn_Tankhah_HesabID", unused[1].hesab_id);
+            Dialogs(() => Call(h, "Btn_Tankhah_Delete_Click"));
+            Assert.False(Db().Tb_Hesabs.Any(x => x.hesab_id == unused[0].hesab_id || x.hesab_id == unused[1].hesab_id));
             h.Close();
 
+            // the lookup opens on its first page with the Select button shown
             var lookup = new Frm_Hesabdari { IsLookupForm = true, whichLookup = 4 };
-            Dialogs(() => lookup.ShowDialog(), f => { Row(f, "DBGrid_Bank", "ClmnHesab_Code", bank.hesab_id); Call(f, "Btn_Bank_Select_Click"); });
+            bool shown = false;
+            Dialogs(() => lookup.ShowDialog(), f =>
+            {
+                shown = F<TabControl>(f, "tabControl1").SelectedTab.Visible && F<Button>(f, "Btn_Bank_Select").Visible;
+                Row(f, "DBGrid_Bank", "ClmnHesab_Code", bank.hesab_id); Call(f, "Btn_Bank_Select_Click");
+            });
+            Assert.True(shown);
             Assert.True(lookup.SelectedRecord);
             Assert.Equal(bank.hesab_id.ToString(), lookup.DBGrid_Bank.CurrentRow.Cells["ClmnHesab_Code"].Value.ToString());
             Assert.DoesNotContain(lookup.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>(), p => p.Name == "tabPage_Hoquq");

@@ -43,7 +43,7 @@ namespace quariVio.Tests
             f.LBox_Students.SelectedIndex = f.StudentCodes.IndexOf(code);
         }
 
-        static Answerer AddStudent(Frm_Students f, string code, string name, string family)
+        static Answerer AddStudent(Frm_Students f, string code, string name, string family, string service = "سرویس آزمون")
         {
             var a = new Answerer();
             App.Invoke(f, "Btn_SAdd_Click");
@@ -52,7 +52,7 @@ namespace quariVio.Tests
             F<TextBox>(f, "txt_Family").Text = family;
             ComboBox b = F<ComboBox>(f, "CBox_Base"), s = F<ComboBox>(f, "CBox_Service");
             b.SelectedIndex = b.Items.IndexOf("پایه آزمون");
-            s.SelectedIndex = s.Items.IndexOf("سرویس آزمون");
+            s.SelectedIndex = s.Items.IndexOf(service);
             App.Invoke(f, "Btn_Save_Click");
             return a;
         }
@@ -99,11 +99,20 @@ namespace quariVio.Tests
                 }
             }
 
+            // a fee assigned to him goes with him, also after the code change re-added the keys
+            using (var db = Db())
+            {
+                var fee = new Tb_Shahrieh_new { shahrieh_title = "شهریه آزمون", shahrieh_value = "1,000", year_id = PublicClass.CurYearID };
+                db.Tb_Shahrieh_news.InsertOnSubmit(fee);
+                db.SubmitChanges();
+                db.Tb_Shahrieh_stds.InsertOnSubmit(new Tb_Shahrieh_std { student_code = "91002", shahrieh_code = fee.shahrieh_code, year_id = PublicClass.CurYearID });
+                db.SubmitChanges();
+            }
             Pick(f, "91002");
             using (new Answerer())
                 App.Invoke(f, "Btn_SDelete_Click");
             using (var db = Db())
-                Assert.False(db.Tb_Students.Any(x => x.student_code == "91002"));
+                Assert.False(db.Tb_Students.Any(x => x.student_code == "91002") || db.Tb_Shahrieh_stds.Any(x => x.student_code == "91002"));
             f.Close();
         }
 
@@ -212,6 +221,27 @@ namespace quariVio.Tests
         }
 
         [Fact]
+        public void StudentsFilterByService()
+        {
+            using (var db = Db())
+                if (!db.Tb_Services.Any(x => x.service_code == 902))
+                {
+                    db.Tb_Services.InsertOnSubmit(new Tb_Service { service_code = 902, title = "سرویس فیلتر", hazineh = "0", year_id = PublicClass.CurYearID });
+                    db.SubmitChanges();
+                }
+            var f = Students();
+            using (AddStudent(f, "91051", "پویا", "سرویسی")) { }
+            using (AddStudent(f, "91052", "پرهام", "سرویسی", "سرویس فیلتر")) { }
+            using (var a = new Answerer())
+            {
+                a.Answer = d => { var s = d as Frm_SearchStd; if (s != null) { s.CBox_Service.SelectedIndex = s.CBox_Service.Items.IndexOf("سرویس فیلتر"); s.Selected = true; } return DialogResult.OK; };
+                App.Invoke(f, "Btn_Search_Click");
+            }
+            Assert.Equal(new[] { "91052" }, f.StudentCodes);
+            f.Close();
+        }
+
+        [Fact]
         public void ImportStudentsAndStaff()
         {
             string file = Path.GetTempFileName();
@@ -249,6 +279,32 @@ namespace quariVio.Tests
             pos.SelectedIndex = pos.Items.IndexOf(position);
             App.Invoke(f, "Btn_Save_Click");
             return a;
+        }
+
+        [Fact]
+        public void StaffFilterByPosition()
+        {
+            using (var db = Db())
+                if (!db.Tb_Semats.Any(x => x.semat_code == 903))
+                {
+                    db.Tb_Semats.InsertOnSubmit(new Tb_Semat { semat_code = 903, title = "ناظم آزمون" });
+                    db.SubmitChanges();
+                }
+            var f = new Frm_Members();
+            f.Show();
+            App.Invoke(f, "Btn_Add_Click");
+            F<TextBox>(f, "txt_Code").Text = "92051";
+            using (SaveMember(f, "کامران")) { }
+            App.Invoke(f, "Btn_Add_Click");
+            F<TextBox>(f, "txt_Code").Text = "92052";
+            using (SaveMember(f, "کیوان", "", "", "ناظم آزمون")) { }
+            using (var a = new Answerer())
+            {
+                a.Answer = d => { var s = d as Frm_Member_Search; if (s != null) { s.CBox_Semat.SelectedIndex = s.CBox_Semat.Items.IndexOf("ناظم آزمون"); s.Selected = true; } return DialogResult.OK; };
+                App.Invoke(f, "Btn_Search_Click");
+            }
+            Assert.Equal(new object[] { "کیوان پرسنلی" }, f.LBox_Members.Items.Cast<object>());
+            f.Close();
         }
 
         [Fact]
@@ -325,6 +381,14 @@ namespace quariVio.Tests
             using (new Answerer()) App.Invoke(g, "Btn_TDelete_Click");
             using (var db = Db())
                 Assert.Equal(0, db.Tb_Members.Single(x => x.member_code == 92002).flag);
+
+            // Added again with the same code, the former member is back in this year.
+            App.Invoke(g, "Btn_Add_Click");
+            F<TextBox>(g, "txt_Code").Text = "92002";
+            using (SaveMember(g, "بهرام", "", "09121111111", "مدیر آزمون")) { }
+            Assert.Contains("بهرام پرسنلی", g.LBox_Members.Items.Cast<object>());
+            using (var db = Db())
+                Assert.Equal(1, db.Tb_Members.Single(x => x.member_code == 92002).flag);
             g.Close();
         }
     }

@@ -48,6 +48,36 @@ namespace quariVio.Tests
         }
 
         [Fact]
+        public void AClassWithAFeeIsKeptAndTheWindowStillSaves()
+        {
+            App.Start();
+            Tb_Class cls;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                cls = MwData.Class(db);
+                var fee = new Tb_Shahrieh_new { shahrieh_title = "شهریه", shahrieh_value = "1,000", year_id = PublicClass.CurYearID };
+                db.Tb_Shahrieh_news.InsertOnSubmit(fee);
+                db.SubmitChanges();
+                db.Tb_Shahriehs.InsertOnSubmit(new Tb_Shahrieh { class_code = cls.class_code, shahrieh_code = fee.shahrieh_code });
+                db.SubmitChanges();
+            }
+            using (var frm = Open())
+            using (var answerer = new Answerer())
+            {
+                ListBox bases = App.Field<ListBox>(frm, "LBox_Base");
+                bases.SelectedIndex = bases.Items.IndexOf("ابتدایی - پایه " + cls.base_code);
+                App.Field<ListBox>(frm, "LBox_Class").SelectedIndex = 0;
+                App.Invoke(frm, "Btn_Class_Delete_Click");
+                App.Invoke(frm, "Btn_Base_Delete_Click");
+                Assert.Equal(2, answerer.Seen.Count(s => s.Contains("امکان حذف وجود ندارد")));
+                App.Field<TextBox>(frm, "txt_ClassName").Text = "کلاس دوم " + cls.class_code;
+                App.Invoke(frm, "Btn_Class_Add_Click");
+                using (var db = new DBStructureContext(PublicClass.strConn))
+                    Assert.True(db.Tb_Classes.Any(x => x.class_code == cls.class_code) && db.Tb_Classes.Any(x => x.class_name == "کلاس دوم " + cls.class_code));
+            }
+        }
+
+        [Fact]
         public void UsersAreAddedWithTheNextCodeAndShownWithTheirPermissions()
         {
             string name = "user" + MwData.Tag(), shown = null;
@@ -95,8 +125,12 @@ namespace quariVio.Tests
                     App.Field<RadioButton>(frm, "RB_Network").Checked = true;
                     App.Field<TextBox>(frm, "txt_IPAddress").Text = "localhost";
                     App.Invoke(frm, "Btn_SaveDB_Click");
-                    Assert.Equal("Network", Properties.Settings.Default.SelectedType);
-                    Assert.Equal("localhost", Properties.Settings.Default.IPAddress);
+                    // read as the next start reads them; the settings left at their defaults are kept too
+                    var next = new Properties.Settings();
+                    Assert.Equal("Network", next.SelectedType);
+                    Assert.Equal("localhost", next.IPAddress);
+                    Assert.Equal(Properties.Settings.Default.DisplayLog, next.DisplayLog);
+                    Assert.Equal(Properties.Settings.Default.Rememeber, next.Rememeber);
                 }
                 finally
                 {

@@ -38,17 +38,33 @@ namespace quariVio.Tests
         }
 
         [Fact]
-        public void UnlockRefusesAWrongCode()
+        public void UnlockShowsThisMachinesCodeAndRefusesAWrongCode()
         {
+            Label l1 = new Label(), l2 = new Label(), l3 = new Label();
+            new LockEngine().Set_FirstCode(ref l1, ref l2, ref l3);
+            string shown = null;
+            var seen = new System.Collections.Generic.List<string>();
+            // as Main shows it when the machine is not activated
             using (var frm = new Frm_unlock())
             using (var answerer = new Answerer())
             {
-                frm.lbl_fcode1.Text = "1A2B"; frm.lbl_fcode2.Text = "3C4D5"; frm.lbl_fcode3.Text = "6E7F";
-                frm.txt_Code1.Text = "0000"; frm.txt_Code2.Text = "000"; frm.txt_Code3.Text = "000"; frm.txt_Code4.Text = "0000";
-                App.Invoke(frm, "Btn_Unlock_Click");
+                answerer.Answer = f =>
+                {
+                    shown = frm.lbl_fcode1.Text + frm.lbl_fcode2.Text + frm.lbl_fcode3.Text;
+                    frm.txt_Code1.Text = "0000"; frm.txt_Code2.Text = "000"; frm.txt_Code3.Text = "000"; frm.txt_Code4.Text = "0000";
+                    using (var inner = new Answerer())
+                    {
+                        App.Invoke(frm, "Btn_Unlock_Click");
+                        seen.AddRange(inner.Seen);
+                    }
+                    return DialogResult.Cancel;
+                };
+                frm.ShowDialog();
                 Assert.False(frm.Unlocked);
-                Assert.Contains(answerer.Seen, s => s.Contains("کد فعال سازی اشتباه است"));
             }
+            Assert.Contains(seen, s => s.Contains("کد فعال سازی اشتباه است"));
+            Assert.Equal(l1.Text + l2.Text + l3.Text, shown);
+            Assert.Equal(13, shown.Length);
         }
 
         [Fact]
