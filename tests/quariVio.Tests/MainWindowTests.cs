@@ -111,13 +111,25 @@ namespace quariVio.Tests
                 Assert.Contains(answerer.Seen, s => s.Contains("رمز عبور اشتباه است"));
                 Assert.True(App.Field<Panel>(main, "panel2").Visible);
 
-                Properties.Settings.Default.DisplayLog = "True";
+                Properties.Settings.Default.Reset(); // a new version's user settings start from their defaults
                 App.Field<TextBox>(main, "txt_Password").Text = "admin123";
                 App.Invoke(main, "Btn_Login_Click");
                 Assert.False(App.Field<Panel>(main, "panel2").Visible);
                 Assert.True(App.Field<PictureBox>(main, "Pic_Setting").Visible);
                 Assert.Contains(answerer.Seen, s => s.StartsWith("تغییرات نسخه جدید") && s.Contains("تغییرات نسخه 2.00.00"));
-                Assert.Equal("False", Properties.Settings.Default.DisplayLog);
+                Assert.Equal("False", NextStart.Read("DisplayLog"));
+                PublicClass.DisplayMessage = false;
+            }
+            // the next start reads the saved flag: no change log on the next login
+            using (var main = new Frm_Main())
+            using (var answerer = new Answerer())
+            {
+                main.Show();
+                App.Field<TextBox>(main, "txt_Username").Text = "admin";
+                App.Field<TextBox>(main, "txt_Password").Text = "admin123";
+                App.Invoke(main, "Btn_Login_Click");
+                Assert.False(App.Field<Panel>(main, "panel2").Visible);
+                Assert.DoesNotContain(answerer.Seen, s => s.StartsWith("تغییرات نسخه جدید"));
                 PublicClass.DisplayMessage = false;
             }
         }

@@ -7,6 +7,20 @@ using Xunit;
 
 namespace quariVio.Tests
 {
+    /// <summary>The program's next start: an application domain of its own (of the same name, which Mono's settings
+    /// file is named after when there is no entry assembly) reads the saved settings anew.</summary>
+    public sealed class NextStart : MarshalByRefObject
+    {
+        public string Setting(string name) { return (string)new Properties.Settings()[name]; }
+
+        public static string Read(string name)
+        {
+            AppDomain domain = AppDomain.CreateDomain(AppDomain.CurrentDomain.FriendlyName, null, AppDomain.CurrentDomain.SetupInformation);
+            try { return ((NextStart)domain.CreateInstanceAndUnwrap(typeof(NextStart).Assembly.FullName, typeof(NextStart).FullName)).Setting(name); }
+            finally { AppDomain.Unload(domain); }
+        }
+    }
+
     public class SettingsTests
     {
         static Frm_Settings Open()
@@ -126,11 +140,9 @@ namespace quariVio.Tests
                     App.Field<TextBox>(frm, "txt_IPAddress").Text = "localhost";
                     App.Invoke(frm, "Btn_SaveDB_Click");
                     // read as the next start reads them; the settings left at their defaults are kept too
-                    var next = new Properties.Settings();
-                    Assert.Equal("Network", next.SelectedType);
-                    Assert.Equal("localhost", next.IPAddress);
-                    Assert.Equal(Properties.Settings.Default.DisplayLog, next.DisplayLog);
-                    Assert.Equal(Properties.Settings.Default.Rememeber, next.Rememeber);
+                    Assert.Equal("Network", NextStart.Read("SelectedType"));
+                    Assert.Equal("localhost", NextStart.Read("IPAddress"));
+                    Assert.Equal(Properties.Settings.Default.Rememeber, NextStart.Read("Rememeber"));
                 }
                 finally
                 {

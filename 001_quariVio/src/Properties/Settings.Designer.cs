@@ -81,7 +81,7 @@ namespace quariVio.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public string DisplayLog {
             get {
                 return ((string)(this["DisplayLog"]));
