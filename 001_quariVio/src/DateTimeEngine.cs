@@ -325,7 +325,7 @@ namespace quariVio
                     PersianCalendar pc = new PersianCalendar();
                     DateTime dt;
                     string[] Date = shamsi.Split('/');
-                    dt = pc.ToDateTime(Convert.ToInt32(Date[0]), Convert.ToInt32(Date[1]), Convert.ToInt32(Date[2]), Convert.ToInt32(Date[3]), Convert.ToInt32(Date[4]), Convert.ToInt32(Date[5]), 1, 1);
+                    dt = pc.ToDateTime(Convert.ToInt32(Date[0]), Convert.ToInt32(Date[1]), Convert.ToInt32(Date[2]), 0, 0, 0, 0);
                     return Convert.ToDateTime(dt.ToShortDateString());
                 }
                 catch
