@@ -66,8 +66,9 @@ namespace quariVio
                     else
                         PublicClass.InsertSanadNumber("ثبت نام", item.regsanad_id, item.year_id, false);
                 }
-                // A missing student makes FirstOrDefault return null and the name lookup throws.
-                _ItemRow[2] = STDB.Tb_Students.Where(x => x.student_code == item.student_code).FirstOrDefault().name + " " + STDB.Tb_Students.Where(x => x.student_code == item.student_code).FirstOrDefault().family;
+                // A missing student leaves the name cell empty.
+                var _Student = STDB.Tb_Students.Where(x => x.student_code == item.student_code).FirstOrDefault();
+                _ItemRow[2] = _Student == null ? "" : _Student.name + " " + _Student.family;
                 // First throws when no tafsili row matches the debit or credit id.
                 _ItemRow[3] = STDB.Tb_Tafsilis.Where(x => x.tafsili_id == item.bedehkar_id).First().tafsili_code;
                 _ItemRow[4] = STDB.Tb_Tafsilis.Where(x => x.tafsili_id == item.bestankar_id).First().tafsili_code;
