@@ -107,11 +107,11 @@ namespace quariVio
                 }
             }
 
-            // RowCount is read after binding, so an empty filter result also disables the search
-            // group along with the row buttons.
+            // RowCount is read after binding, so an empty filter result disables the row buttons;
+            // the search group is disabled only when no search text is entered.
             if (DBGrid_Zemanat.RowCount == 0)
             {
-                GBox_ZemanatSearch.Enabled = false;
+                GBox_ZemanatSearch.Enabled = txt_Zemanat_Search.Text.Trim() != "";
                 Btn_Zemanat_Edit.Enabled = false;
                 Btn_Zemanat_Delete.Enabled = false;
                 Btn_Zemanat_Select.Enabled = false;
