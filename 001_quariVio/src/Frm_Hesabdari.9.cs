@@ -126,7 +126,12 @@ namespace quariVio
                 {
                     // The row to renumber is found by its old number within the current year, the
                     // same scope as the check above.
-                    var Sanad_Num = dbstructure.Tb_SanadNumbers.Where(x => x.year_id == PublicClass.CurYearID && x.sanadNum == Convert.ToInt64(lbl_oldSanadNumber.Text)).SingleOrDefault();
+                    long OldNum;
+                    if (!long.TryParse(lbl_oldSanadNumber.Text, out OldNum))
+                        return;
+                    var Sanad_Num = dbstructure.Tb_SanadNumbers.Where(x => x.year_id == PublicClass.CurYearID && x.sanadNum == OldNum).SingleOrDefault();
+                    if (Sanad_Num == null)
+                        return;
                     Sanad_Num.sanadNum = int.Parse(txt_newNum.Value.ToString());
                     dbstructure.SubmitChanges();
 
@@ -244,6 +249,8 @@ namespace quariVio
                 MessageBox.Show(".دسترسی به این بخش در این نسخه وجود ندارد" + "\n" + ".برای خرید نسخه کاملتر با پشتیبانی تماس بگیرید", "عدم دسترسی", MessageBoxButtons.OK, MessageBoxIcon.Error);
             else
             {
+                if (LBox_Sanad.SelectedItem == null)
+                    return;
                 Frm_Report F1 = new Frm_Report();
                 F1.frmType1 = (int)Enu_Report_FrmTypes.PRE_SANAD;
                 // The preview gets the voucher number currently selected in the list.
