@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using FastReport;
 using quariVio.Models;
@@ -237,63 +236,33 @@ namespace quariVio
         {
             InitializeComponent();
 
-            // Each grid is filled on its own thread, and the constructor starts them all without
-            // joining any of them. Nothing orders them against each other or against the rest of
-            // the constructor. Do not make one fill depend on another grid being loaded first.
-            ThreadStart tsBank = new ThreadStart(FillDBGrid_Bank);
-            Thread trBank = new Thread(tsBank);
-            trBank.Start();
+            // Each grid is filled on the UI thread that owns its controls, one after another.
+            FillDBGrid_Bank();
 
-            ThreadStart tsContacts = new ThreadStart(FillDBGrid_Contacts);
-            Thread trContact = new Thread(tsContacts);
-            trContact.Start();
+            FillDBGrid_Contacts();
 
-            ThreadStart tsTankhah = new ThreadStart(FillDBGrid_Tankhah);
-            Thread trTankhah = new Thread(tsTankhah);
-            trTankhah.Start();
+            FillDBGrid_Tankhah();
 
-            ThreadStart tsHoq = new ThreadStart(FillDBGrid_Hoquq);
-            Thread trHoq = new Thread(tsHoq);
-            trHoq.Start();
+            FillDBGrid_Hoquq();
 
-            ThreadStart tsHazine = new ThreadStart(FillDBGrid_Hazine);
-            Thread trHazine = new Thread(tsHazine);
-            trHazine.Start();
+            FillDBGrid_Hazine();
 
-            ThreadStart tsVahed = new ThreadStart(FillDBGrid_Vahed);
-            Thread trVahed = new Thread(tsVahed);
-            trVahed.Start();
+            FillDBGrid_Vahed();
 
-            ThreadStart tsKol = new ThreadStart(FillDBGrid_Kol);
-            Thread trKol = new Thread(tsKol);
-            trKol.Start();
+            FillDBGrid_Kol();
 
-            ThreadStart tsMoein = new ThreadStart(FillDBGrid_Moein);
-            Thread trMoein = new Thread(tsMoein);
-            trMoein.Start();
+            FillDBGrid_Moein();
 
-            ThreadStart tsTafsili = new ThreadStart(FillDBGrid_Tafsili);
-            Thread trTafsili = new Thread(tsTafsili);
-            trTafsili.Start();
+            FillDBGrid_Tafsili();
 
-            ThreadStart tsModaman = new ThreadStart(FillDBGrid_Zemanat);
-            Thread trzemanat = new Thread(tsModaman);
-            trzemanat.Start();
+            FillDBGrid_Zemanat();
 
-            ThreadStart tsDaramad = new ThreadStart(FillDBGrid_Daramad);
-            Thread trdaramad = new Thread(tsDaramad);
-            trdaramad.Start();
+            FillDBGrid_Daramad();
 
-            ThreadStart tsRegSanad = new ThreadStart(FillDBGrid_RegSanad);
-            Thread trRegSanad = new Thread(tsRegSanad);
-            trRegSanad.Start();
+            FillDBGrid_RegSanad();
 
-            ThreadStart tsManualSnd = new ThreadStart(FillDBGrid_ManualSanad);
-            Thread trManualSnd = new Thread(tsManualSnd);
-            trManualSnd.Start();
+            FillDBGrid_ManualSanad();
 
-            // This call and Fill_Chek_Grid run on the constructor's own thread. They finish before
-            // the constructor returns, unlike the threaded fills above.
             FillListSanad();
 
             Fill_Chek_Grid();
