@@ -15,6 +15,7 @@ namespace quariVio
         public int Changed = 0;
         private List<int> HesabIDs = new List<int>();
         private List<int> TafsiliIDs = new List<int>();
+        private bool NoHesab = false;
         /// <summary>
         /// One data context serves the form's whole life, so edited records are tracked and
         /// submitted through it.
@@ -43,7 +44,8 @@ namespace quariVio
             else
             {
                 MessageBox.Show(".ابتدا حساب را در قسمت امور حسابداری تعریف نمایید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Close();
+                if (IsHandleCreated) Close();
+                else NoHesab = true;
             }
         }
 
@@ -78,7 +80,7 @@ namespace quariVio
                 CBox_Tafsili.SelectedIndex = CBoxIndexTafsiliId;
                 CBox_Bes_Tafsili.SelectedIndex = CBoxIndexChekTafsiliId;
             }
-            else
+            else if (IsHandleCreated)
             {
                 MessageBox.Show(".ابتدا کدینگ حسابداری را در قسمت تنظیمات شهریه تعریف نمایید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Close();
@@ -272,6 +274,7 @@ namespace quariVio
 
         private void Frm_HoquqInfo_Load(object sender, EventArgs e)
         {
+            if (NoHesab) { Close(); return; }
             GBox_Info.Text = " اطلاعات " + Localization.strSalary + " ";
             label5.Text = Localization.strMoney;
             int HesabTafsiliId = 0, HesabTafsiliId2 = 0;
