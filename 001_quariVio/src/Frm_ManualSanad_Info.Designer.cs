@@ -503,7 +503,7 @@ return;
 if (FrmType == 1) {
 Tb_ManualSanad TbMSanad = new Tb_ManualSanad() {
 sanad_date = Msk_Date.Text,
-attached_count = Convert.ToInt32(txt_Attach.Text),
+attached_count = string.IsNullOrWhiteSpace(txt_Attach.Text) ? 0 : Convert.ToInt32(txt_Attach.Text),
 sanad_desc = txt_SanadDesc.Text,
 year_id = PublicClass.CurYearID
 };
@@ -541,7 +541,7 @@ db.SubmitChanges();
 } else {
 Tb_ManualSanad sanad = db.Tb_ManualSanads.Where(x => x.manualsanad_id == EditCode).Single();
 sanad.sanad_date = Msk_Date.Text;
-sanad.attached_count = Convert.ToInt32(txt_Attach.Text);
+sanad.attached_count = string.IsNullOrWhiteSpace(txt_Attach.Text) ? 0 : Convert.ToInt32(txt_Attach.Text);
 sanad.sanad_desc = txt_SanadDesc.Text;
 foreach (Model_ManualSanadItem item_bed in BedList) {
 System.Linq.IQueryable<Tb_ManualSanad_Bedehkar> sanad_bed = db.Tb_ManualSanad_Bedehkars.Where(x => x.manualsanad_bedehkar_id == item_bed.item_id);
