@@ -24,6 +24,8 @@ namespace quariVio
             // whatever row is first at that moment. An empty table makes those calls return null.
             IQueryable<Tb_Zemanat> tbsanad = db_linq.Tb_Zemanats.Select(x => x);
             XmlTextWriter writer = new XmlTextWriter(XMLFilePath, Encoding.UTF8);
+            try
+            {
             writer.WriteStartDocument();
             writer.WriteStartElement("root");
 
@@ -76,7 +78,11 @@ namespace quariVio
             // XML file. Otherwise the file is incomplete or still locked.
             writer.WriteEndElement();
             writer.WriteEndDocument();
-            writer.Close();
+            }
+            finally
+            {
+                writer.Close();
+            }
             // The embedded report template is written to the Templates folder on every call,
             // overwriting any earlier copy, and then loaded from there.
             string file_dist = Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\Sanad_Variz.frx";
@@ -257,9 +263,9 @@ namespace quariVio
                 IEnumerable<Model_ReportSoodoZyaan> repSoodoZyan = SoodoZyaan_Bes.Where(x => x.Tafsili_ID == tafsili.tafsili_code);
                 if (repSoodoZyan.Count() == 0)
                 {
-                    // A new entry stores the amount unsigned whatever the SanadType. Later amounts
-                    // for the same code are signed.
-                    SoodoZyaan_Bes.Add(new Model_ReportSoodoZyaan { Tafsili_ID = tafsili.tafsili_code, Tafsili_Title = tafsili.tafsili_title, Tafsili_SumValue = Convert.ToDouble(strValue.Replace(",", "")) });
+                    // A new entry stores the amount signed by SanadType, the same way as later
+                    // amounts for the same code.
+                    SoodoZyaan_Bes.Add(new Model_ReportSoodoZyaan { Tafsili_ID = tafsili.tafsili_code, Tafsili_Title = tafsili.tafsili_title, Tafsili_SumValue = SanadType == 1 ? -Convert.ToDouble(strValue.Replace(",", "")) : Convert.ToDouble(strValue.Replace(",", "")) });
                     //تغییر در جمع
                     if (SanadType == 1)
                         retSumValue -= Convert.ToDouble(strValue.Replace(",", ""));
@@ -292,7 +298,7 @@ namespace quariVio
                 IEnumerable<Model_ReportSoodoZyaan> repSoodoZyan = SoodoZyaan_Bed.Where(x => x.Tafsili_ID == tafsili.tafsili_code);
                 if (repSoodoZyan.Count() == 0)
                 {
-                    SoodoZyaan_Bed.Add(new Model_ReportSoodoZyaan { Tafsili_ID = tafsili.tafsili_code, Tafsili_Title = tafsili.tafsili_title, Tafsili_SumValue = Convert.ToDouble(strValue.Replace(",", "")) });
+                    SoodoZyaan_Bed.Add(new Model_ReportSoodoZyaan { Tafsili_ID = tafsili.tafsili_code, Tafsili_Title = tafsili.tafsili_title, Tafsili_SumValue = SanadType == 1 ? Convert.ToDouble(strValue.Replace(",", "")) : -Convert.ToDouble(strValue.Replace(",", "")) });
                     //تغییر در جمع
                     if (SanadType == 1)
                         retSumValue -= Convert.ToDouble(strValue.Replace(",", ""));
