@@ -226,8 +226,8 @@ namespace quariVio
         {
 
             // Header values such as the date, attachment count and number come from whichever
-            // voucher FirstOrDefault returns first. That voucher also supplies the date stamped on
-            // every record.
+            // voucher FirstOrDefault returns first. Each record carries the date of its own
+            // voucher.
             var tmpSanad = db_linq.Tb_ManualSanads.Select(x => x);
             var tmpSanad_Bed = db_linq.Tb_ManualSanad_Bedehkars.Select(x => x);
             var tmpSanad_Bes = db_linq.Tb_ManualSanad_Bestankars.Select(x => x);
@@ -274,9 +274,8 @@ namespace quariVio
                 writer.WriteStartElement("record");
                 writer.WriteAttributeString("tafsili", tmpTafsili.FirstOrDefault().tafsili_code);
                 writer.WriteAttributeString("hesab", tmpTafsili.FirstOrDefault().tafsili_title);
-                // All records get the first voucher's date, not the date of the voucher each row
-                // belongs to.
-                writer.WriteAttributeString("date", tmpSanad.FirstOrDefault().sanad_date);
+                // Each record gets the date of the voucher the row belongs to.
+                writer.WriteAttributeString("date", tmpSanad.Where(x => x.manualsanad_id == item.manualsanad_id).FirstOrDefault().sanad_date);
                 writer.WriteAttributeString("tozihat", item.row_desc);
                 writer.WriteAttributeString("tarafHesab", tmpTarafHesab);
                 bedehkar += Convert.ToInt64(item.row_value.Replace(",", ""));
@@ -318,7 +317,7 @@ namespace quariVio
                 writer.WriteStartElement("record");
                 writer.WriteAttributeString("tafsili", tmpTafsili.FirstOrDefault().tafsili_code);
                 writer.WriteAttributeString("hesab", tmpTafsili.FirstOrDefault().tafsili_title);
-                writer.WriteAttributeString("date", tmpSanad.FirstOrDefault().sanad_date);
+                writer.WriteAttributeString("date", tmpSanad.Where(x => x.manualsanad_id == item.manualsanad_id).FirstOrDefault().sanad_date);
                 writer.WriteAttributeString("tozihat", item.row_desc);
                 writer.WriteAttributeString("tarafHesab", tmpTarafHesab);
                 writer.WriteAttributeString("bedekar", "0");
