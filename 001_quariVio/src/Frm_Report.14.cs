@@ -90,10 +90,11 @@ namespace quariVio
                     gReport.SetParameterValue("ShobeCode", tb_hesab.shobe_code);
                     gReport.SetParameterValue("strDoreh", tb_year.year_title.Substring(5, 4) + "-" + tb_year.year_title.Substring(0, 4));
 
-                    // The writer is opened before the loop and closed only after it. An exception
-                    // inside the loop leaves it unclosed, so tmp.xml may stay locked or half
-                    // written.
+                    // The writer is opened before the loop and closed in the finally block, also
+                    // when an exception is thrown inside the loop.
                     XmlTextWriter writer = new XmlTextWriter(XMLFilePath, System.Text.Encoding.UTF8);
+                    try
+                    {
                     writer.WriteStartDocument();
                     writer.WriteStartElement("root");
 
@@ -230,7 +231,11 @@ namespace quariVio
 
                     writer.WriteEndElement();
                     writer.WriteEndDocument();
-                    writer.Close();
+                    }
+                    finally
+                    {
+                        writer.Close();
+                    }
                 }
 
                 // RecordsCount stays 0 when nothing was selected or when the template file is
@@ -349,22 +354,23 @@ namespace quariVio
 
                     string mob1 = "";
                     string mob2 = "";
-                    // This catch covers a student who has no father or no mother row:
-                    // FirstOrDefault returns null and the member access throws. The fields
-                    // gathered up to that point are kept and the rest stay empty.
+                    // A missing father or mother row is skipped, so the other parent's fields
+                    // are still read; the missing parent's fields stay empty.
                     try
                     {
                         var tb_father = db_linq.Tb_Parents.Where(x => x.student_code == std.student_code && x.relation == "پدر");
                         var tb_mother = db_linq.Tb_Parents.Where(x => x.student_code == std.student_code && x.relation == "مادر");
+                        var par_father = tb_father.FirstOrDefault();
+                        var par_mother = tb_mother.FirstOrDefault();
 
                         // The father's home phone is preferred; the mother's is used only when the
-                        // father's is an empty string.
-                        if (tb_father.FirstOrDefault().home_tell != "")
-                            tell = tb_father.FirstOrDefault().home_tell;
-                        else tell = tb_mother.FirstOrDefault().home_tell;
+                        // father's is an empty string or there is no father row.
+                        if (par_father != null && par_father.home_tell != "")
+                            tell = par_father.home_tell;
+                        else if (par_mother != null) tell = par_mother.home_tell;
 
-                        mob1 = tb_father.FirstOrDefault().mobile;
-                        mob2 = tb_mother.FirstOrDefault().mobile;
+                        if (par_father != null) mob1 = par_father.mobile;
+                        if (par_mother != null) mob2 = par_mother.mobile;
                     }
                     catch { }
 
