@@ -179,9 +179,12 @@ namespace quariVio
 
             string[] Tolls;
             // The minimum amount is typed with thousands separators, so the commas are removed
-            // before parsing. Text that is not numeric throws here, because this call is outside
-            // any try block. The last argument is the inverse of the CheckBox_emal state.
-            if (!ReportEngine.GetReport_Bedehkaran(frm.list_final, Convert.ToInt32(frm.txt_MoneyValue.Text.Replace(",", "")), ReportType, XMLFilePath, ref progressBar1, out Tolls, !frm.CheckBox_emal.Checked))
+            // before parsing. Text that is not numeric ends the method without a report.
+            // The last argument is the inverse of the CheckBox_emal state.
+            int MinValue;
+            if (!int.TryParse(frm.txt_MoneyValue.Text.Replace(",", ""), out MinValue))
+                return;
+            if (!ReportEngine.GetReport_Bedehkaran(frm.list_final, MinValue, ReportType, XMLFilePath, ref progressBar1, out Tolls, !frm.CheckBox_emal.Checked))
                 return;
             else
             {
