@@ -263,10 +263,11 @@ namespace quariVio
             {
                 writer.WriteStartElement("record");
                 writer.WriteAttributeString("student", item.Tb_Student.name + " " + item.Tb_Student.family);
-                // This requires each linked student to have an enrolment row for the current year;
-                // First throws otherwise. The same lookup runs again for the class name.
-                writer.WriteAttributeString("base", item.Tb_Student.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID).First().Tb_Class.Tb_Base.base_name);
-                writer.WriteAttributeString("class", item.Tb_Student.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID).First().Tb_Class.class_name);
+                // A linked student with no enrolment row for the current year gets an empty base
+                // and class.
+                var curYearStudent = item.Tb_Student.Tb_Year_Students.Where(y => y.year_id == PublicClass.CurYearID).FirstOrDefault();
+                writer.WriteAttributeString("base", curYearStudent == null ? "" : curYearStudent.Tb_Class.Tb_Base.base_name);
+                writer.WriteAttributeString("class", curYearStudent == null ? "" : curYearStudent.Tb_Class.class_name);
 
                 var DarPays = db_linq.Tb_daramad_payments.Where(x => x.daramad_id == DaramadID && x.student_code == item.student_code);
                 double DarPaytotal = 0;
