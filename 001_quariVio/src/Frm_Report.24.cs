@@ -495,8 +495,8 @@ namespace quariVio
                                     // cell in the report.
                                     foreach (Tb_Hazine_Item hazine_items in hazines_items)
                                     {
-                                        // Only the first item shows its detail account title.
-                                        // Every later item shows its own item description instead.
+                                        // Every item shows its own detail account title, one per
+                                        // line.
                                         if (tafsiliCode == "")
                                         {
                                             tafsiliCode = hazine_items.Tb_Tafsili.tafsili_title;
@@ -509,7 +509,7 @@ namespace quariVio
                                         }
                                         else
                                         {
-                                            tafsiliCode += "\n" + hazine_items.hazine_item_desc;
+                                            tafsiliCode += "\n" + hazine_items.Tb_Tafsili.tafsili_title;
                                             Monys += "\n" + hazine_items.hazine_item_value;
                                             totalBed += Convert.ToInt64(hazine_items.hazine_item_value.Replace(",", ""));
                                         }
