@@ -14,6 +14,8 @@ namespace quariVio
 {
     public partial class Frm_Report : Form
     {
+        private bool Taraznameh_Busy = false;
+
         /// <summary>
         /// Builds the trial balance for the current year. Every voucher is posted once as a debit
         /// (side 1) and once as a credit (side 2) through Taraznameh_Analyzor, so the two sides
@@ -21,6 +23,8 @@ namespace quariVio
         /// </summary>
         private void Menu_Taraznameh_Click(object sender, EventArgs e)
         {
+            if (Taraznameh_Busy)
+                return;
             if (CustomerInfo.AppLevel < 5)
             {
                 MessageBox.Show(
@@ -56,6 +60,9 @@ namespace quariVio
                 progressBar1.Value = 0;
                 progressBar1.Visible = true;
 
+                Taraznameh_Busy = true;
+                try
+                {
                 foreach (var item_sanad in query1)
                 {
                     if (item_sanad.sanadType == "واریز")
@@ -445,6 +452,11 @@ namespace quariVio
                     // loop. Because of it, the user can interact with the form mid-run.
                     Application.DoEvents();
                     progressBar1.Value++;
+                }
+                }
+                finally
+                {
+                    Taraznameh_Busy = false;
                 }
                 #region
 
