@@ -68,6 +68,9 @@ namespace quariVio
                     progressBar1.Maximum = query.Count<Tb_Student>();
                     progressBar1.Value = 0;
                     progressBar1.Visible = true;
+                    this.Enabled = false;
+                    try
+                    {
                     // The XML is written to XMLFilePath, but the report connection string below
                     // points at tmp.xml in the startup folder. The two must be the same file for
                     // the report to read this data.
@@ -107,8 +110,8 @@ namespace quariVio
                                 XMLwriter.WriteEndElement();
                             }
                         }
-                        // DoEvents lets the progress bar repaint during the long loop. Because it
-                        // also processes other input, menu clicks can re-enter this method while
+                        // DoEvents lets the progress bar repaint during the long loop. The form is
+                        // disabled meanwhile, so menu clicks cannot re-enter this method while
                         // the XML writer is still open.
                         Application.DoEvents();
                         progressBar1.Value++;
@@ -119,6 +122,11 @@ namespace quariVio
                     // partial document would fail to parse.
                     XMLwriter.Close();
                     progressBar1.Visible = false;
+                    }
+                    finally
+                    {
+                        this.Enabled = true;
+                    }
 
                     #region
                     string tmpFolder = Environment.GetFolderPath(Environment.SpecialFolder.Templates);
@@ -235,7 +243,7 @@ namespace quariVio
                     string[] ReportTypee;
                     // The amount box can contain thousands separators. After they are removed,
                     // Convert.ToInt32 throws on empty or non-numeric text or on values over
-                    // Int32.MaxValue, and the outer empty catch then ends the report without any
+                    // Int32.MaxValue, and the outer catch then ends the report with an error
                     // message.
                     var query = ReportEngine.GetReport_Bedehkaran(frmFilter.list_final, Convert.ToInt32(frmFilter.txt_MoneyValue.Text.Replace(",", "")), ReportType, XMLFilePath, ref progressBar1, out ReportTypee, false);
 
@@ -309,8 +317,9 @@ namespace quariVio
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("نمایش گزارش با خطای زیر مواجه شده است :\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
