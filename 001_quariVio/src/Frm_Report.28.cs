@@ -737,6 +737,8 @@ namespace quariVio
                                     else
                                         result.Single().meghdar_bed += Convert.ToInt32(item_temp.hazine_item_value.Replace(",", ""));
 
+                                    totalBedehkar += Convert.ToInt64(item_temp.hazine_item_value.Replace(",", ""));
+
                                     //Check hazine tafsili
                                     int HazinehTafsiliID = 0;
                                     // The expense header is read again for each item. If no header
@@ -761,6 +763,8 @@ namespace quariVio
                                         }
                                         else
                                             result2.Single().meghdar_bes += Convert.ToInt32(item_temp.hazine_item_value.Replace(",", ""));
+
+                                        totalBestankar += Convert.ToInt64(item_temp.hazine_item_value.Replace(",", ""));
                                     }
                                 }
                                 break;
@@ -796,6 +800,8 @@ namespace quariVio
                                                 else
                                                     result.Single().meghdar_bed += Convert.ToInt32(hazinePayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
 
+                                                totalBedehkar += Convert.ToInt64(hazinePayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
+
                                                 // A cash payment records only the debit leg. Every
                                                 // other payment type also credits the payment's
                                                 // detail account.
@@ -814,6 +820,8 @@ namespace quariVio
                                                     }
                                                     else
                                                         result2.Single().meghdar_bes += Convert.ToInt32(hazinePayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
+
+                                                    totalBestankar += Convert.ToInt64(hazinePayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
                                                 }
                                             }
                                         }
@@ -848,6 +856,8 @@ namespace quariVio
                                             else
                                                 result.Single().meghdar_bed += Convert.ToInt32(chekPayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
 
+                                            totalBedehkar += Convert.ToInt64(chekPayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
+
                                             TafsiliID = chekPayment.FirstOrDefault().Tb_Hesab.tafsili_id;
                                             var result2 = Items.Where(x => x.TafsiliId == TafsiliID).ToList();
                                             if (result2.Count() == 0)  //count == 0
@@ -861,6 +871,8 @@ namespace quariVio
                                             }
                                             else
                                                 result2.Single().meghdar_bes += Convert.ToInt32(chekPayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
+
+                                            totalBestankar += Convert.ToInt64(chekPayment.FirstOrDefault().hazine_payment_value.Replace(",", ""));
                                         }
                                     }
                                 }
@@ -872,9 +884,9 @@ namespace quariVio
                                 var SanadDasti = from x in db_linq.Tb_ManualSanads where x.manualsanad_id == item_sanad.resID && x.year_id == PublicClass.CurYearID select x;
                                 if (SanadDasti.Count() > 0)
                                 {
-                                    // In this mode, only manual vouchers add to totalBedehkar and
-                                    // totalBestankar. The expense cases above change the rows but
-                                    // not the totals.
+                                    // In this mode, manual vouchers add to totalBedehkar and
+                                    // totalBestankar, as the expense cases above do for the
+                                    // amounts they put in the rows.
                                     var Bedehkaran = from x in db_linq.Tb_ManualSanad_Bedehkars where x.taraf_hesab_type == 1 && x.manualsanad_id == item_sanad.resID && x.taraf_hesab_id == TarafHesabID.ToString() select x;
 
                                     foreach (var row in Bedehkaran)
