@@ -241,19 +241,19 @@ namespace quariVio
                         // report for RepType 2.
                         if (item.pay_type == "چک (امانی)")
                         {
-                            SumValue1 += Convert.ToInt32(item.pay_value.Replace(",", ""));
+                            SumValue1 += Convert.ToDouble(item.pay_value.Replace(",", ""));
                         }
                         else if (item.pay_type == "چک (وصول شده)")
                         {
-                            SumValue2 += Convert.ToInt32(item.pay_value.Replace(",", ""));
+                            SumValue2 += Convert.ToDouble(item.pay_value.Replace(",", ""));
                         }
                         else if (item.pay_type == "چک (در جریان وصول)")
                         {
-                            SumValue3 += Convert.ToInt32(item.pay_value.Replace(",", ""));
+                            SumValue3 += Convert.ToDouble(item.pay_value.Replace(",", ""));
                         }
                         else if (item.pay_type == "چک (برگشتی)")
                         {
-                            SumValue4 += Convert.ToInt32(item.pay_value.Replace(",", ""));
+                            SumValue4 += Convert.ToDouble(item.pay_value.Replace(",", ""));
                         }
 
                         progressBar1.Value++;
