@@ -163,15 +163,14 @@ namespace quariVio
 
             var stud = db_linq.Tb_Students.Where(x => x.student_code == q.First().student_code);
 
-            int sum_qs = 0;
+            long sum_qs = 0;
             // Installments are marked paid cumulatively: with payments of 300 and installments of
             // 200, 200, 200, the running sums are 200 and 400 and 600, so only the first is paid.
             // The rows come in query order, with no explicit sort.
             foreach (var qq in q)
             {
-                // Int32 parse of the separator-stripped value; a plan whose running total passes
-                // Int32.MaxValue overflows here.
-                sum_qs += Convert.ToInt32(qq.q_value.Replace(",", ""));
+                // Int64 parse of the separator-stripped value, summed into a 64-bit running total.
+                sum_qs += Convert.ToInt64(qq.q_value.Replace(",", ""));
 
                 XW.WriteStartElement("record");
 
