@@ -191,6 +191,8 @@ namespace quariVio
 
             // The result is counted again because the status filter may have emptied a set that
             // was not empty at the first check.
+            try
+            {
             if (query.Count() > 0)
             {
                 progressBar1.Maximum = query.Count();
@@ -232,15 +234,14 @@ namespace quariVio
 
                     // A cheque counts toward sumV1 only when its type is exactly the cleared text.
                     // Every other type, including the uncleared one, counts toward sumV2. These
-                    // totals convert through Int32, unlike the per-bank sums, so a value with
-                    // decimals or above Int32 range throws here.
+                    // totals convert through double, like the per-bank sums.
                     if (item.hazine_payment_type == "چک (پاس شده)")
                     {
-                        chek_Value += Convert.ToInt32(item.hazine_payment_value.Replace(",", ""));
+                        chek_Value += Convert.ToDouble(item.hazine_payment_value.Replace(",", ""));
                     }
                     else
                     {
-                        chek_Value2 += Convert.ToInt32(item.hazine_payment_value.Replace(",", ""));
+                        chek_Value2 += Convert.ToDouble(item.hazine_payment_value.Replace(",", ""));
                     }
 
 
@@ -262,6 +263,11 @@ namespace quariVio
                 textWritter.Close();
                 progressBar1.Visible = false;
                 return;
+            }
+            }
+            finally
+            {
+                textWritter.Close();
             }
             #endregion
 
