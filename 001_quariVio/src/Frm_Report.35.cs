@@ -147,6 +147,7 @@ namespace quariVio
                     // off.
                     xmlwrite.WriteAttributeString("Bedehi_Final", Bedehi_Final.ToString());
                     xmlwrite.WriteAttributeString("Payment_Value", Payment_Value1.ToString());
+                    xmlwrite.WriteEndElement();
 
                     // Keeps the form responsive while many students are processed.
                     Application.DoEvents();
@@ -157,8 +158,11 @@ namespace quariVio
                 xmlwrite.Close();
 
             }
-            catch
-            { ;}
+            catch (Exception ex)
+            {
+                MessageBox.Show("نمایش گزارش با خطای زیر مواجه شده است :\n" + ex.Message, "خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // The template is written from resources into the Templates folder on every run,
             // replacing any earlier copy.
