@@ -257,9 +257,8 @@ namespace quariVio
 
         #region All sanad
         /// <summary>
-        /// Although it is named for all payments, only the first payment row in database order is
-        /// written as a debit and credit pair. strSanadCount, however, reports the count of every
-        /// payment.
+        /// Every payment row is written as a debit and credit pair, and strSanadCount reports the
+        /// count of every payment.
         /// </summary>
         private void Report_SanadDaramadPaymentAll()
         {
@@ -270,30 +269,33 @@ namespace quariVio
             textWritter.WriteStartDocument();
             textWritter.WriteStartElement("root");
 
+            foreach (var myPay in tbsanad.ToList())
+            {
             #region بدهکار و بستانکار ثابت
             textWritter.WriteStartElement("record");
-            textWritter.WriteAttributeString("tafsili", tbsanad.FirstOrDefault().Tb_Hesab.Tb_Tafsili.tafsili_code);
+            textWritter.WriteAttributeString("tafsili", myPay.Tb_Hesab.Tb_Tafsili.tafsili_code);
             // Unlike the single-payment versions, the debit line's hesab attribute shows the
             // account title rather than the detail title.
-            textWritter.WriteAttributeString("hesab", tbsanad.FirstOrDefault().Tb_Hesab.hesab_title);
-            textWritter.WriteAttributeString("date", tbsanad.FirstOrDefault().pay_date);
-            textWritter.WriteAttributeString("tozihat", tbsanad.FirstOrDefault().tozihat);
-            textWritter.WriteAttributeString("tarafHesab", tbsanad.FirstOrDefault().Tb_Student.name + " " + tbsanad.FirstOrDefault().Tb_Student.family);
+            textWritter.WriteAttributeString("hesab", myPay.Tb_Hesab.hesab_title);
+            textWritter.WriteAttributeString("date", myPay.pay_date);
+            textWritter.WriteAttributeString("tozihat", myPay.tozihat);
+            textWritter.WriteAttributeString("tarafHesab", myPay.Tb_Student.name + " " + myPay.Tb_Student.family);
             textWritter.WriteAttributeString("bestankar", "0");
-            textWritter.WriteAttributeString("bedekar", tbsanad.FirstOrDefault().pay_value.Replace(",", ""));
+            textWritter.WriteAttributeString("bedekar", myPay.pay_value.Replace(",", ""));
             textWritter.WriteEndElement();
 
 
             #endregion
             textWritter.WriteStartElement("record");
-            textWritter.WriteAttributeString("tafsili", tbsanad.FirstOrDefault().Tb_Tafsili.tafsili_code);
-            textWritter.WriteAttributeString("hesab", tbsanad.FirstOrDefault().Tb_Tafsili.tafsili_title);
-            textWritter.WriteAttributeString("date", tbsanad.FirstOrDefault().pay_date);
-            textWritter.WriteAttributeString("tozihat", tbsanad.FirstOrDefault().tozihat);
-            textWritter.WriteAttributeString("tarafHesab", tbsanad.FirstOrDefault().Tb_Student.name + " " + tbsanad.FirstOrDefault().Tb_Student.family);
-            textWritter.WriteAttributeString("bestankar", tbsanad.FirstOrDefault().pay_value.Replace(",", ""));
+            textWritter.WriteAttributeString("tafsili", myPay.Tb_Tafsili.tafsili_code);
+            textWritter.WriteAttributeString("hesab", myPay.Tb_Tafsili.tafsili_title);
+            textWritter.WriteAttributeString("date", myPay.pay_date);
+            textWritter.WriteAttributeString("tozihat", myPay.tozihat);
+            textWritter.WriteAttributeString("tarafHesab", myPay.Tb_Student.name + " " + myPay.Tb_Student.family);
+            textWritter.WriteAttributeString("bestankar", myPay.pay_value.Replace(",", ""));
             textWritter.WriteAttributeString("bedekar", "0");
             textWritter.WriteEndElement();
+            }
 
             textWritter.WriteEndElement();
             textWritter.WriteEndDocument();
