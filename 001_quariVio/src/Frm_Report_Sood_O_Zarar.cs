@@ -249,11 +249,11 @@ namespace quariVio
                                 // the payment type goes to the else branch.
                                 if (hazinePayment.FirstOrDefault().hazine_payment_type == "نقدی")
                                 {
-                                    result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment.FirstOrDefault().Tb_Hesab.tafsili_id, hazine2.FirstOrDefault().money.ToString(), 2, result);
+                                    result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment.FirstOrDefault().Tb_Hesab.tafsili_id, hazinePayment.FirstOrDefault().hazine_payment_value.ToString(), 2, result);
                                 }
                                 else
                                 {
-                                    result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment.FirstOrDefault().tafsili_id, hazine2.FirstOrDefault().money.ToString(), 2, result);
+                                    result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment.FirstOrDefault().tafsili_id, hazinePayment.FirstOrDefault().hazine_payment_value.ToString(), 2, result);
                                 }
                             }
                         }
@@ -265,7 +265,7 @@ namespace quariVio
                             int ms2 = int.Parse(hazinePayment_Chk.FirstOrDefault().hazine_payment_date.Replace("/", ""));
                             if (ms2 >= ms && ms2 <= me)
                             {
-                                result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment_Chk.FirstOrDefault().tafsili_id, hazinePayment_Chk.FirstOrDefault().hazine_payment_value.ToString(), 2, result);
+                                result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment_Chk.FirstOrDefault().tafsili_id, hazinePayment_Chk.FirstOrDefault().hazine_payment_value.ToString(), 1, result);
                                 result = SoodoZyaan_Analyzor(daramadID, hazinehID, hazinePayment_Chk.FirstOrDefault().Tb_Hesab.tafsili_id, hazinePayment_Chk.FirstOrDefault().hazine_payment_value.ToString(), 2, result);
                             }
                         }
