@@ -30,7 +30,7 @@ namespace quariVio
             }
             // Only Tb_Year_Students rows with flag 1 qualify, in addition to the grade or class
             // filter.
-            string[] yearStudentList = db.Tb_Year_Students.Where(z => z.flag == 1).Select(z => z.student_code).ToArray();
+            IQueryable<string> yearStudentList = db.Tb_Year_Students.Where(z => z.flag == 1).Select(z => z.student_code);
             var sql = db.Tb_Students.Where(x => yearStudentList.Select(z => z).Contains(x.student_code) && stdCodes.Select(y=>y).Contains(x.student_code)).OrderBy(x => x.student_code);
             progressBar1.Maximum = sql.Count();
             foreach (Models.Tb_Student c in sql)
