@@ -23,7 +23,8 @@ namespace quariVio
         private void Btn_DeleteRow_Click(object sender, EventArgs e)
         {
             // The grid index is used directly as the table row index, so grid rows must stay in
-            // the same order as Tb_SendList rows. A current row must exist.
+            // the same order as Tb_SendList rows. Nothing is deleted when there is no current row.
+            if (DBGrid_SendList.CurrentRow == null) return;
             int I = DBGrid_SendList.CurrentRow.Index;
             Tb_SendList.Rows[I].Delete();
             GetSelectedCount();
