@@ -276,9 +276,11 @@ namespace quariVio
                     var objdata = new DBStructureContext(PublicClass.strConn);
                     var tb3 = objdata.Tb_Year_Students.Where(x => x.year_id == PublicClass.CurYearID && x.student_code == StrStudentCode_forShahrieh);
                     // FirstOrDefault returns null when the student has no record for the current
-                    // year, and reading class_code then throws; this also happens when no student
+                    // year, and nothing is added then; this also happens when no student
                     // has been chosen yet.
-                    var CCode = tb3.FirstOrDefault().class_code;
+                    var yearStd = tb3.FirstOrDefault();
+                    if (yearStd == null) return;
+                    var CCode = yearStd.class_code;
                     var tb4 = objdata.Tb_Shahriehs.Where(x => x.class_code == CCode && x.shahrieh_code == frm.SelectedCode);
                     if (tb4.Count() > 0)
                     {
