@@ -188,6 +188,8 @@ namespace quariVio
             this.groupBox3.Controls.Add(this.label8);
             this.groupBox3.Controls.Add(this.label5);
             this.groupBox3.Controls.Add(this.DBGrid_ShahriehTransfer);
+            this.groupBox3.Controls.Add(this.Btn_ShahriehTransfer_Edit);
+            this.groupBox3.Controls.Add(this.Btn_ShahriehTransfer_Delete);
             this.groupBox3.Location = new System.Drawing.Point(572, 3);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(489, 419);
