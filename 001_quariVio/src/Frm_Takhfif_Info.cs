@@ -80,7 +80,7 @@ namespace quariVio
             else
             {
                 MessageBox.Show(".ابتدا کدهای تفصیلی را در قسمت امور حسابداری تعریف نمایید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Close();
+                Load += (s, ev) => Close();
             }
         }
         //---------------------------------
@@ -304,6 +304,10 @@ namespace quariVio
             else if (txt_Exception_TakhfifShahreh.Text == "0" && txt_Exception_TakhfifService.Text == "0")
             {
                 MessageBox.Show(".هیچ کدام از مقادیر تخفیف را وارد نکرده اید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (RB_Student.Checked && SelectedStdCode == "")
+            {
+                MessageBox.Show(".دانش آموز را انتخاب نکرده اید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
