@@ -166,9 +166,13 @@ namespace quariVio
 
         private void Btn_Save_Click(object sender, EventArgs e)
         {
-            if (txt_Value.Text == "0")
+            if (txt_Value.Text == "0" || !txt_Value.Text.Replace(",", "").All(char.IsDigit))
             {
                 MessageBox.Show(".مبلغ را وارد نکرده اید", "هشدار0", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (CBox_fromHesab.SelectedIndex < 0)
+            {
+                MessageBox.Show(".حساب را انتخاب نکرده اید", "هشدار0", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (!dt.IsShamsiDate(Msk_Date.Text, false))
             {
