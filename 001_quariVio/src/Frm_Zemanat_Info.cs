@@ -246,6 +246,12 @@ namespace quariVio
                     return;
                 }
 
+                if (CBox_Bed.SelectedIndex < 0 || CBox_Bes.SelectedIndex < 0)
+                {
+                    MessageBox.Show(".حساب بدهکار یا بستانکار را مشخص نکرده اید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
                 int[] BEDINT = BedIDs.ToArray();
                 int[] BESINT = BesIDs.ToArray();
 
@@ -271,9 +277,9 @@ namespace quariVio
                 }
                 else
                 {
-                    // In edit mode the student code is not written back, so the student stays as
-                    // first saved.
+                    // In edit mode the student code is written back along with the other fields.
                     Tb_Zemanat _Zemanat = db.Tb_Zemanats.Where(x => x.zemanat_id == intEditCode).Single();
+                    _Zemanat.student_code = txt_Student.Text;
                     _Zemanat.chek_number = txt_ChekNumber.Text;
                     _Zemanat.chek_value = txt_ChekValue.Text;
                     _Zemanat.bank_name = CBox_Bank.Text;
