@@ -53,6 +53,11 @@ namespace quariVio
                 // Existing commas are removed first so reformatting an already grouped amount does
                 // not double them.
                 string str = strMoney.Replace(",", "");
+                string strSign = str.StartsWith("-") ? "-" : "";
+                str = str.Substring(strSign.Length);
+                int intPoint = str.IndexOf('.');
+                string strFraction = intPoint >= 0 ? str.Substring(intPoint) : "";
+                str = str.Substring(0, str.Length - strFraction.Length);
                 int size = str.Length;
                 // Walks from the right in steps of three; the size - i check skips i = 0 so no
                 // leading comma is added. For example, "1234567" (size 7) gets a comma at 4, then
@@ -62,7 +67,7 @@ namespace quariVio
                     if (size - i != size)
                         str = str.Insert(i, ",");
                 }
-                return str;
+                return strSign + str + strFraction;
             }
             else
                 return strMoney;
@@ -87,7 +92,7 @@ namespace quariVio
             if (intType == 2)
             {
                 // Type 2 fields accept only digits and '.'; setting Handled drops the key.
-                if ((my_e.KeyChar < '0' | my_e.KeyChar > '9') &
+                if ((my_e.KeyChar < '0' | my_e.KeyChar > '9') & !char.IsControl(my_e.KeyChar) &
                     (my_e.KeyChar.ToString() != Keys.Back.ToString()) &
                     (my_e.KeyChar.ToString() != Keys.Cancel.ToString()) &
                     (my_e.KeyChar.ToString() != Keys.Capital.ToString()) &
@@ -107,7 +112,7 @@ namespace quariVio
                 // Other types accept code points 1575–1740, plus 1574 and 1570, and '.'; space was
                 // already let through above.
                 if ((my_e.KeyChar < 1575 | my_e.KeyChar > 1740) &
-                    (my_e.KeyChar != 1574 & my_e.KeyChar != 1570) &
+                    (my_e.KeyChar != 1574 & my_e.KeyChar != 1570) & !char.IsControl(my_e.KeyChar) &
                     (my_e.KeyChar.ToString() != Keys.Back.ToString()) &
                     (my_e.KeyChar.ToString() != Keys.Cancel.ToString()) &
                     (my_e.KeyChar.ToString() != Keys.Capital.ToString()) &
