@@ -214,10 +214,10 @@ namespace quariVio
                             SanadIDs = sanads.Select(s => s.resID).ToList();
                         }
 
-                        // Excluding ids already present in SanadIDs means only payments without a
+                        // Excluding ids already present among the voucher entries means only payments without a
                         // "هزینه_چک" entry get a new voucher number. When there are no such
-                        // entries, SanadIDs stays empty and every cleared cheque qualifies.
-                        var payments = cont.Tb_Hazine_Payments.Where(x => PaymentIDs.Contains(x.hazine_payment_id) && !SanadIDs.Contains(x.hazine_payment_id));
+                        // entries, every cleared cheque qualifies.
+                        var payments = hazine_payments.Where(x => !sanads.Select(s => s.resID).Contains(x.hazine_payment_id));
 
                         foreach (var row in payments)
                         {
