@@ -72,6 +72,7 @@ namespace quariVio
                 // Deposit document numbers ('واریز') that belong to any year other than y are
                 // removed, so numbering for deposits continues only within y.
                 DE.ExecuteQuery("delete from Tb_SanadNumber where sanadType='واریز' and year_id<>'" + y.ToString() + "'", true);
+                DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Variz') create table Tb_Variz(variz_id int IDENTITY(1,1) NOT NULL,fromHesab int NOT NULL,hesab_id int NOT NULL,variz_value nvarchar(50) NOT NULL,variz_date nvarchar(50) NOT NULL,tozihat nvarchar(50) NULL, primary key (variz_id));", true);
                 // WITH VALUES writes y into every existing Tb_Variz row, so the NOT NULL column is
                 // valid before the foreign key on the next statement is created.
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Variz' AND COLUMN_NAME='year_id') ALTER TABLE Tb_Variz Add year_id int Not NULL DEFAULT '" + y.ToString() + "' WITH VALUES;", true);
@@ -268,6 +269,7 @@ namespace quariVio
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Year_SMS') IS NULL ALTER TABLE Tb_SMS ADD CONSTRAINT FK_Year_SMS FOREIGN KEY (year_id) REFERENCES Tb_Years(year_id) ON DELETE CASCADE ON UPDATE CASCADE;", true);
                 Application.DoEvents();
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Shahrieh_new') create table Tb_Shahrieh_new(shahrieh_code int IDENTITY(1,1) primary key, shahrieh_title nvarchar(50)\tnot null, shahrieh_value nvarchar(50)\tnot null);", true);
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Shahrieh_new' AND COLUMN_NAME='year_id') ALTER TABLE Tb_Shahrieh_new Add year_id int DEFAULT '1' WITH VALUES;", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Year_ShahriehNew') IS NULL ALTER TABLE Tb_Shahrieh_new ADD CONSTRAINT FK_Year_ShahriehNew FOREIGN KEY (year_id) REFERENCES Tb_Years(year_id) ON DELETE CASCADE ON UPDATE CASCADE;", true);
@@ -280,6 +282,7 @@ namespace quariVio
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Year_Extension') IS NULL ALTER TABLE Tb_Extension ADD CONSTRAINT FK_Year_Extension FOREIGN KEY (year_id) REFERENCES Tb_Years(year_id) ON DELETE CASCADE ON UPDATE CASCADE;", true);
                 Application.DoEvents();
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Sanad') create table Tb_Sanad(sanad_code int IDENTITY(1,1)   primary key, sanad_date nvarchar(10) null, attach_count int null, paper_row\tnvarchar(10)\tnull, paper_page\tnvarchar(10)\tnull, [hesab_code] [nvarchar](10) NULL, [kol]   [nvarchar](10)  NULL, [moein]   [nvarchar](10)  NULL, [tafzili] [nvarchar](10)  NULL, [money]   [nvarchar](30) NULL, [tozihat]  [nvarchar](60)  NULL);", true);
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Sanad' AND COLUMN_NAME='year_id') ALTER TABLE Tb_Sanad Add year_id int DEFAULT '1' WITH VALUES;", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Year_Sanad') IS NULL ALTER TABLE Tb_Sanad ADD CONSTRAINT FK_Year_Sanad FOREIGN KEY (year_id) REFERENCES Tb_Years(year_id) ON DELETE CASCADE ON UPDATE CASCADE;", true);
@@ -606,12 +609,12 @@ namespace quariVio
                 // class_code is dropped only when every student already has at least one
                 // Tb_Year_Student row. Otherwise the old value stays available for the next run to
                 // copy.
-                DE.ExecuteQuery("if (((select Count(*) from Tb_Student)<=(select count(*) from Tb_Year_Student)) and (EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Student' AND COLUMN_NAME='class_code'))) Alter Table Tb_Student Drop column [class_code];", false);
+                DE.ExecuteQuery("if ((NOT EXISTS(select * from Tb_Student s where NOT EXISTS(select * from Tb_Year_Student t where t.student_code=s.student_code))) and (EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Student' AND COLUMN_NAME='class_code'))) Alter Table Tb_Student Drop column [class_code];", false);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Tb_Student_Tb_Service') IS NOT NULL ALTER TABLE Tb_Student DROP CONSTRAINT FK_Tb_Student_Tb_Service", true);
                 Application.DoEvents();
                 // The same rule applies to service_code.
-                DE.ExecuteQuery("if (((select Count(*) from Tb_Student)<=(select count(*) from Tb_Year_Student)) and (EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Student' AND COLUMN_NAME='service_code'))) Alter Table Tb_Student Drop column [service_code];", false);
+                DE.ExecuteQuery("if ((NOT EXISTS(select * from Tb_Student s where NOT EXISTS(select * from Tb_Year_Student t where t.student_code=s.student_code))) and (EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Student' AND COLUMN_NAME='service_code'))) Alter Table Tb_Student Drop column [service_code];", false);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF OBJECT_ID('FK_Tb_Member_Tb_Semat') IS NOT NULL ALTER TABLE Tb_Member DROP CONSTRAINT FK_Tb_Member_Tb_Semat", true);
                 Application.DoEvents();
