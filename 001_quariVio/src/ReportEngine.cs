@@ -555,9 +555,8 @@ if (pay.pay_type != "چک (برگشتی)")
                     Writer.WriteAttributeString("Chek_darJaryaan", chek_darJaryaan.ToString());
                     Writer.WriteAttributeString("Chek_Bargashti", chek_bargashti.ToString());
                     // Vosul_Shode counts tuition and service payments as collected, minus held and
-                    // in-progress cheques of the tuition kind only. The _service cheque counters
-                    // are not subtracted here.
-                    Writer.WriteAttributeString("Vosul_Shode", (Sum_Payments + Sum_Payments_Var - chek_darJaryaan - chek_ammani).ToString());
+                    // in-progress cheques of both the tuition and the service kind.
+                    Writer.WriteAttributeString("Vosul_Shode", (Sum_Payments + Sum_Payments_Var - chek_darJaryaan - chek_ammani - chek_darJaryaan_service - chek_ammani_service).ToString());
 
                     Writer.WriteAttributeString("Payment_Value", (Sum_Payments + Sum_Payments_Var).ToString());
 
@@ -608,7 +607,7 @@ if (pay.pay_type != "چک (برگشتی)")
                         Writer.WriteAttributeString("Chek_Ammani", chek_ammani.ToString());
                         Writer.WriteAttributeString("Chek_darJaryaan", chek_darJaryaan.ToString());
                         Writer.WriteAttributeString("Chek_Bargashti", chek_bargashti.ToString());
-                        Writer.WriteAttributeString("Vosul_Shode", (Sum_Payments + Sum_Payments_Var - chek_darJaryaan - chek_ammani).ToString());
+                        Writer.WriteAttributeString("Vosul_Shode", (Sum_Payments + Sum_Payments_Var - chek_darJaryaan - chek_ammani - chek_darJaryaan_service - chek_ammani_service).ToString());
 
                         Writer.WriteAttributeString("Payment_Value", (Sum_Payments + Sum_Payments_Var).ToString());
 
