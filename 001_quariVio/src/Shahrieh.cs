@@ -61,12 +61,12 @@ namespace quariVio
             // Payments are subtracted and refunds added back, so a refund raises the amount still
             // owed.
             if (CalcPayments)
-                val -= this.GetStudent_Shahrieh_Payments(StdCode, CalcType);
+                val -= this.GetStudent_Shahrieh_Payments(StdCode, CalcType, YearID);
             if (CalReturnPayments)
-                val += this.GetStudent_Shahrieh_ReturnPayments(StdCode);
-            // The carry-over uses the current year from PublicClass.CurYearID, not YearID, so a
-            // balance for another year still includes the current year's transfer out.
-            val += this.GetStudent_Shahrieh_TransferFrom(StdCode, PublicClass.CurYearID);
+                val += this.GetStudent_Shahrieh_ReturnPayments(StdCode, YearID);
+            // The carry-over uses YearID, so a balance for any year includes that year's
+            // transfer out.
+            val += this.GetStudent_Shahrieh_TransferFrom(StdCode, YearID);
             return val;
 		}
 
@@ -75,12 +75,12 @@ namespace quariVio
             DBStructureContext db = new DBStructureContext(PublicClass.strConn);
 			double val = 0;
             var student_in_currentYear = db.Tb_Year_Students.Where(x => x.year_id == intYear && x.student_code == StdCode);
-			// Service code 1 adds no charge. FirstOrDefault returns null when the pupil has no row
-			// for intYear, so the dereference throws.
-			if (student_in_currentYear.FirstOrDefault().service_code != 1)
+			// Service code 1 adds no charge, and neither does a pupil with no row for intYear.
+			var student_row = student_in_currentYear.FirstOrDefault();
+			if (student_row != null && student_row.service_code != 1)
 			{
-                // The service cost is looked up in the current year's price list, not intYear's.
-                var var_s = db.Tb_Services.Where(x => x.year_id == PublicClass.CurYearID && x.service_code == student_in_currentYear.FirstOrDefault().service_code);
+                // The service cost is looked up in intYear's price list.
+                var var_s = db.Tb_Services.Where(x => x.year_id == intYear && x.service_code == student_in_currentYear.FirstOrDefault().service_code);
                 val += Convert.ToDouble(var_s.FirstOrDefault().hazineh.Replace(",", ""));
 			}
 			return val;
@@ -110,8 +110,13 @@ namespace quariVio
 
 		public double GetStudent_Shahrieh_Payments(string StdCode, int CalcType)
         {
+            return this.GetStudent_Shahrieh_Payments(StdCode, CalcType, PublicClass.CurYearID);
+		}
+
+		private double GetStudent_Shahrieh_Payments(string StdCode, int CalcType, int intYear)
+        {
             DBStructureContext db = new DBStructureContext(PublicClass.strConn);
-            var pays = db.Tb_Payments.Where(x => x.year_id == PublicClass.CurYearID && x.student_code == StdCode);
+            var pays = db.Tb_Payments.Where(x => x.year_id == intYear && x.student_code == StdCode);
             double val = 0;
             foreach (Tb_Payment p in pays)
             {
@@ -134,8 +139,13 @@ namespace quariVio
 
 		public double GetStudent_Shahrieh_ReturnPayments(string StdCode)
         {
+            return this.GetStudent_Shahrieh_ReturnPayments(StdCode, PublicClass.CurYearID);
+		}
+
+		private double GetStudent_Shahrieh_ReturnPayments(string StdCode, int intYear)
+        {
             DBStructureContext db = new DBStructureContext(PublicClass.strConn);
-            var pays = db.Tb_Return_Payments.Where(x => x.year_id == PublicClass.CurYearID && x.student_code == StdCode);
+            var pays = db.Tb_Return_Payments.Where(x => x.year_id == intYear && x.student_code == StdCode);
             double val = 0;
             foreach (Tb_Return_Payment p in pays)
             {
