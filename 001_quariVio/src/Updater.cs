@@ -88,6 +88,12 @@ namespace quariVio
 
             string tmp_NewVersion = "";
 
+            AsyncCompletedEventArgs completedArgs = e as AsyncCompletedEventArgs;
+            if (completedArgs != null && (completedArgs.Error != null || completedArgs.Cancelled))
+            {
+                return;
+            }
+
             System.IO.StreamReader file = new System.IO.StreamReader(tmp_FileName);
             tmp_NewVersion = file.ReadLine();
             file.Close();
