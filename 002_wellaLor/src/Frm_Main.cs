@@ -141,6 +141,9 @@ namespace wellaLor
         // رویداد دانلود کامل فایل اگر رخ دهد
         private void GetVersion_Completed(object sender, EventArgs e)
         {
+            var args = e as System.ComponentModel.AsyncCompletedEventArgs;
+            if (args != null && (args.Error != null || args.Cancelled))
+                return;
             string strNewVersion = "";
             var reader = new StreamReader(tmp_FileName); // دسترسی به فایل موقت
             strNewVersion = reader.ReadLine();           // خواندن فایل
