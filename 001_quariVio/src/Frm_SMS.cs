@@ -185,7 +185,8 @@ namespace quariVio
                                                  }).AsQueryable();
             }
 
-            if (DBGrid_Archive.Rows.Count == 0)
+            // A search that finds nothing keeps the search group, so the text can be changed.
+            if (DBGrid_Archive.Rows.Count == 0 && !filter)
                 GBox_Archive_Search.Enabled = false;
             else
                 GBox_Archive_Search.Enabled = true;
