@@ -390,6 +390,12 @@ namespace quariVio.Tests
             Assert.Equal(2, grid.Rows.Count);
             F<RadioButton>(h, "RB_Chek_Today").Checked = true;
             Assert.Equal(1, grid.Rows.Count);
+            // a guarantee-cheque search that finds nothing leaves its search box to be changed
+            F<ComboBox>(h, "CBox_Zemanat_Search").SelectedIndex = 1;
+            F<TextBox>(h, "txt_Zemanat_Search").Text = "x" + Run;
+            Call(h, "Btn_Zemanat_Search_Click");
+            Assert.Equal(0, F<DataGridView>(h, "DBGrid_Zemanat").Rows.Count);
+            Assert.True(F<GroupBox>(h, "GBox_ZemanatSearch").Enabled);
 
             var list = F<ListBox>(h, "LBox_Sanad");
             Assert.Equal(Db().Tb_SanadNumbers.Count(x => x.year_id == PublicClass.CurYearID), list.Items.Count);

@@ -269,6 +269,11 @@ namespace quariVio.Tests
                     frm.GetType().GetMethod("DBGrid_Archive_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(frm, new object[] { grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0) });
                 }
+                // a search that finds nothing leaves the search box to be changed
+                App.Field<TextBox>(frm, "Txt_Archive_Search").Text = text + "x";
+                App.Invoke(frm, "Btn_Archive_Search_Click");
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.True(App.Field<GroupBox>(frm, "GBox_Archive_Search").Enabled);
             }
             Assert.Equal(text, shownText);
             Assert.Equal(2, shownRows);
