@@ -144,7 +144,6 @@ namespace quariVio.Tests
             return code;
         }
 
-        // ---- issue 12
         [Fact]
         public void ChartOfAccountsCodesFollowTheParentAndKeepTheRefusals()
         {
@@ -245,7 +244,6 @@ namespace quariVio.Tests
             Assert.DoesNotContain(lookup.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>(), p => p.Name == "tabPage_Hoquq");
         }
 
-        // ---- issue 13
         [Fact]
         public void IncomePaymentsAreNumberedAndKeepTheItem()
         {

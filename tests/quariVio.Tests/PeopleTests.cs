@@ -66,7 +66,7 @@ namespace quariVio.Tests
             using (var db = Db())
                 Assert.Equal(901, db.Tb_Year_Students.Single(x => x.student_code == "91001" && x.year_id == PublicClass.CurYearID).class_code);
 
-            // a row in each table that refers to the student moves with the code (issue 4's slip: refunds and transfers)
+            // a row in each table that refers to the student moves with the code, refunds and transfers included
             string[] children = { "Tb_Parent", "Tb_Payment", "Tb_Return_Payment", "Tb_Shahrieh_Transfer", "Tb_Qest", "Tb_Zemanat" };
             using (var db = Db())
             {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace quariVio.Tests
 {
-    /// <summary>Issue 11: the tuition hub (Frm_Shahrieh) and its windows, on students made here.</summary>
+    /// <summary>The tuition hub (Frm_Shahrieh) and its windows, on students made here.</summary>
     public class TuitionTests
     {
         public TuitionTests()
