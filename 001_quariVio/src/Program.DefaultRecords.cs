@@ -33,7 +33,7 @@ namespace quariVio
             if (!db.Tb_Contacts.Any())
                 db.Tb_Contacts.InsertOnSubmit(new Tb_Contact { contact_name = "متفرقه", unique_code = "", address = "", tell = "", contact_type = "حقیقی" });
             // Services 0 and 1 belong to no year and are left out of the tuition grids; 1 means "no
-            // service" and is offered in every year (Frm_Students.3.cs Fill_Service).
+            // service" and is offered in every year (Frm_Students.ParentsTuitionLoadAndAddEdit.cs Fill_Service).
             if (!db.Tb_Services.Where(x => x.service_code == 0).Any())
                 db.Tb_Services.InsertOnSubmit(new Tb_Service { service_code = 0, title = "پیش فرض", hazineh = "0", year_id = null });
             if (!db.Tb_Services.Where(x => x.service_code == 1).Any())

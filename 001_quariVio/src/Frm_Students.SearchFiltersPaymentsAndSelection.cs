@@ -117,7 +117,7 @@ namespace quariVio
             frm.ShowDialog();
         }
 
-        #region Payments of the selected student (as Frm_Shahrieh.3.cs does for all students)
+        #region Payments of the selected student (as Frm_Shahrieh.TransferLoadPaymentsAndInstalments.cs does for all students)
         private void Btn_Shahrieh_Add_Click(object sender, EventArgs e)
         {
             if (!PublicClass.Check_Premision(PublicClass.UserName, 3, 2, false))
