@@ -204,19 +204,11 @@ namespace quariVio
                     var hazine_payments = cont.Tb_Hazine_Payments.Where(x => x.hazine_payment_type == "چک (پاس شده)");
                     if (hazine_payments.Count() > 0)
                     {
-                        List<int> PaymentIDs = new List<int>();
-                        PaymentIDs = hazine_payments.Select(s => s.hazine_payment_id).ToList();
-
-                        List<int> SanadIDs = new List<int>();
                         var sanads = cont.Tb_SanadNumbers.Where(x => x.sanadType == "هزینه_چک");
-                        if (sanads.Count() > 0)
-                        {
-                            SanadIDs = sanads.Select(s => s.resID).ToList();
-                        }
 
-                        // Excluding ids already present among the voucher entries means only payments without a
-                        // "هزینه_چک" entry get a new voucher number. When there are no such
-                        // entries, every cleared cheque qualifies.
+                        // Excluding ids already present among the voucher entries means only
+                        // payments without a "هزینه_چک" entry get a new voucher number. When there
+                        // are no such entries, every cleared cheque qualifies.
                         var payments = hazine_payments.Where(x => !sanads.Select(s => s.resID).Contains(x.hazine_payment_id));
 
                         foreach (var row in payments)
