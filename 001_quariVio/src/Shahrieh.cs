@@ -80,7 +80,7 @@ namespace quariVio
 			if (student_row != null && student_row.service_code != 1)
 			{
                 // The service cost is looked up in intYear's price list.
-                var var_s = db.Tb_Services.Where(x => x.year_id == intYear && x.service_code == student_in_currentYear.FirstOrDefault().service_code);
+                var var_s = db.Tb_Services.Where(x => x.year_id == intYear && x.service_code == student_row.service_code);
                 val += Convert.ToDouble(var_s.FirstOrDefault().hazineh.Replace(",", ""));
 			}
 			return val;
