@@ -63,7 +63,7 @@ namespace quariVio
             foreach (DataGridViewRow row in DBGrid_SendList.Rows)
             {
                 MobileNumber = row.Cells[Clmn_SendNumber.Name].Value.ToString();
-                string strURL = "http://www.payam-resan.com/APISend.aspx?Username=" + strSMSPanel_username
+                string strURL = "https://www.payam-resan.com/APISend.aspx?Username=" + strSMSPanel_username
                     + "&Password=" + strSMSPanel_pass
                     + "&From=" + strSMSPanel_Number
                     + "&To=" + MobileNumber
@@ -78,7 +78,7 @@ namespace quariVio
             lbl_SendStatus.Visible = false; DBGrid_SendList.Enabled = true; Btn_Send.Enabled = true;
             FillDBgrid_Archive(false);
             Wb_LoadType = 1;
-            WebBrowser1.Navigate("http://www.payam-resan.com/Credit.aspx?Username=" + strSMSPanel_username + "&Password=" + strSMSPanel_pass);
+            WebBrowser1.Navigate("https://www.payam-resan.com/Credit.aspx?Username=" + strSMSPanel_username + "&Password=" + strSMSPanel_pass);
         }
 
         private void WebBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)

@@ -314,7 +314,7 @@ namespace quariVio
                 strSMSPanel_pass = "";
             Wb_LoadType = 1;
             if (PublicClass.Check_Premision(PublicClass.UserName, (int)PublicClass.TblPermission.TextMessage, (int)PublicClass.Permission.SMSChargeCredit))
-                WebBrowser1.Navigate("http://www.payam-resan.com/Credit.aspx?Username=" + strSMSPanel_username + "&Password=" + strSMSPanel_pass);
+                WebBrowser1.Navigate("https://www.payam-resan.com/Credit.aspx?Username=" + strSMSPanel_username + "&Password=" + strSMSPanel_pass);
 
             DataColumn dc = null;
 
