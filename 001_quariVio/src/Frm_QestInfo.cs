@@ -412,7 +412,8 @@ namespace quariVio
         }
 
         /// <summary>
-        /// Only digits, control keys such as Backspace, and '.' get through.
+        /// Only digits and control keys such as Backspace get through: amounts are whole numbers,
+        /// read with Convert.ToInt32.
         /// </summary>
         private void Txt_QestAmount_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -423,9 +424,8 @@ namespace quariVio
                 e.Handled = true;
             }
 
-            // only allow one decimal point
-            if (e.KeyChar == '.'
-                && (sender as TextBox).Text.IndexOf('.') > -1)
+            // no decimal point either
+            if (e.KeyChar == '.')
             {
                 e.Handled = true;
             }

@@ -379,12 +379,16 @@ namespace quariVio
         /// </summary>
         private void Btn_Takhfif_Delete_Click(object sender, EventArgs e)
         {
+            if (!PublicClass.Check_Premision(PublicClass.UserName, 5, 4, false))
+            {
+                MessageBox.Show(".شما مجوز ورود به این بخش را ندارید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             var DLR2 = MessageBox.Show("آیا مطمئنید می خواهید این سند حذف شود؟", "حذف", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (DLR2 == DialogResult.Yes)
             {
                 var objdata = new DBStructureContext(PublicClass.strConn);
-                // No permission check and no empty-grid check run here, unlike the fee and service
-                // deletes; a null CurrentRow throws.
+                // No empty-grid check runs here; a null CurrentRow throws.
                 var DeleteCode = Convert.ToInt32(DBGrid_Takhfif.CurrentRow.Cells[Clmn_id.Name].Value.ToString());
                 var DT = objdata.Tb_Extensions.Where(x => x.id == DeleteCode);
                 // Document-number rows are matched by a type string and the discount id; a change

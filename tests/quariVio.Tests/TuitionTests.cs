@@ -316,6 +316,27 @@ namespace quariVio.Tests
             Assert.False(group.Changed || Db().Tb_Extensions.Any(x => x.student_code == two));
             Click(group, "Btn_Save_Click");
             Assert.True(group.Changed && Db().Tb_Extensions.Single(x => x.student_code == two).takhfif_value == "50,000");
+
+            // the hub deletes a discount only for a user with the discounts right
+            int id = Db().Tb_Extensions.Single(x => x.student_code == two).id;
+            string name = Code("T");
+            using (var db = Db())
+            {
+                db.Tb_Users.InsertOnSubmit(new Tb_User { user_code = db.Tb_Users.Max(x => x.user_code) + 1, username = name, password = CryptorEngine.Encrypt("1"), name = name, flag = 1,
+                    member_access = "0000", student_access = "0000", shahrieh_access = "0000", qest_access = "0000", shahrieh_setting_access = "1110",
+                    hesabdari_access = "00000000", sms_access = "0000", reports_access = "0", setting_access = "00000", year_access = "0" });
+                db.SubmitChanges();
+            }
+            var hub = Shown(new Frm_Shahrieh());
+            var grid = App.Field<DataGridView>(hub, "DBGrid_Takhfif");
+            Select(grid, "Clmn_id", id);
+            PublicClass.UserName = name;
+            try { Assert.Contains(Click(hub, "Btn_Takhfif_Delete_Click").Seen, m => m.Contains("مجوز")); }
+            finally { PublicClass.UserName = "admin"; }
+            Assert.True(Db().Tb_Extensions.Any(x => x.id == id));
+            Click(hub, "Btn_Takhfif_Delete_Click");
+            Assert.False(Db().Tb_Extensions.Any(x => x.id == id) || Db().Tb_SanadNumbers.Any(x => x.sanadType == "تخفیف" && x.resID == id));
+            hub.Close();
         }
 
         [Fact]
@@ -330,6 +351,10 @@ namespace quariVio.Tests
                 frm.Txt_QestAmount.Text = "3000000"; frm.Msk_Date.Text = date;
                 Click(frm, "Btn_AddQest_Click");
             }
+            // amounts are whole numbers: a decimal point is not let into the box
+            var dot = new KeyPressEventArgs('.');
+            typeof(Frm_QestInfo).GetMethod("Txt_QestAmount_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm.Txt_QestAmount, dot });
+            Assert.True(dot.Handled);
             Click(frm, "Btn_Save_Click");
             Assert.True(frm.ChangeInfo);
             Assert.Equal(2, Db().Tb_Qests.Count(x => x.student_code == std && x.year_id == Y));
