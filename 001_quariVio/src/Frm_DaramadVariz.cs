@@ -189,6 +189,10 @@ namespace quariVio
                             break;
                         }
                 }
+                // A search that finds nothing leaves no CurrentRow for delete, edit and select.
+                this.Btn_Delete.Enabled = this.DBGrid_Payments.RowCount > 0;
+                this.Btn_Edit.Enabled = this.DBGrid_Payments.RowCount > 0;
+                this.Btn_Select.Enabled = this.DBGrid_Payments.RowCount > 0;
             }
         }
 

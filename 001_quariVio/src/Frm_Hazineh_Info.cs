@@ -58,9 +58,8 @@ namespace quariVio
         List<int> HesabIDs = new List<int>();
         List<int> DeletedCodesList = new List<int>();
         /// <summary>
-        /// Working copy of the voucher lines and the grid's data source. Edit and delete index
-        /// TempTable.Rows by the grid's current row index, so the grid must show the rows in table
-        /// order.
+        /// Working copy of the voucher lines and the grid's data source. Edit and delete take the
+        /// table row bound to the grid's current row, so a sorted grid still changes the row shown.
         /// </summary>
         DataTable TempTable = new DataTable("Tb_Hazine_Item");
         DataColumn TempColumn = null;
@@ -305,12 +304,14 @@ namespace quariVio
                 //-----
                 //TEMPTABLE
                 //-----
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["vahed_code"] = frm.SelectedVahedID;
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["tafsili_id"] = frm.SelectedTafsiliID;
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["contact_id"] = frm.SelectedContactID;
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["hazine_item_date"] = frm.Msk_Date.Text;
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["hazine_item_value"] = frm.Txt_Money.Text;
-                TempTable.Rows[DBGrid_Hazineh.CurrentRow.Index]["hazine_item_desc"] = frm.Txt_Detail.Text;
+                // The grid row's own table row: a column sort reorders the grid, not TempTable.
+                DataRow EditRow = ((DataRowView)DBGrid_Hazineh.CurrentRow.DataBoundItem).Row;
+                EditRow["vahed_code"] = frm.SelectedVahedID;
+                EditRow["tafsili_id"] = frm.SelectedTafsiliID;
+                EditRow["contact_id"] = frm.SelectedContactID;
+                EditRow["hazine_item_date"] = frm.Msk_Date.Text;
+                EditRow["hazine_item_value"] = frm.Txt_Money.Text;
+                EditRow["hazine_item_desc"] = frm.Txt_Detail.Text;
                 //-----
                 CalculateSum();
             }
@@ -335,7 +336,7 @@ namespace quariVio
             }
             //-----
             // The stored line is deleted only when the voucher is saved (DeletedCodesList). The id
-            // below is read from CurrentRow before RemoveAt, because after removal CurrentRow
+            // below is read from CurrentRow before Remove, because after removal CurrentRow
             // refers to another row.
             string strMony = DBGrid_Hazineh.CurrentRow.Cells[Clmn_Value.Name].Value.ToString().Replace(",", "");
             //-----
@@ -344,7 +345,7 @@ namespace quariVio
             int HazineItemID = int.Parse (DBGrid_Hazineh.CurrentRow.Cells [Clmn_Code.Name].Value.ToString ());
             //-----
             //Remove Row From TableTemp:
-            TempTable.Rows.RemoveAt(RowIndex);
+            TempTable.Rows.Remove(((DataRowView)DBGrid_Hazineh.CurrentRow.DataBoundItem).Row);
             //-----
             if (HazineItemID > 0) 
                 DeletedCodesList.Add (HazineItemID);
@@ -657,6 +658,8 @@ namespace quariVio
         //-----
         private void CBox_Hesab_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Load clears the selection (-1) when the stored account is not in the list.
+            if (CBox_Hesab.SelectedIndex < 0) return;
             int[] HesabCode = HesabIDs.ToArray ();
 
             int intHesabID = HesabCode[CBox_Hesab.SelectedIndex];

@@ -274,7 +274,16 @@ namespace quariVio.Tests
             Assert.Equal(400000, Balance(bank));
 
             Assert.Contains(Dialogs(() => Call(h, "Btn_daramad_Delete_Click")), m => m.Contains("ابتدا باید"));
-            Dialogs(() => Call(h, "Btn_daramad_Variz_Click"), v => { Row(v, "DBGrid_Payments", "Clmn_Payment_Code", pays[1].pay_id); Call(v, "Btn_Delete_Click"); });
+            bool foundNothing = false;
+            Dialogs(() => Call(h, "Btn_daramad_Variz_Click"), v =>
+            {
+                // a search that finds nothing leaves no payment to delete or edit
+                F<ComboBox>(v, "CB_Search").SelectedIndex = 1; F<ComboBox>(v, "txt_Search").Text = "x" + Run; Call(v, "Btn_Search_Click");
+                foundNothing = F<DataGridView>(v, "DBGrid_Payments").Rows.Count == 0 && !F<Button>(v, "Btn_Delete").Enabled && !F<Button>(v, "Btn_Edit").Enabled;
+                Call(v, "Btn_Refresh_Click");
+                Row(v, "DBGrid_Payments", "Clmn_Payment_Code", pays[1].pay_id); Call(v, "Btn_Delete_Click");
+            });
+            Assert.True(foundNothing);
             Assert.False(Numbered("طرح", pays[1].pay_id) || Numbered("طرح_چک", pays[1].pay_id));
             h.Close();
         }
@@ -314,6 +323,20 @@ namespace quariVio.Tests
             Assert.True(paid.Count == 2 && paid.All(x => Numbered("هزینه_پی", x.hazine_payment_id)));
             Assert.Contains("20,000 ", total);
             Assert.Equal(50000, Balance(bank));
+
+            // a line edited after the lines were sorted by a column header is the line selected
+            string edited = null;
+            Dialogs(() => Call(h, "Btn_Hazineh_Add_Click"), f =>
+            {
+                foreach (string line in new[] { "الف", "ب" })
+                    Dialogs(() => Call(f, "Btn_Add_Click"), i => { F<TextBox>(i, "Txt_Money").Text = "1000"; F<TextBox>(i, "Txt_Detail").Text = line + Run; Call(i, "Btn_Save_Click"); });
+                var lines = F<DataGridView>(f, "DBGrid_Hazineh");
+                lines.Sort(lines.Columns["Clmn_Desc"], System.ComponentModel.ListSortDirection.Descending);
+                Row(f, "DBGrid_Hazineh", "Clmn_Desc", "ب" + Run);
+                Dialogs(() => Call(f, "Btn_Edit_Click"), i => { F<TextBox>(i, "Txt_Money").Text = "2000"; Call(i, "Btn_Save_Click"); });
+                edited = string.Join(" ", lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Clmn_Desc"].Value + "=" + r.Cells["Clmn_Value"].Value));
+            });
+            Assert.Equal("ب" + Run + "=2,000 الف" + Run + "=1,000", edited);
             h.Close();
         }
 
