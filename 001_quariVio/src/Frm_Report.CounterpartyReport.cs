@@ -427,13 +427,17 @@ namespace quariVio
 
                             // Manual voucher in student mode: only rows whose counterparty type is
                             // 3 and whose counterparty id equals the student code are counted. The
-                            // header row only confirms that the voucher belongs to the current
-                            // year.
+                            // header row confirms that the voucher belongs to the current year
+                            // and gives its date.
                             case ("سنددستی"):
 
                                 var SanadDasti = from x in db_linq.Tb_ManualSanads where x.manualsanad_id == item_sanad.resID && x.year_id == PublicClass.CurYearID select x;
                                 if (SanadDasti.Count() > 0)
                                 {
+                                    int sanadDate = int.Parse(SanadDasti.FirstOrDefault().sanad_date.Replace("/", ""));
+                                    if (sanadDate < startDate || sanadDate > endDate)
+                                        break;
+
                                     var Bedehkaran = from x in db_linq.Tb_ManualSanad_Bedehkars where x.taraf_hesab_type == 3 && x.manualsanad_id == item_sanad.resID && x.taraf_hesab_id == TarafHesabID select x;
 
                                     foreach (var row in Bedehkaran)
@@ -495,6 +499,14 @@ namespace quariVio
                                 var takhfif = from x in db_linq.Tb_Extensions where x.id == item_sanad.resID && x.student_code == TarafHesabID && x.year_id == PublicClass.CurYearID select x;
                                 if (takhfif.Count() > 0)
                                 {
+                                    // Skipped outside the date range like every other voucher, and
+                                    // without a date, as the other reports skip it.
+                                    if (string.IsNullOrEmpty(takhfif.FirstOrDefault().sanad_date))
+                                        break;
+                                    int sanadDate = int.Parse(takhfif.FirstOrDefault().sanad_date.Replace("/", ""));
+                                    if (sanadDate < startDate || sanadDate > endDate)
+                                        break;
+
                                     long valTakhfif = Convert.ToInt64(takhfif.FirstOrDefault().takhfif_value.Replace(",", ""));
                                     long valService = Convert.ToInt64(takhfif.FirstOrDefault().service_value.Replace(",", ""));
                                     long val = valTakhfif + valService;
@@ -776,6 +788,10 @@ namespace quariVio
                                 var hazinePayment = from x in db_linq.Tb_Hazine_Payments where x.hazine_payment_id == item_sanad.resID select x;
                                 if (hazinePayment.Count() > 0)
                                 {
+                                    int sanadDate = int.Parse(hazinePayment.FirstOrDefault().hazine_payment_date.Replace("/", ""));
+                                    if (sanadDate < startDate || sanadDate > endDate)
+                                        break;
+
                                     var paymentItems = from x in db_linq.Tb_Hazine_Items where x.hazine_id == hazinePayment.FirstOrDefault().hazine_id select x;
                                     if (paymentItems.Count() > 0)
                                     {
@@ -836,6 +852,10 @@ namespace quariVio
                                 var chekPayment = from x in db_linq.Tb_Hazine_Payments where x.hazine_payment_id == item_sanad.resID select x;
                                 if (chekPayment.Count() > 0)
                                 {
+                                    int sanadDate = int.Parse(chekPayment.FirstOrDefault().hazine_payment_date.Replace("/", ""));
+                                    if (sanadDate < startDate || sanadDate > endDate)
+                                        break;
+
                                     var paymentItems = from x in db_linq.Tb_Hazine_Items where x.hazine_id == chekPayment.FirstOrDefault().hazine_id select x;
                                     if (paymentItems.Count() > 0)
                                     {
@@ -884,6 +904,10 @@ namespace quariVio
                                 var SanadDasti = from x in db_linq.Tb_ManualSanads where x.manualsanad_id == item_sanad.resID && x.year_id == PublicClass.CurYearID select x;
                                 if (SanadDasti.Count() > 0)
                                 {
+                                    int sanadDate = int.Parse(SanadDasti.FirstOrDefault().sanad_date.Replace("/", ""));
+                                    if (sanadDate < startDate || sanadDate > endDate)
+                                        break;
+
                                     // In this mode, manual vouchers add to totalBedehkar and
                                     // totalBestankar, as the expense cases above do for the
                                     // amounts they put in the rows.

@@ -61,11 +61,11 @@ namespace quariVio
 
             Model_ReportAllSanad rowReport = new Model_ReportAllSanad();
             textWritingAccessor.WriteStartElement("record");
-            rowReport.tafsili = tbhazinepayment.FirstOrDefault().Tb_Tafsili.tafsili_code;
-            rowReport.hesab = tbhazinepayment.FirstOrDefault().Tb_Tafsili.tafsili_title;
-            textWritingAccessor.WriteAttributeString("tafsili", tbhazinepayment.FirstOrDefault().Tb_Tafsili.tafsili_code); //کد حساب
-            // The account title on the credit row comes from the payment's hesab, while the code
-            // comes from the payment's own tafsili.
+            rowReport.tafsili = tbhazinepayment.FirstOrDefault().Tb_Hesab.Tb_Tafsili.tafsili_code;
+            rowReport.hesab = tbhazinepayment.FirstOrDefault().Tb_Hesab.Tb_Tafsili.tafsili_title;
+            // The credit row is the bank account the cheque was drawn on: code and title both
+            // come from the payment's hesab.
+            textWritingAccessor.WriteAttributeString("tafsili", tbhazinepayment.FirstOrDefault().Tb_Hesab.Tb_Tafsili.tafsili_code); //کد حساب
             textWritingAccessor.WriteAttributeString("hesab", tbhazinepayment.FirstOrDefault().Tb_Hesab.Tb_Tafsili.tafsili_title); //عنوان حساب
             textWritingAccessor.WriteAttributeString("date", tbhazinepayment.FirstOrDefault().hazine_payment_date); //تاریخ 
             textWritingAccessor.WriteAttributeString("tozihat", tbhazinepayment.FirstOrDefault().hazine_payment_desc); //شرح
@@ -230,8 +230,7 @@ namespace quariVio
                     var sanadNumber = db_linq.Tb_SanadNumbers.Where(x => x.sanadType == "شهریه" && x.resID == intSanadCode);
                     arreport.SetParameterValue("strSanadCode", sanadNumber.FirstOrDefault().sanadNum.ToString());
                     arreport.SetParameterValue("strSanadCount", "1");
-                    // The voucher date here comes from chek_date, even for payments that are not
-                    // cheques.
+                    // The voucher is dated by the payment date.
                     arreport.SetParameterValue("strSanadDate", Payment.pay_date);
                     arreport.SetParameterValue("strCon", "XsdFile=;XmlFile=\"" + Application.StartupPath + "\\tmp.xml\"");
                     var YY = db_linq.Tb_Years.Where(x => x.year_id == PublicClass.CurYearID).FirstOrDefault();

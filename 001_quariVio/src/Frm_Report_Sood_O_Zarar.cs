@@ -301,10 +301,13 @@ namespace quariVio
                         break;
                     case "سنددستی":
                         var ManualSanad = db_linq.Tb_ManualSanads.Where(x => x.manualsanad_id == item_sanad.resID);
-                        // Manual documents have no date check here, so every manual document of
-                        // the year is counted whatever range is chosen.
                         if(ManualSanad.Count() > 0)
                         {
+                            // A manual document outside the chosen range is skipped, as every other
+                            // document is.
+                            int ms2 = int.Parse(ManualSanad.FirstOrDefault().sanad_date.Replace("/", ""));
+                            if (ms2 < ms || ms2 > me)
+                                break;
                             var ManualSanadBed = db_linq.Tb_ManualSanad_Bedehkars.Where(x => x.manualsanad_id == item_sanad.resID);
                             var ManualSanadBes = db_linq.Tb_ManualSanad_Bestankars.Where(x => x.manualsanad_id == item_sanad.resID);
                             foreach (var item in ManualSanadBed)

@@ -271,5 +271,89 @@ namespace quariVio.Tests
                 Assert.Contains("sumBedStr: 2,500,000", voucher);
             }
         }
+
+        [Fact]
+        public void CounterpartyAndProfitReportsKeepToTheDateRange()
+        {
+            App.Start();
+            int c; string s; string expense;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                expense = Enumerable.Range(90, 10).Select(n => n.ToString()).First(k => !db.Tb_Kols.Any(x => x.kol_code == k));
+                s = AddStudent(db, out c);
+                int bed = db.Tb_Tafsilis.First().tafsili_id, hesab = db.Tb_Hesabs.First().hesab_id;
+                foreach (var d in new[] { new[] { "1405/07/01", "100,000" }, new[] { "1404/01/01", "300,000" } })
+                {
+                    var ext = new Tb_Extension { student_code = s, sanad_date = d[0], takhfif_value = d[1], service_value = "0", year_id = PublicClass.CurYearID, bed_tafsili_id = bed, bes_tafsili_id = bed };
+                    db.Tb_Extensions.InsertOnSubmit(ext);
+                    db.SubmitChanges();
+                    PublicClass.InsertSanadNumber("تخفیف", ext.id, PublicClass.CurYearID, false);
+                }
+                // an expense group of its own, debited by a manual voucher inside the range and one outside it
+                var kol = new Tb_Kol { kol_code = expense, kol_title = "هزینه " + expense, kol_type = "سود و زیانی", kol_subtype = "-" };
+                var moein = new Tb_Moein { moein_code = expense + "001", moein_title = "هزینه " + expense, Tb_Kol = kol };
+                var tafsili = new Tb_Tafsili { tafsili_code = expense + "001001", tafsili_title = "هزینه " + expense, Tb_Moein = moein };
+                db.Tb_Tafsilis.InsertOnSubmit(tafsili);
+                db.SubmitChanges();
+                foreach (var d in new[] { new[] { "1405/07/01", "2,000" }, new[] { "1404/01/01", "5,000" } })
+                {
+                    var sanad = new Tb_ManualSanad { sanad_date = d[0], attached_count = 0, sanad_desc = expense, year_id = PublicClass.CurYearID };
+                    db.Tb_ManualSanads.InsertOnSubmit(sanad);
+                    db.SubmitChanges();
+                    db.Tb_ManualSanad_Bedehkars.InsertOnSubmit(new Tb_ManualSanad_Bedehkar { manualsanad_id = sanad.manualsanad_id, tafsili_id = tafsili.tafsili_id, row_value = d[1], row_desc = "", taraf_hesab_type = 1, taraf_hesab_id = "", hesab_type = 3, hesab_id = hesab });
+                    db.Tb_ManualSanad_Bestankars.InsertOnSubmit(new Tb_ManualSanad_Bestankar { manualsanad_id = sanad.manualsanad_id, tafsili_id = bed, row_value = d[1], row_desc = "", taraf_hesab_type = 1, taraf_hesab_id = "", hesab_type = 3, hesab_id = hesab });
+                    db.SubmitChanges();
+                    PublicClass.InsertSanadNumber("سنددستی", sanad.manualsanad_id, PublicClass.CurYearID, false);
+                }
+            }
+            using (var f = Open())
+            {
+                string party = Run(f, "Menu_TarafHesab_Click", form => Fill(() =>
+                {
+                    var filter = (Frm_ReportFilter8)form;
+                    filter.studentCode = s;
+                    filter.txt_Sandogh_StartDate.Text = "1405/01/01";
+                    filter.txt_Sandogh_EndDate.Text = "1405/12/29";
+                }));
+                Assert.Contains("totalBed: 100,000", party);
+
+                // the group stands on both sides of the filter, so the rows are its own voucher's alone
+                string profit = Run(f, "Menu_SoodoZyaan_Click", form => Fill(() =>
+                {
+                    var filter = (Frm_ReportFilter7)form;
+                    filter.CBox_Daramad.SelectedIndex = filter.CBox_Hazineh.SelectedIndex = filter.CBox_Hazineh.Items.IndexOf(expense + " - هزینه " + expense);
+                    filter.Msk_StartDate.Text = "1405/01/01";
+                    filter.Msk_EndDate.Text = "1405/12/29";
+                }));
+                Assert.Contains("2,000", profit);
+                Assert.DoesNotContain("7,000", profit);
+            }
+        }
+
+        [Fact]
+        public void ClearedChequeExpensePaymentVoucherCreditsTheBank()
+        {
+            App.Start();
+            int pay; Tb_Tafsili bank;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                Tb_Hesab hesab = db.Tb_Hesabs.First();
+                bank = db.Tb_Tafsilis.Single(x => x.tafsili_id == hesab.tafsili_id);
+                int other = db.Tb_Tafsilis.First(x => x.tafsili_id != hesab.tafsili_id).tafsili_id;
+                var contact = new Tb_Contact { contact_name = "طرف " + rnd.Next(1000, 9999) };
+                var hazine = new Tb_Hazine { sanad_date = "1405/07/10", money = "40,000", tozihat = "", hesab_id = hesab.hesab_id, year_id = PublicClass.CurYearID, pay_type = "غیرنقد", tafsili_id = other };
+                db.Tb_Contacts.InsertOnSubmit(contact);
+                db.Tb_Hazines.InsertOnSubmit(hazine);
+                db.SubmitChanges();
+                db.Tb_Hazine_Items.InsertOnSubmit(new Tb_Hazine_Item { hazine_id = hazine.sanad_code, hazine_item_date = "1405/07/10", hazine_item_value = "40,000", hazine_item_desc = "", tafsili_id = other, contact_id = contact.contact_id, vahed_code = db.Tb_Vaheds.First().vahed_code });
+                var payment = new Tb_Hazine_Payment { hazine_id = hazine.sanad_code, hazine_payment_date = "1405/07/12", hazine_payment_value = "40,000", hazine_payment_type = "چک (پاس شده)", hesab_id = hesab.hesab_id, tafsili_id = other, hazine_payment_desc = "چک هزینه" };
+                db.Tb_Hazine_Payments.InsertOnSubmit(payment);
+                db.SubmitChanges();
+                pay = payment.hazine_payment_id;
+                PublicClass.InsertSanadNumber("هزینه_چک", pay, PublicClass.CurYearID, false);
+            }
+            using (var f = Open(22, pay.ToString()))
+                Assert.Contains(bank.tafsili_code + " | " + bank.tafsili_title + " | 1405/07/12 | چک هزینه", Pages(f));
+        }
     }
 }
