@@ -101,49 +101,67 @@ namespace quariVio
                         MessageBox.Show("ابتدا سند دستی مربوط به بدهکار و بستانکاری دانش آموز باید حذف گردد");
                         return;
                     }
-                    //لیست سرپرستان شناسنامه
-                    var dtw3 =
-                        from c in db.Tb_Parents
-                        where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                        select c;
-                    // Each SubmitChanges commits on its own, so if a later step fails, the rows
-                    // already deleted here stay deleted.
-                    db.Tb_Parents.DeleteAllOnSubmit(dtw3);
-                    db.SubmitChanges();
-                    //لیست فیلد های اضافه
-                    var dtw2 =
-                        from c in db.Tb_Extensions
-                        where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                        select c;
-                    db.Tb_Extensions.DeleteAllOnSubmit(dtw2);
-                    db.SubmitChanges();
-                    var dtw4 =
-                        from c in db.Tb_Qests
-                        where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                        select c;
-                    db.Tb_Qests.DeleteAllOnSubmit(dtw4);
-                    db.SubmitChanges();
-                    var dtw5 =
-                        from c in db.Tb_Shahrieh_stds
-                        where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                        select c;
-                    db.Tb_Shahrieh_stds.DeleteAllOnSubmit(dtw5);
-                    db.SubmitChanges();
-                    // Year rows are deleted before the student row itself, and parents, extensions,
-                    // Qests and assigned fees go first, so nothing still refers to the student when
-                    // it is removed.
-                    var dtw1s =
-                        (from c in db.Tb_Year_Students
-                         where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                         select c).Single();
-                    db.Tb_Year_Students.DeleteOnSubmit(dtw1s);
-                    db.SubmitChanges();
-                    var dtws =
-                        (from c in db.Tb_Students
-                         where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
-                         select c).Single();
-                    db.Tb_Students.DeleteOnSubmit(dtws);
-                    db.SubmitChanges();
+                    // The removals run in one transaction: if a later step fails, the rows
+                    // already deleted here come back and the error is still raised.
+                    db.Connection.Open();
+                    db.Transaction = db.Connection.BeginTransaction();
+                    try
+                    {
+                        //لیست سرپرستان شناسنامه
+                        var dtw3 =
+                            from c in db.Tb_Parents
+                            where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                            select c;
+                        db.Tb_Parents.DeleteAllOnSubmit(dtw3);
+                        db.SubmitChanges();
+                        //لیست فیلد های اضافه
+                        var dtw2 =
+                            from c in db.Tb_Extensions
+                            where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                            select c;
+                        db.Tb_Extensions.DeleteAllOnSubmit(dtw2);
+                        db.SubmitChanges();
+                        var dtw4 =
+                            from c in db.Tb_Qests
+                            where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                            select c;
+                        db.Tb_Qests.DeleteAllOnSubmit(dtw4);
+                        db.SubmitChanges();
+                        var dtw5 =
+                            from c in db.Tb_Shahrieh_stds
+                            where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                            select c;
+                        db.Tb_Shahrieh_stds.DeleteAllOnSubmit(dtw5);
+                        db.SubmitChanges();
+                        // Year rows are deleted before the student row itself, and parents, extensions,
+                        // Qests and assigned fees go first, so nothing still refers to the student when
+                        // it is removed.
+                        var dtw1s =
+                            (from c in db.Tb_Year_Students
+                             where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                             select c).Single();
+                        db.Tb_Year_Students.DeleteOnSubmit(dtw1s);
+                        db.SubmitChanges();
+                        var dtws =
+                            (from c in db.Tb_Students
+                             where c.student_code == StudentCodes[LBox_Students.SelectedIndex]
+                             select c).Single();
+                        db.Tb_Students.DeleteOnSubmit(dtws);
+                        db.SubmitChanges();
+                        db.Transaction.Commit();
+                    }
+                    catch
+                    {
+                        db.Transaction.Rollback();
+                        throw;
+                    }
+                    finally
+                    {
+                        db.Connection.Close();
+                        // A failed SubmitChanges leaves its removals queued in the context, where
+                        // the next save would send them again; a new context starts without them.
+                        db = new DBStructureContext(PublicClass.strConn);
+                    }
                 }
                 // The form is locked and the list reloaded so the removed entry disappears from
                 // StudentCodes and LBox_Students together.

@@ -38,11 +38,11 @@ namespace quariVio
                             {
                                 var Tb_tmp_services = from q in db.Tb_Services select q;
 
-                                // For these customer codes the new code is the row count plus two;
-                                // with 5 existing rows the new service gets code 7. The other
-                                // branch uses count plus one, which gives 6. Codes come only from
-                                // the count, so rows removed earlier change what is produced.
-                                int Code = Tb_tmp_services.Count() + 2;
+                                // For these customer codes the new code is the highest code plus
+                                // two; with codes up to 5 the new service gets code 7. The other
+                                // branch uses the highest code plus one, which gives 6. The row
+                                // count would repeat a code still in use once a row was deleted.
+                                int Code = Tb_tmp_services.Max(q => q.service_code) + 2;
 
                                 var add = new Tb_Service
                                 {
@@ -61,7 +61,7 @@ namespace quariVio
                             {
                                 var add = new Tb_Service
                                 {
-                                    service_code = db.Tb_Services.Count() + 1,
+                                    service_code = db.Tb_Services.Max(q => q.service_code) + 1,
                                     title = CBox_Service.Text,
                                     hazineh = CBox_Service.Text,
                                     year_id = PublicClass.CurYearID

@@ -153,10 +153,24 @@ namespace quariVio.Tests
                 App.Invoke(f, "Btn_SDelete_Click");
                 Assert.Contains(a.Seen, s => s.Contains("سندهای پرداخت شهریه"));
                 App.Invoke(f, "Btn_Shahrieh_Delete_Click");
+
+                // a refund, which no check looks for, stops the last step: what went before comes back
+                using (var db = Db())
+                {
+                    db.ExecuteCommand("INSERT INTO Tb_Parent (student_code) VALUES ({0})", "91011");
+                    db.ExecuteCommand("INSERT INTO Tb_Return_Payment (student_code, pay_date, pay_type, pay_value, pay_number, tozihat, hesab_id, year_id, tafsili_id, chek_tafsili_id) VALUES ({0}, '1403/01/02', N'پرداخت نقدی', '500', '', '', {1}, {2}, {3}, {3})",
+                        "91011", db.Tb_Hesabs.First().hesab_id, PublicClass.CurYearID, db.Tb_Tafsilis.First().tafsili_id);
+                }
+                Assert.ThrowsAny<Exception>(() => App.Invoke(f, "Btn_SDelete_Click"));
+                using (var db = Db())
+                {
+                    Assert.True(db.Tb_Parents.Any(x => x.student_code == "91011") && db.Tb_Year_Students.Any(x => x.student_code == "91011"));
+                    db.ExecuteCommand("DELETE FROM Tb_Return_Payment WHERE student_code = {0}", "91011");
+                }
                 App.Invoke(f, "Btn_SDelete_Click");
             }
             using (var db = Db())
-                Assert.False(db.Tb_Students.Any(x => x.student_code == "91011"));
+                Assert.False(db.Tb_Students.Any(x => x.student_code == "91011") || db.Tb_Parents.Any(x => x.student_code == "91011"));
             f.Close();
         }
 
