@@ -71,7 +71,7 @@ namespace quariVio
                 int y = yr.First().year_id;
                 // Deposit document numbers ('واریز') that belong to any year other than y are
                 // removed, so numbering for deposits continues only within y.
-                DE.ExecuteQuery("delete from Tb_SanadNumber where sanadType='واریز' and year_id<>'" + y.ToString() + "'", true);
+                DE.ExecuteQuery("delete from Tb_SanadNumber where sanadType=N'واریز' and year_id<>'" + y.ToString() + "'", true);
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Variz') create table Tb_Variz(variz_id int IDENTITY(1,1) NOT NULL,fromHesab int NOT NULL,hesab_id int NOT NULL,variz_value nvarchar(50) NOT NULL,variz_date nvarchar(50) NOT NULL,tozihat nvarchar(50) NULL, primary key (variz_id));", true);
                 // WITH VALUES writes y into every existing Tb_Variz row, so the NOT NULL column is
                 // valid before the foreign key on the next statement is created.
@@ -96,15 +96,15 @@ namespace quariVio
                 // The default general, subsidiary and detail ledger rows are seeded here, in that
                 // order. Each one takes identity 1 and points at id 1 of its parent. Later columns
                 // default tafsili_id to 1 and rely on this chain existing.
-                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Kol) BEGIN INSERT INTO [Tb_Kol] ([kol_code],[kol_title],[kol_type],[kol_subtype]) VALUES  ('01','پیش فرض','سود و زیانی','-') END;", true);
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Kol) BEGIN INSERT INTO [Tb_Kol] ([kol_code],[kol_title],[kol_type],[kol_subtype]) VALUES  ('01',N'پیش فرض',N'سود و زیانی','-') END;", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Moein') create table Tb_Moein([moein_id] [int] IDENTITY(1,1) primary key,[moein_code] [nvarchar](5) NOT NULL,[moein_title] [nvarchar](50) NOT NULL,[kol_id] [int] NOT NULL);", true);
                 Application.DoEvents();
-                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Moein) BEGIN INSERT INTO [Tb_Moein] ([moein_code],[moein_title],[kol_id]) VALUES  ('01001', 'پیش فرض',1) END;", true);
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Moein) BEGIN INSERT INTO [Tb_Moein] ([moein_code],[moein_title],[kol_id]) VALUES  ('01001', N'پیش فرض',1) END;", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Tafsili') create table Tb_Tafsili([tafsili_id] [int] IDENTITY(1,1) primary key,[tafsili_code] [nvarchar](50) NOT NULL,[tafsili_title] [nvarchar](50) NOT NULL,[moein_id] [int] NOT NULL);", true);
                 Application.DoEvents();
-                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Tafsili) BEGIN INSERT INTO [Tb_Tafsili] ([tafsili_code],[tafsili_title],[moein_id]) VALUES  ('01001001', 'پیش فرض',1) END;", true);
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Tafsili) BEGIN INSERT INTO [Tb_Tafsili] ([tafsili_code],[tafsili_title],[moein_id]) VALUES  ('01001001', N'پیش فرض',1) END;", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Student' AND COLUMN_NAME='birthday_city') Alter Table Tb_Student Add [birthday_city] nvarchar(50) NULL;", true);
                 Application.DoEvents();
@@ -355,7 +355,7 @@ namespace quariVio
                 Application.DoEvents();
                 // The seeded main account gets hesab_id 1. The many defaults of hesab_id = 1 above
                 // and below rely on it.
-                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Hesab) BEGIN INSERT INTO [Tb_Hesab] ([hesab_title],[bank_name],[shobe_code],[shobe_name],[hesab_number],[hesab_shaba],[hesab_firstvalue],[tafsili_id],[hesab_type]) VALUES  ('حساب اصلی','' ,'' ,'' ,'' ,'','0',1,1) END", true);
+                DE.ExecuteQuery("IF NOT EXISTS (SELECT * FROM Tb_Hesab) BEGIN INSERT INTO [Tb_Hesab] ([hesab_title],[bank_name],[shobe_code],[shobe_name],[hesab_number],[hesab_shaba],[hesab_firstvalue],[tafsili_id],[hesab_type]) VALUES  (N'حساب اصلی','' ,'' ,'' ,'' ,'','0',1,1) END", true);
                 Application.DoEvents();
                 // shahrieh_code links each Tb_Shahrieh row to a fee in Tb_Shahrieh_new. It stays
                 // nullable because the old rows have no fee yet.
@@ -519,9 +519,9 @@ namespace quariVio
                 Application.DoEvents();
                 // Contacts with no type become 'حقیقی'. The seeded contact below uses the same
                 // value.
-                DE.ExecuteQuery("update Tb_Contact set [contact_type]='حقیقی' where [contact_type] is NULL", true);
+                DE.ExecuteQuery("update Tb_Contact set [contact_type]=N'حقیقی' where [contact_type] is NULL", true);
                 Application.DoEvents();
-                DE.ExecuteQuery("BEGIN IF NOT EXISTS (SELECT * FROM Tb_Contact) BEGIN INSERT INTO Tb_Contact ([contact_name],[unique_code],[address],[tell],[contact_type]) VALUES ('متفرقه','','','','حقیقی') END END", true);
+                DE.ExecuteQuery("BEGIN IF NOT EXISTS (SELECT * FROM Tb_Contact) BEGIN INSERT INTO Tb_Contact ([contact_name],[unique_code],[address],[tell],[contact_type]) VALUES (N'متفرقه','','','',N'حقیقی') END END", true);
                 Application.DoEvents();
                 DE.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Variz') create table Tb_Variz(variz_id int IDENTITY(1,1) NOT NULL,fromHesab int NOT NULL,hesab_id int NOT NULL,variz_value nvarchar(50) NOT NULL,variz_date nvarchar(50) NOT NULL,tozihat nvarchar(50) NULL, primary key (variz_id));", true);
                 Application.DoEvents();

@@ -32,9 +32,9 @@ namespace quariVio
                 for (int i = 0; i < dsn.Tables[0].Rows.Count; i++)
                 {
                     // Access strings shorter than four characters are padded with two copies of
-                    // their first character, for example "10" becomes "1011"; an empty value would
-                    // make Substring throw.
-                    if (dsn.Tables[0].Rows[i]["sms_access"].ToString().Length < 4)
+                    // their first character, for example "10" becomes "1011"; an empty value has
+                    // no first character and is left as it is.
+                    if (dsn.Tables[0].Rows[i]["sms_access"].ToString().Length < 4 && dsn.Tables[0].Rows[i]["sms_access"].ToString().Length > 0)
                     {
                         string tmp = dsn.Tables[0].Rows[i]["sms_access"].ToString().Substring(0, 1);
                         // Single quotes are doubled because the value is built into the SQL text.
@@ -76,7 +76,7 @@ namespace quariVio
                 Models.DBStructureContext dbt = new Models.DBStructureContext(PublicClass.strConn);
                 // The default fills the new NOT NULL column for existing vouchers; the value must
                 // fit in three characters.
-                de.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Sanad' AND COLUMN_NAME='pay_type') ALTER TABLE Tb_Sanad ADD pay_type nvarchar(3) NOT NULL DEFAULT 'نقد' WITH VALUES;", true);
+                de.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Sanad' AND COLUMN_NAME='pay_type') ALTER TABLE Tb_Sanad ADD pay_type nvarchar(3) NOT NULL DEFAULT N'نقد' WITH VALUES;", true);
                 Application.DoEvents();
                 de.ExecuteQuery("IF NOT EXISTS(SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Zemanat') create table Tb_Zemanat(zemanat_id int IDENTITY(1, 1) primary key, student_code nvarchar(10) not null, chek_value nvarchar(50) not null, chek_number nvarchar(50) not null, bank_name nvarchar(50) not null, tozihat nvarchar(max) not null, year_id int not null, sanad_date nvarchar(10), bedehkar_id int not null, bestankar_id int not null);", true);
                 Application.DoEvents();

@@ -38,6 +38,7 @@ namespace quariVio
                 Application.DoEvents();
 
                 DataSet dst_hazineh = new DataSet();
+                bool itemsCopied = false;
                 try
                 {
                     // If the old hazineh_code column is missing, the query returns no result set
@@ -80,17 +81,20 @@ namespace quariVio
                             }
                             Application.DoEvents();
                         }
+                    itemsCopied = true;
                 }
                 catch
                 { }
 
                 // These drops must stay after the copy loop, because the loop reads both tables.
-                // Any exception inside the try only ends the copying, and execution still reaches
-                // this point.
-                dbEngine.ExecuteQuery("IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Sanad_List') drop table Tb_Sanad_List;", true);
+                // An exception inside the try ends the copying; the tables are then kept, so the
+                // rows not yet copied are not lost and the copy runs again at the next start.
+                if (itemsCopied)
+                    dbEngine.ExecuteQuery("IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'Tb_Sanad_List') drop table Tb_Sanad_List;", true);
                 Application.DoEvents();
 
-                dbEngine.ExecuteQuery("IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Hazineh' AND COLUMN_NAME='hazineh_code') drop table Tb_Hazineh;", true);
+                if (itemsCopied)
+                    dbEngine.ExecuteQuery("IF EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Hazineh' AND COLUMN_NAME='hazineh_code') drop table Tb_Hazineh;", true);
                 Application.DoEvents();
 
                 // After the rename, the statements below refer to the old expense table as
@@ -252,7 +256,7 @@ namespace quariVio
                 }
 
                 // Existing documents get نقد as their payment type.
-                dbEngine.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Sanad' AND COLUMN_NAME='pay_type') ALTER TABLE Tb_Sanad ADD pay_type nvarchar(20) NOT NULL DEFAULT 'نقد' WITH VALUES;", true);
+                dbEngine.ExecuteQuery("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_Sanad' AND COLUMN_NAME='pay_type') ALTER TABLE Tb_Sanad ADD pay_type nvarchar(20) NOT NULL DEFAULT N'نقد' WITH VALUES;", true);
                 Application.DoEvents();
 
                 dbEngine.ExecuteQuery("ALTER TABLE Tb_Sanad ALTER COLUMN pay_type nvarchar(20) NOT NULL;", true);
@@ -274,7 +278,7 @@ namespace quariVio
                 // Replaces Arabic yeh and kaf with the Persian letters in every listed text
                 // column, so searches and comparisons match typed input. Each REPLACE statement is
                 // safe to run again.
-                dbEngine.ExecuteQuery("UPDATE Tb_Student SET name = REPLACE(name, 'ي', N'ی'), family = REPLACE(family, 'ي', N'ی'), sex = REPLACE(sex, 'ي', N'ی'), address = REPLACE(address, 'ي', N'ی');UPDATE Tb_Student SET name = REPLACE(name, 'ك', N'ک'), family = REPLACE(family, 'ك', N'ک'), sex = REPLACE(sex, 'ك', N'ک'), address = REPLACE(address, 'ك', N'ک');UPDATE Tb_Member SET name = REPLACE(name, 'ي', N'ی'), family = REPLACE(family, 'ي', N'ی'), sex = REPLACE(sex, 'ي', N'ی'), address = REPLACE(address, 'ي', N'ی');UPDATE Tb_Member SET name = REPLACE(name, 'ك', N'ک'), family = REPLACE(family, 'ك', N'ک'), sex = REPLACE(sex, 'ك', N'ک'), address = REPLACE(address, 'ك', N'ک');UPDATE Tb_Shahrieh_new SET shahrieh_title = REPLACE(shahrieh_title, 'ي', N'ی');UPDATE Tb_Shahrieh_new SET shahrieh_title = REPLACE(shahrieh_title, 'ك', N'ک');UPDATE Tb_SanadNumber SET sanadType = REPLACE(sanadType, 'ي', N'ی');UPDATE Tb_SanadNumber SET sanadType = REPLACE(sanadType, 'ك', N'ک');UPDATE Tb_Base SET maghta = REPLACE(maghta, 'ي', N'ی'), base_name = REPLACE(base_name, 'ي', N'ی');UPDATE Tb_Base SET maghta = REPLACE(maghta, 'ك', N'ک'), base_name = REPLACE(base_name, 'ك', N'ک');UPDATE Tb_Class SET class_name = REPLACE(class_name, 'ي', N'ی');UPDATE Tb_Class SET class_name = REPLACE(class_name, 'ك', N'ک');UPDATE Tb_Contact SET contact_name = REPLACE(contact_name, 'ي', N'ی'), address = REPLACE(address, 'ي', N'ی');UPDATE Tb_Contact SET contact_name = REPLACE(contact_name, 'ك', N'ک'), address = REPLACE(address, 'ك', N'ک');UPDATE Tb_Hesab SET hesab_title = REPLACE(hesab_title, 'ي', N'ی');UPDATE Tb_Hesab SET hesab_title = REPLACE(hesab_title, 'ك', N'ک');UPDATE Tb_Kol SET kol_title = REPLACE(kol_title, 'ي', N'ی'), kol_type = REPLACE(kol_type, 'ي', N'ی'),kol_subtype = REPLACE(kol_subtype, 'ي', N'ی');UPDATE Tb_Kol SET kol_title = REPLACE(kol_title, 'ك', N'ک'), kol_type = REPLACE(kol_type, 'ك', N'ک'),kol_subtype = REPLACE(kol_subtype, 'ك', N'ک');UPDATE Tb_Moein SET moein_title = REPLACE(moein_title, 'ي', N'ی');UPDATE Tb_Moein SET moein_title = REPLACE(moein_title, 'ك', N'ک');UPDATE Tb_Tafsili SET tafsili_title = REPLACE(tafsili_title, 'ي', N'ی');UPDATE Tb_Tafsili SET tafsili_title = REPLACE(tafsili_title, 'ك', N'ک');UPDATE Tb_Semat SET title = REPLACE(title, 'ي', N'ی');UPDATE Tb_Semat SET title = REPLACE(title, 'ك', N'ک');UPDATE Tb_Vahed SET title = REPLACE(title, 'ي', N'ی');UPDATE Tb_Vahed SET title = REPLACE(title, 'ك', N'ک');UPDATE Tb_Service SET title = REPLACE(title, 'ي', N'ی');UPDATE Tb_Service SET title = REPLACE(title, 'ك', N'ک');UPDATE Tb_Parent SET parent_name = REPLACE(parent_name, 'ي', N'ی');UPDATE Tb_Parent SET parent_name = REPLACE(parent_name, 'ك', N'ک');UPDATE Tb_Payment SET pay_type = REPLACE(pay_type, 'ي', N'ی'), tozihat = REPLACE(tozihat, 'ي', N'ی') ,  reason = REPLACE(reason, 'ي', N'ی');UPDATE Tb_Payment SET pay_type = REPLACE(pay_type, 'ك', N'ک'), tozihat = REPLACE(tozihat, 'ك', N'ک') ,  reason = REPLACE(reason, 'ك', N'ک');", true);
+                dbEngine.ExecuteQuery("UPDATE Tb_Student SET name = REPLACE(name, N'ي', N'ی'), family = REPLACE(family, N'ي', N'ی'), sex = REPLACE(sex, N'ي', N'ی'), address = REPLACE(address, N'ي', N'ی');UPDATE Tb_Student SET name = REPLACE(name, N'ك', N'ک'), family = REPLACE(family, N'ك', N'ک'), sex = REPLACE(sex, N'ك', N'ک'), address = REPLACE(address, N'ك', N'ک');UPDATE Tb_Member SET name = REPLACE(name, N'ي', N'ی'), family = REPLACE(family, N'ي', N'ی'), sex = REPLACE(sex, N'ي', N'ی'), address = REPLACE(address, N'ي', N'ی');UPDATE Tb_Member SET name = REPLACE(name, N'ك', N'ک'), family = REPLACE(family, N'ك', N'ک'), sex = REPLACE(sex, N'ك', N'ک'), address = REPLACE(address, N'ك', N'ک');UPDATE Tb_Shahrieh_new SET shahrieh_title = REPLACE(shahrieh_title, N'ي', N'ی');UPDATE Tb_Shahrieh_new SET shahrieh_title = REPLACE(shahrieh_title, N'ك', N'ک');UPDATE Tb_SanadNumber SET sanadType = REPLACE(sanadType, N'ي', N'ی');UPDATE Tb_SanadNumber SET sanadType = REPLACE(sanadType, N'ك', N'ک');UPDATE Tb_Base SET maghta = REPLACE(maghta, N'ي', N'ی'), base_name = REPLACE(base_name, N'ي', N'ی');UPDATE Tb_Base SET maghta = REPLACE(maghta, N'ك', N'ک'), base_name = REPLACE(base_name, N'ك', N'ک');UPDATE Tb_Class SET class_name = REPLACE(class_name, N'ي', N'ی');UPDATE Tb_Class SET class_name = REPLACE(class_name, N'ك', N'ک');UPDATE Tb_Contact SET contact_name = REPLACE(contact_name, N'ي', N'ی'), address = REPLACE(address, N'ي', N'ی');UPDATE Tb_Contact SET contact_name = REPLACE(contact_name, N'ك', N'ک'), address = REPLACE(address, N'ك', N'ک');UPDATE Tb_Hesab SET hesab_title = REPLACE(hesab_title, N'ي', N'ی');UPDATE Tb_Hesab SET hesab_title = REPLACE(hesab_title, N'ك', N'ک');UPDATE Tb_Kol SET kol_title = REPLACE(kol_title, N'ي', N'ی'), kol_type = REPLACE(kol_type, N'ي', N'ی'),kol_subtype = REPLACE(kol_subtype, N'ي', N'ی');UPDATE Tb_Kol SET kol_title = REPLACE(kol_title, N'ك', N'ک'), kol_type = REPLACE(kol_type, N'ك', N'ک'),kol_subtype = REPLACE(kol_subtype, N'ك', N'ک');UPDATE Tb_Moein SET moein_title = REPLACE(moein_title, N'ي', N'ی');UPDATE Tb_Moein SET moein_title = REPLACE(moein_title, N'ك', N'ک');UPDATE Tb_Tafsili SET tafsili_title = REPLACE(tafsili_title, N'ي', N'ی');UPDATE Tb_Tafsili SET tafsili_title = REPLACE(tafsili_title, N'ك', N'ک');UPDATE Tb_Semat SET title = REPLACE(title, N'ي', N'ی');UPDATE Tb_Semat SET title = REPLACE(title, N'ك', N'ک');UPDATE Tb_Vahed SET title = REPLACE(title, N'ي', N'ی');UPDATE Tb_Vahed SET title = REPLACE(title, N'ك', N'ک');UPDATE Tb_Service SET title = REPLACE(title, N'ي', N'ی');UPDATE Tb_Service SET title = REPLACE(title, N'ك', N'ک');UPDATE Tb_Parent SET parent_name = REPLACE(parent_name, N'ي', N'ی');UPDATE Tb_Parent SET parent_name = REPLACE(parent_name, N'ك', N'ک');UPDATE Tb_Payment SET pay_type = REPLACE(pay_type, N'ي', N'ی'), tozihat = REPLACE(tozihat, N'ي', N'ی') ,  reason = REPLACE(reason, N'ي', N'ی');UPDATE Tb_Payment SET pay_type = REPLACE(pay_type, N'ك', N'ک'), tozihat = REPLACE(tozihat, N'ك', N'ک') ,  reason = REPLACE(reason, N'ك', N'ک');", true);
             }
         }
         private static void Update_Old5()

@@ -83,5 +83,30 @@ namespace quariVio.Tests
                 Assert.True(App.Field<TextBox>(main, "txt_Username").Visible);
             }
         }
+
+        [Fact]
+        public void AnOldDatabaseUpgradePadsShortSmsRightsAndGoesPastAnEmptyOne()
+        {
+            App.Start();
+            string[] names = { "sms_short", "sms_empty" };
+            using (var db = new DBStructureContext(PublicClass.strConn))
+                foreach (string name in names.Where(n => !db.Tb_Users.Any(x => x.username == n)))
+                {
+                    db.Tb_Users.InsertOnSubmit(new Tb_User { user_code = db.Tb_Users.Max(x => x.user_code) + 1, username = name, password = CryptorEngine.Encrypt("1"), name = name, flag = 1,
+                        member_access = "0000", student_access = "0000", shahrieh_access = "0000", qest_access = "0000", shahrieh_setting_access = "0000",
+                        hesabdari_access = "00000000", sms_access = name == "sms_short" ? "10" : "", reports_access = "0", setting_access = "00000", year_access = "0" });
+                    db.SubmitChanges();
+                }
+            // an installation old enough for this step, behind the same licence fields
+            CustomerInfo.dralelio_CustomerCode = 106;
+            try
+            {
+                using (new Answerer())
+                    typeof(Program).GetMethod("Update_Old4", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            }
+            finally { CustomerInfo.dralelio_CustomerCode = 744; }
+            using (var db = new DBStructureContext(PublicClass.strConn))
+                Assert.Equal(new[] { "1011", "" }, names.Select(n => db.Tb_Users.Single(x => x.username == n).sms_access));
+        }
     }
 }
