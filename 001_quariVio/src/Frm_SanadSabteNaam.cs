@@ -119,10 +119,11 @@ namespace quariVio
                 CBox_Bed.SelectedIndex = xIndx;
                 CBox_Bes.SelectedIndex = Xindx;
             }
-            else
+            else if (IsHandleCreated)
             {
                 // With no detail accounts there is nothing to debit or credit, so the form warns
-                // and closes.
+                // and closes. The constructor's fill (no handle yet, where Close would dispose the
+                // form before its caller shows it) leaves this to the fill that Load runs.
                 MessageBox.Show(@".ابتدا کدهای تفصیلی را در قسمت امور حسابداری تعریف نمایید", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Close();
             }
