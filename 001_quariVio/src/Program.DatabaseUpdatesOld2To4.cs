@@ -112,9 +112,9 @@ namespace quariVio
                 Application.DoEvents();
                 // The link to contacts is dropped before the contact_id column itself, since SQL
                 // Server will not drop a column that a constraint still uses.
-                de.ExecuteQuery("IF OBJECT_ID('FK_ManualSanad_Bedehkar_Contact') IS NOT NULL BEGIN ALTER TABLE Tb_ManualSanad_Bedehkar NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_ManualSanad_Bedehkar DROP CONSTRAINT [FK_ManualSanad_Bedehkar_Contact]; END", true);
+                de.ExecuteQuery("IF OBJECT_ID('FK_ManualSanad_Bedehkar_Contact') IS NOT NULL BEGIN ALTER TABLE Tb_ManualSanad_Bedehkar NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_ManualSanad_Bedehkar DROP CONSTRAINT [FK_ManualSanad_Bedehkar_Contact]; ALTER TABLE Tb_ManualSanad_Bedehkar CHECK CONSTRAINT ALL; END", true);
                 Application.DoEvents();
-                de.ExecuteQuery("IF OBJECT_ID('FK_ManualSanad_Bestankar_Contact') IS NOT NULL BEGIN ALTER TABLE Tb_ManualSanad_Bestankar NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_ManualSanad_Bestankar DROP CONSTRAINT [FK_ManualSanad_Bestankar_Contact]; END", true);
+                de.ExecuteQuery("IF OBJECT_ID('FK_ManualSanad_Bestankar_Contact') IS NOT NULL BEGIN ALTER TABLE Tb_ManualSanad_Bestankar NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_ManualSanad_Bestankar DROP CONSTRAINT [FK_ManualSanad_Bestankar_Contact]; ALTER TABLE Tb_ManualSanad_Bestankar CHECK CONSTRAINT ALL; END", true);
                 Application.DoEvents();
                 de.ExecuteQuery("IF EXISTS(SELECT * FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME='Tb_ManualSanad_Bedehkar' AND COLUMN_NAME='contact_id') Alter Table Tb_ManualSanad_Bedehkar Drop column [contact_id];", true);
                 Application.DoEvents();
@@ -152,10 +152,10 @@ namespace quariVio
                 Application.DoEvents();
                 de.ExecuteQuery("IF OBJECT_ID('FK_RegSanad_Student') IS NULL ALTER TABLE Tb_RegSanad ADD CONSTRAINT FK_RegSanad_Student FOREIGN KEY (student_code) REFERENCES Tb_Student(student_code) ON DELETE CASCADE ON UPDATE CASCADE;", true);
                 Application.DoEvents();
-                // The constraint checks on Tb_daramad are switched off before its foreign key to
-                // the detail accounts is dropped; every step in this method is guarded so it can
-                // be rerun on a half-upgraded database.
-                de.ExecuteQuery("IF OBJECT_ID('FK_Tafsili_Daramad') IS NOT NULL BEGIN ALTER TABLE Tb_daramad NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_daramad DROP CONSTRAINT [FK_Tafsili_Daramad]; END", true);
+                // The constraint checks on Tb_daramad are switched off while its foreign key to
+                // the detail accounts is dropped, and back on after it; every step in this method
+                // is guarded so it can be rerun on a half-upgraded database.
+                de.ExecuteQuery("IF OBJECT_ID('FK_Tafsili_Daramad') IS NOT NULL BEGIN ALTER TABLE Tb_daramad NOCHECK CONSTRAINT ALL; ALTER TABLE Tb_daramad DROP CONSTRAINT [FK_Tafsili_Daramad]; ALTER TABLE Tb_daramad CHECK CONSTRAINT ALL; END", true);
                 Application.DoEvents();
                 // Adding an IDENTITY primary key fills pay_id for existing rows, which the
                 // numbering loop over Tb_daramad_payments further down depends on.
