@@ -379,7 +379,8 @@ namespace quariVio
                 }
             }
             //-----
-            if (RB_Naghdi.Checked == true && CBox_Hesab.SelectedIndex == -1)
+            // Both modes store the account, so an empty list (no account defined) stops either.
+            if (CBox_Hesab.SelectedIndex == -1)
             {
                 MessageBox.Show(".هیچ حسابی انتخاب نشده است!", "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
