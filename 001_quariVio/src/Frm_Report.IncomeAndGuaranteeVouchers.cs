@@ -153,9 +153,9 @@ namespace quariVio
         }
 
         /// <summary>
-        /// Report for all income vouchers. The account ids, date, description and value all come
-        /// from the first voucher. Every student link in the table becomes a debit row, whatever
-        /// voucher it belongs to.
+        /// Report for all income vouchers. Every student link in the table becomes a debit row, and
+        /// every voucher a credit row; each row takes the account ids, date, description and value
+        /// of its own voucher.
         /// </summary>
         private void Report_SanadDaramadAll()
         {
@@ -163,12 +163,6 @@ namespace quariVio
             // vouchers.
             var tbsanad = db_linq.Tb_daramads
                 .Select(x => x);
-
-
-            var bedekar = db_linq.Tb_Tafsilis
-                .Where(x => x.tafsili_id == tbsanad.FirstOrDefault().bedehkar_id);
-            var bestankar = db_linq.Tb_Tafsilis
-                .Where(x => x.tafsili_id == tbsanad.FirstOrDefault().bestankar_id);
 
             XmlTextWriter textWritter =
                 new XmlTextWriter(XMLFilePath, System.Text.Encoding.UTF8);
@@ -178,39 +172,46 @@ namespace quariVio
             var tbStudent = db_linq.Tb_daramadStudent_interfaces;
             foreach (var item in tbStudent)
             {
+                var bedekar = db_linq.Tb_Tafsilis
+                    .Where(x => x.tafsili_id == item.Tb_daramad.bedehkar_id);
                 textWritter.WriteStartElement("record");
                 textWritter.WriteAttributeString("tafsili", bedekar.FirstOrDefault().tafsili_code);
                 textWritter.WriteAttributeString("hesab", bedekar.FirstOrDefault().tafsili_title);
-                textWritter.WriteAttributeString("date", tbsanad.FirstOrDefault().daramad_date);
+                textWritter.WriteAttributeString("date", item.Tb_daramad.daramad_date);
                 textWritter.WriteAttributeString("tozihat",
-                    tbsanad.FirstOrDefault().daramad_desc);
+                    item.Tb_daramad.daramad_desc);
                 textWritter.WriteAttributeString("tarafHesab", item.Tb_Student.name + " " + item.Tb_Student.family);
                 textWritter.WriteAttributeString("bestankar", "0");
                 textWritter.WriteAttributeString("bedekar",
-                    tbsanad.FirstOrDefault().daramad_value.Replace(",", ""));
+                    item.Tb_daramad.daramad_value.Replace(",", ""));
                 textWritter.WriteEndElement();
             }
-            textWritter.WriteStartElement("record");
-            textWritter.WriteAttributeString("tafsili", bestankar.FirstOrDefault().tafsili_code);
-            textWritter.WriteAttributeString("hesab", bestankar.FirstOrDefault().tafsili_title);
-            textWritter.WriteAttributeString("date", tbsanad.FirstOrDefault().daramad_date);
-            textWritter.WriteAttributeString("tozihat",
-                 tbsanad.FirstOrDefault().daramad_desc);
-            textWritter.WriteAttributeString("tarafHesab", "");
+            foreach (var sanad in tbsanad.ToList())
+            {
+                var bestankar = db_linq.Tb_Tafsilis
+                    .Where(x => x.tafsili_id == sanad.bestankar_id);
+                textWritter.WriteStartElement("record");
+                textWritter.WriteAttributeString("tafsili", bestankar.FirstOrDefault().tafsili_code);
+                textWritter.WriteAttributeString("hesab", bestankar.FirstOrDefault().tafsili_title);
+                textWritter.WriteAttributeString("date", sanad.daramad_date);
+                textWritter.WriteAttributeString("tozihat",
+                     sanad.daramad_desc);
+                textWritter.WriteAttributeString("tarafHesab", "");
 
 
-            double stStrSHprice = 0;
-            // The credit is the first voucher's value times the number of links in the whole
-            // table. For example, a value of 200 with 10 links gives 2000.
-            if (tbStudent.Count() == 0)
-                stStrSHprice = Convert.ToDouble((tbsanad.FirstOrDefault().daramad_value.Replace(",", "")));
-            else
-                stStrSHprice = Convert.ToDouble((tbsanad.FirstOrDefault().daramad_value.Replace(",", ""))) * tbStudent.Count();
+                double stStrSHprice = 0;
+                // Each credit is its voucher's value times the number of its links, or the value
+                // once with no links. For example, a value of 200 with 10 links gives 2000.
+                if (sanad.Tb_daramadStudent_interfaces.Count == 0)
+                    stStrSHprice = Convert.ToDouble((sanad.daramad_value.Replace(",", "")));
+                else
+                    stStrSHprice = Convert.ToDouble((sanad.daramad_value.Replace(",", ""))) * sanad.Tb_daramadStudent_interfaces.Count;
 
-            var stStrSHpriceStr = stStrSHprice.ToString();
-            textWritter.WriteAttributeString("bestankar", stStrSHpriceStr);
-            textWritter.WriteAttributeString("bedekar", "0");
-            textWritter.WriteEndElement();
+                var stStrSHpriceStr = stStrSHprice.ToString();
+                textWritter.WriteAttributeString("bestankar", stStrSHpriceStr);
+                textWritter.WriteAttributeString("bedekar", "0");
+                textWritter.WriteEndElement();
+            }
             textWritter.WriteEndElement();
             textWritter.WriteEndDocument();
             textWritter.Close();

@@ -260,16 +260,15 @@ namespace quariVio
 
         /// <summary>
         /// Asks the user for a target folder and writes the current report there through the given
-        /// FastReport exporter. If the dialog returns an empty path nothing is exported and no
-        /// message is shown.
+        /// FastReport exporter. If the dialog is cancelled or returns an empty path nothing is
+        /// exported and no message is shown.
         /// </summary>
         private void Export(ExportBase ExportType)// توابع ایجاد به گزارشات با فرمت های مختلف
         {
             // Start-up folder as the default, ending in a backslash so a file name can be appended
             // directly.
             string MAMIR = Application.StartupPath + @"\";
-            FolderBrowserDialog1.ShowDialog();
-            if (FolderBrowserDialog1.SelectedPath != "")
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK && FolderBrowserDialog1.SelectedPath != "")
             {
                 // Makes sure the folder ends with exactly one backslash before the file name is
                 // added. A path like "C:\Reports" becomes "C:\Reports\", while a drive root such

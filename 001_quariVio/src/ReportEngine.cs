@@ -144,9 +144,10 @@ namespace quariVio
                         int iscounter = 0;
 
                         // For these customer codes with CalcType 1, sheets whose title lacks both
-                        // literals add silently. Titled ones also add their line to bedehiDetail.
-                        // The newline is skipped after the last counted sheet, compared against
-                        // the full sheet count.
+                        // literals add silently. Titled ones (food and services) are left out of
+                        // the tuition sum, as the per-student rows below leave them out, and only
+                        // add their line to bedehiDetail. The newline is skipped after the last
+                        // counted sheet, compared against the full sheet count.
                         if (CalcType == 1 &&
                            (CustomerInfo.dralelio_CustomerCode==209  ||
                            CustomerInfo.dralelio_CustomerCode==225 ||
@@ -164,7 +165,6 @@ namespace quariVio
                                     Sum_Shahrieh += Convert.ToDouble(sh.shahrieh_value.Replace(",", ""));
                                 else
                                 {
-                                    Sum_Shahrieh += Convert.ToDouble(sh.shahrieh_value.Replace(",", ""));
                                     bedehiDetail += "  "+ sh.shahrieh_title+" : " + new NumberEngine().SetMonyStyle(sh.shahrieh_value.Replace(",", "")) + " ریال";
                                     iscounter++;
                                     if (iscounter < sheets.Count())

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -108,9 +109,14 @@ namespace quariVio.Tests
                 string dir = Path.Combine(Path.GetTempPath(), "qv_export_" + s1);
                 Directory.CreateDirectory(dir);
                 App.Field<FolderBrowserDialog>(f, "FolderBrowserDialog1").SelectedPath = dir;
-                using (var a = new Answerer()) App.Invoke(f, "Btn_PDF_Click");
+                using (var a = new Answerer { Answer = d => DialogResult.OK }) App.Invoke(f, "Btn_PDF_Click");
                 string file = Directory.GetFiles(dir, "*.pdf").Single();
                 Assert.Contains("فامیل" + s1, File.ReadAllText(file));
+
+                // a later export whose folder dialog is cancelled writes nothing, though a folder was chosen before
+                File.Delete(file);
+                using (var a = new Answerer { Answer = d => DialogResult.Cancel }) App.Invoke(f, "Btn_PDF_Click");
+                Assert.Empty(Directory.GetFiles(dir, "*.pdf"));
             }
         }
 
@@ -169,6 +175,22 @@ namespace quariVio.Tests
             {
                 using (PickClasses("2,000,000", c1, c2)) App.Invoke(f, "Menu_AmalkardShahrieh_Click");
                 string shown = Pages(f);
+                Assert.Contains(s1, shown);
+                Assert.DoesNotContain(s2, shown);
+
+                // for the schools that keep food apart, a food sheet of the class stays out of the tuition debt
+                using (var db = new DBStructureContext(PublicClass.strConn))
+                {
+                    var food = new Tb_Shahrieh_new { shahrieh_title = "غذا", shahrieh_value = "2,000,000", year_id = PublicClass.CurYearID };
+                    db.Tb_Shahrieh_news.InsertOnSubmit(food);
+                    db.SubmitChanges();
+                    db.Tb_Shahriehs.InsertOnSubmit(new Tb_Shahrieh { class_code = c2, shahrieh_code = food.shahrieh_code });
+                    db.SubmitChanges();
+                }
+                CustomerInfo.dralelio_CustomerCode = 209;
+                try { using (PickClasses("2,000,000", c1, c2)) App.Invoke(f, "Menu_AmalkardShahrieh_Click"); }
+                finally { CustomerInfo.dralelio_CustomerCode = 744; }
+                shown = Pages(f);
                 Assert.Contains(s1, shown);
                 Assert.DoesNotContain(s2, shown);
             }
@@ -327,6 +349,37 @@ namespace quariVio.Tests
                 }));
                 Assert.Contains("2,000", profit);
                 Assert.DoesNotContain("7,000", profit);
+            }
+        }
+
+        [Fact]
+        public void AllIncomeVouchersReportGivesEachVoucherItsOwnRows()
+        {
+            App.Start();
+            int c;
+            string s;
+            List<Tb_Tafsili> accounts;
+            using (var db = new DBStructureContext(PublicClass.strConn))
+            {
+                s = AddStudent(db, out c);
+                accounts = db.Tb_Tafsilis.Take(2).ToList();
+                for (int i = 0; i < 2; i++)
+                {
+                    var d = new Tb_daramad { daramad_title = "اردو", daramad_value = (i + 1) + "00,000", daramad_desc = "شرح" + s + i, year_id = PublicClass.CurYearID, tafsili_id = accounts[i].tafsili_id, daramad_date = "1405/07/1" + i, bedehkar_id = accounts[i].tafsili_id, bestankar_id = accounts[1 - i].tafsili_id };
+                    db.Tb_daramads.InsertOnSubmit(d);
+                    db.SubmitChanges();
+                    db.Tb_daramadStudent_interfaces.InsertOnSubmit(new Tb_daramadStudent_interface { daramad_id = d.daramad_id, student_code = s });
+                    db.SubmitChanges();
+                    PublicClass.InsertSanadNumber("درآمد", d.daramad_id, PublicClass.CurYearID, false);
+                }
+            }
+            using (var f = Open())
+            {
+                f.GetType().GetMethod("Report_SanadDaramadAll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, null);
+                string shown = Pages(f);
+                // the second voucher's debit and credit rows carry its own accounts, date, text and value
+                Assert.Contains(accounts[1].tafsili_code + " | " + accounts[1].tafsili_title + " | 1405/07/11 | شرح" + s + "1 | علی فامیل" + s + " | 0 | 200000", shown);
+                Assert.Contains(accounts[0].tafsili_code + " | " + accounts[0].tafsili_title + " | 1405/07/11 | شرح" + s + "1 |  | 200000 | 0", shown);
             }
         }
 
